@@ -7,6 +7,7 @@ using System.Threading;
 using System.IO;
 using XNAContentCompiler;
 using TactileContentData;
+using TactileCoreEditor;
 
 namespace TactileContentCompiler
 {
@@ -130,7 +131,7 @@ namespace TactileContentCompiler
                     foreach (string s in xnb_files) {
                         string asset = Path.Combine(folder.Directory, Path.GetFileNameWithoutExtension(s));
                         // Manifest entries always use '/', whatever the platform separator.
-                        asset = asset.Replace(Path.DirectorySeparatorChar, '/');
+                        asset = asset.Replace(Path.DirectorySeparatorChar, '/').Replace('\\', '/');
                         writer.WriteLine(asset);
                     }
                 }
@@ -207,6 +208,10 @@ namespace TactileContentCompiler
                 return null;
             }
 
+            if (xnb_files == null) {
+                return null;
+            }
+
             foreach (string xnb_file in xnb_files) {
                 File.Copy(xnb_file, Path.Combine(ProjectStrings.DebugContentPath, subfolder, Path.GetFileName(xnb_file)), true);
                 File.Copy(xnb_file, Path.Combine(ProjectStrings.ReleaseContentPath, subfolder, Path.GetFileName(xnb_file)), true);
@@ -256,10 +261,11 @@ namespace TactileContentCompiler
             string[] files = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, subfolder), input_extension, SearchOption.TopDirectoryOnly);
             ComboItemCollection content_files = new ComboItemCollection();
             foreach (string file in files) {
-                // A file is queued when its output is missing from either the debug or the release
-                // folder, or when ContentFile.Outdated returns false for either output against the
-                // source file.
-                if (!File.Exists(Path.Combine(ProjectStrings.DebugContentPath, subfolder, Path.GetFileNameWithoutExtension(file) + output_extension)) ||
+                // A file is queued when all are recompiled, when its output is missing from either
+                // the debug or the release folder, or when ContentFile.Outdated returns false for
+                // either output against the source file.
+                if (RecompileAll ||
+                    !File.Exists(Path.Combine(ProjectStrings.DebugContentPath, subfolder, Path.GetFileNameWithoutExtension(file) + output_extension)) ||
                     !File.Exists(Path.Combine(ProjectStrings.ReleaseContentPath, subfolder, Path.GetFileNameWithoutExtension(file) + output_extension)) ||
                     !ContentFile.Outdated(Path.Combine(ProjectStrings.DebugContentPath, subfolder, Path.GetFileNameWithoutExtension(file) + output_extension), file) ||
                     !ContentFile.Outdated(Path.Combine(ProjectStrings.ReleaseContentPath, subfolder, Path.GetFileNameWithoutExtension(file) + output_extension), file)) {

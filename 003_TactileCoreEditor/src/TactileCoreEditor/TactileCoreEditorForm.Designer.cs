@@ -23,6 +23,7 @@ namespace TactileCoreEditor
 			this.File_ManageContentToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.File_CompileContentToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.File_CompileContentOptionsToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.File_XnbDecompressorToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.EditorsToolStripMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.Editors_EventEditorToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.Editors_TextEditorToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -59,7 +60,8 @@ namespace TactileCoreEditor
 			this.File_OpenContentFolderToolStripItem,
 			this.File_ManageContentToolStripItem,
 			this.File_CompileContentToolStripItem,
-			this.File_CompileContentOptionsToolStripItem});
+			this.File_CompileContentOptionsToolStripItem,
+			this.File_XnbDecompressorToolStripItem});
 			this.FileToolStripMenu.Name = "FileToolStripMenu";
 			this.FileToolStripMenu.Size = new System.Drawing.Size(37, 20);
 			this.FileToolStripMenu.Text = "File";
@@ -95,6 +97,13 @@ namespace TactileCoreEditor
 			this.File_CompileContentOptionsToolStripItem.Size = new System.Drawing.Size(219, 22);
 			this.File_CompileContentOptionsToolStripItem.Text = "Compile Content Options...";
 			this.File_CompileContentOptionsToolStripItem.Click += new System.EventHandler(this.File_CompileContentOptionsToolStripItem_Click);
+			// 
+			// File_XnbDecompressorToolStripItem
+			// 
+			this.File_XnbDecompressorToolStripItem.Name = "File_XnbDecompressorToolStripItem";
+			this.File_XnbDecompressorToolStripItem.Size = new System.Drawing.Size(219, 22);
+			this.File_XnbDecompressorToolStripItem.Text = "XNB Decompressor...";
+			this.File_XnbDecompressorToolStripItem.Click += new System.EventHandler(this.File_XnbDecompressorToolStripItem_Click);
 			// 
 			// EditorsToolStripMenu
 			// 
@@ -244,6 +253,7 @@ namespace TactileCoreEditor
 
 		private new System.Windows.Forms.MenuStrip MainMenuStrip;
 		private System.Windows.Forms.ToolStripMenuItem FileToolStripMenu;
+		private System.Windows.Forms.ToolStripMenuItem File_XnbDecompressorToolStripItem;
 		private System.Windows.Forms.ToolStripMenuItem File_CompileContentToolStripItem;
 		private System.Windows.Forms.ToolStripMenuItem File_ManageContentToolStripItem;
 		private System.Windows.Forms.ToolStripMenuItem RunToolStripMenu;

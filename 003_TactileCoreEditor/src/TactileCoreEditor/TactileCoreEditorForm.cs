@@ -266,6 +266,11 @@ namespace TactileCoreEditor
 			}
 		}
 
+		private void File_XnbDecompressorToolStripItem_Click(object sender, EventArgs e)
+		{
+			new Forms.XnbDecompressor().Show(this);
+		}
+
 		private void File_CompileContentOptionsToolStripItem_Click(object sender, System.EventArgs e)
 		{
 			if (is_compile_possible())

@@ -1,0 +1,9 @@
+namespace XNBDecompressor
+{
+	public enum XnbCompression
+	{
+		None,
+		LZX,
+		LZ4
+	}
+}
