@@ -213,6 +213,9 @@ namespace TactileCoreEditor.Tests
                 var reader = (NAudio.Wave.WaveStream)player.GetType().GetField("Reader", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(player);
                 Assert.True(reader.Length > 0);
                 WaitFor(() => reader.Position == reader.Length ? "" : null);
+
+                folders.SelectedIndex = Array.FindIndex(ContentFolderData.CONTENT_FOLDERS, x => x.Directory == @"Graphics\Pictures");
+                Assert.True(Find(manager, "PreviewPictureBox").Visible);
             }
         }
 

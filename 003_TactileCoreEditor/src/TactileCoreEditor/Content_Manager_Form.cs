@@ -71,7 +71,9 @@ namespace TactileCoreEditor
             DeleteButton.Enabled = false;
             PreviewButton.Enabled = false;
 
-            var FileSet = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, content_folder.src_directory),
+            // The folder's '\' separators are made the platform's, so the listed paths also work
+            // where GDI+ opens them by name for the preview.
+            var FileSet = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, content_folder.src_directory.Replace('\\', Path.DirectorySeparatorChar)),
                                              content_folder.Extension,
                                              SearchOption.TopDirectoryOnly).ToList();
             if (content_folder.src_directory == "Graphics\\Faces")
