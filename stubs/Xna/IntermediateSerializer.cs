@@ -13,6 +13,7 @@
 // Reading is lenient: missing members keep their constructor defaults and unknown elements are skipped.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -40,6 +41,9 @@ namespace Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate
             { typeof(object), "object" },
         };
         static readonly Dictionary<string, Type> KeywordTypes = Keywords.ToDictionary(p => p.Value, p => p.Key);
+
+        static readonly ConcurrentDictionary<Type, MemberInfo[]> MemberCache = new ConcurrentDictionary<Type, MemberInfo[]>();
+        static readonly ConcurrentDictionary<string, Type> TypeCache = new ConcurrentDictionary<string, Type>();
 
         // ------------------------------------------------------------------ writing
 
@@ -114,7 +118,10 @@ namespace Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate
             else if (GetCollectionItemType(type) is Type itemType)
             {
                 if (IsPackable(itemType))
-                    w.WriteString(string.Join(" ", ((IEnumerable)value).Cast<object>().Select(ToText)));
+                {
+                    string text = string.Join(" ", ((IEnumerable)value).Cast<object>().Select(ToText));
+                    if (text.Length > 0) w.WriteString(text); // an empty list stays <Name />
+                }
                 else
                     foreach (object item in (IEnumerable)value)
                         WriteValue(w, "Item", item, itemType, path);
@@ -405,9 +412,12 @@ namespace Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate
                 name = ns.NamespaceName + "." + name.Substring(colon + 1);
             }
             if (arity > 0) name += "`" + arity;
-            return new[] { typeof(object).Assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies())
+            if (TypeCache.TryGetValue(name, out Type cached)) return cached;
+            Type found = new[] { typeof(object).Assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies())
                 .Select(a => a.GetType(name, false))
                 .FirstOrDefault(t => t != null);
+            if (found != null) TypeCache[name] = found; // only hits: assemblies loaded later may add types
+            return found;
         }
 
         static string Where(XElement el) =>
@@ -449,7 +459,9 @@ namespace Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate
         }
 
         // Public instance fields and public get+set properties, base class first, declaration order within a type.
-        static IEnumerable<MemberInfo> GetMembers(Type type)
+        static MemberInfo[] GetMembers(Type type) => MemberCache.GetOrAdd(type, FindMembers);
+
+        static MemberInfo[] FindMembers(Type type)
         {
             var chain = new List<Type>();
             for (Type t = type; t != null && t != typeof(object) && t != typeof(ValueType); t = t.BaseType) chain.Insert(0, t);
@@ -458,7 +470,7 @@ namespace Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate
                     .Concat(t.GetProperties(flags).Where(p => p.GetIndexParameters().Length == 0
                         && p.GetGetMethod() != null && p.GetSetMethod() != null))
                     .Where(m => !m.GetCustomAttributes(true).Any(a => a.GetType().Name == "ContentSerializerIgnoreAttribute"))
-                    .OrderBy(m => m.MetadataToken));
+                    .OrderBy(m => m.MetadataToken)).ToArray();
         }
 
         static Type MemberType(MemberInfo m) => m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType;
