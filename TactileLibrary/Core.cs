@@ -26,8 +26,6 @@ namespace TactileLibrary
         public bool IsSomething => _hasValue;
         public bool IsNothing => !_hasValue;
 
-        public T ValueOrDefault => _value;
-
         public static implicit operator Maybe<T>(T value) => new Maybe<T>(value);
         public static implicit operator T(Maybe<T> maybe)
         {

@@ -72,11 +72,11 @@ namespace TactileLibrary.Palette
             return new Color((int)Math.Round((r + m) * 255), (int)Math.Round((g + m) * 255), (int)Math.Round((b + m) * 255), Alpha);
         }
 
-        /// <summary>Moves the hue toward a target hue by amount (0..1) along the shorter way round.</summary>
-        public HslColor ShiftHueToward(float targetHue, float amount)
+        /// <summary>Moves the hue toward a target hue, the shorter way round, by at most degrees.</summary>
+        public HslColor ShiftHueToward(float targetHue, float degrees)
         {
             float delta = ((targetHue - Hue + 540) % 360) - 180;
-            return SetHue(Hue + delta * MathHelper.Clamp(amount, 0, 1));
+            return SetHue(Hue + MathHelper.Clamp(delta, -Math.Abs(degrees), Math.Abs(degrees)));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace TactileLibrary.Palette
     public class GeneratedColorPalette
     {
         public const float BASE_POSITION = 0.6f;
-        private const float BLUE_HUE = 240f, YELLOW_HUE = 60f;
+        private const float BLUE_HUE = 240f, YELLOW_HUE = 60f, MAX_HUE_SHIFT = 30f;
 
         private readonly PaletteGenerator Generator;
         private readonly PaletteParameters Parameters;
@@ -83,13 +83,13 @@ namespace TactileLibrary.Palette
             {
                 float t = position / BASE_POSITION;
                 color = BaseColor.SetLightness(MathHelper.Lerp(DarkestLightness, BaseColor.Lightness, t))
-                    .ShiftHueToward(BLUE_HUE, Parameters.BlueShadow * Generator.ShadowAmount * (1 - t));
+                    .ShiftHueToward(BLUE_HUE, MAX_HUE_SHIFT * Parameters.BlueShadow * Generator.ShadowAmount * (1 - t));
             }
             else
             {
                 float t = (position - BASE_POSITION) / (1 - BASE_POSITION);
                 color = BaseColor.SetLightness(MathHelper.Lerp(BaseColor.Lightness, BrightestLightness, t))
-                    .ShiftHueToward(YELLOW_HUE, Parameters.YellowLight * t);
+                    .ShiftHueToward(YELLOW_HUE, MAX_HUE_SHIFT * Parameters.YellowLight * t);
             }
             return color.GetColor();
         }
