@@ -341,13 +341,13 @@ namespace TactileImageEditing
             if (inside.Width <= 0 || inside.Height <= 0)
                 return pixels;
 
-            BitmapData data = bmp.LockBits(inside, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            BitmapData data = lock_bits(bmp, ImageLockMode.ReadOnly);
             try
             {
                 for (int y = 0; y < inside.Height; y++)
                 {
                     int index = (inside.Y - region.Y + y) * width + (inside.X - region.X);
-                    Marshal.Copy(IntPtr.Add(data.Scan0, y * data.Stride), pixels, index, inside.Width);
+                    Marshal.Copy(pixel_address(data, inside.X, inside.Y + y), pixels, index, inside.Width);
                 }
             }
             finally
@@ -368,19 +368,32 @@ namespace TactileImageEditing
             if (inside.Width <= 0 || inside.Height <= 0)
                 return;
 
-            BitmapData data = bmp.LockBits(inside, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            BitmapData data = lock_bits(bmp, ImageLockMode.ReadWrite);
             try
             {
                 for (int y = 0; y < inside.Height; y++)
                 {
                     int index = (inside.Y - region.Y + y) * width + (inside.X - region.X);
-                    Marshal.Copy(pixels, index, IntPtr.Add(data.Scan0, y * data.Stride), inside.Width);
+                    Marshal.Copy(pixels, index, pixel_address(data, inside.X, inside.Y + y), inside.Width);
                 }
             }
             finally
             {
                 bmp.UnlockBits(data);
             }
+        }
+        /// <summary>
+        /// Locks the whole bitmap as 32-bit ARGB. Regions are addressed inside it by
+        /// pixel_address: Mono's GDI+ mixes up consecutive locks of different sub-rectangles.
+        /// </summary>
+        private static BitmapData lock_bits(Bitmap bmp, ImageLockMode mode)
+        {
+            return bmp.LockBits(new Rectangle(Point.Empty, bmp.Size), mode, PixelFormat.Format32bppArgb);
+        }
+
+        private static IntPtr pixel_address(BitmapData data, int x, int y)
+        {
+            return IntPtr.Add(data.Scan0, y * data.Stride + x * 4);
         }
         #endregion
     }
