@@ -8,6 +8,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
+using Battler = TactileLibrary.Battler;
 using TactileCoreEditor;
 
 namespace TactileCoreEditor
