@@ -28,8 +28,9 @@ namespace TactileAnimator
             }
             catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException || e is MmException)
             {
+                // WaveOut's Dispose calls into winmm too.
                 try { Output.Dispose(); }
-                catch (Exception) { }
+                catch (DllNotFoundException) { }
                 Output = new SilentWavePlayer();
                 Output.Init(Reader);
             }
