@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Xml;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using System.Linq;
 using Microsoft.Xna.Framework;
 using TactileLibrary;
@@ -20,6 +23,31 @@ namespace TactileCoreEditor.Tests
             Maybe<int> three = 3;
             Assert.True(three == 3);
             Assert.True(three != Maybe<int>.Nothing);
+        }
+
+        [Fact]
+        public void Battle_Animation_Data_RoundTripsThroughIntermediateSerializer()
+        {
+            var frame = new Battle_Frame_Data { time = 4, flash = new[] { 1, 2 } };
+            frame.sounds.Add(new Sound_Data(1, "Hit"));
+            frame.Lower_Frames.Add(new Battle_Frame_Image_Data { frame_id = 3, loc = new Vector2(8, -2), scale = new Vector2(1, 1), parent_index = -1, flipped = true });
+            var animation = new Battle_Animation_Data { id = 7, name = "Knight-Sword-Attack", loop = true };
+            animation.Frames.Add(frame);
+            animation.Tween_Data.Add(new Battle_Animation_Tween_Data { layer = 0, function = Frame_Tween_Functions.Sine_Out, end_frame = 1, magnitude = 0.5f });
+            var text = new StringWriter();
+            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
+                IntermediateSerializer.Serialize(writer, new Dictionary<int, Battle_Animation_Data> { [7] = animation }, null);
+            Dictionary<int, Battle_Animation_Data> copy;
+            using (var reader = XmlReader.Create(new StringReader(text.ToString())))
+                copy = IntermediateSerializer.Deserialize<Dictionary<int, Battle_Animation_Data>>(reader, null);
+            var read = copy[7];
+            Assert.Equal("Knight-Sword-Attack", read.name);
+            Assert.True(read.loop);
+            Assert.Equal(new[] { 1, 2 }, read.Frames[0].flash);
+            Assert.Equal("Hit", read.Frames[0].sounds[0].Value);
+            Assert.Equal(frame.Lower_Frames[0], read.Frames[0].Lower_Frames[0]);
+            Assert.Equal(Frame_Tween_Functions.Sine_Out, read.Tween_Data[0].function);
+            Assert.Equal(0.5f, read.Tween_Data[0].magnitude);
         }
 
         [Fact]
