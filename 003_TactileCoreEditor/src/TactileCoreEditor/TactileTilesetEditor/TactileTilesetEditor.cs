@@ -34,6 +34,9 @@ namespace TactileCoreEditor.TactileTilesetEditor
             {
                 // Guarantees tilesets[index] is valid for every handler from here on.
                 AddTilesetButton_Click(AddTilesetButton, new EventArgs());
+                // The Maximum of -1 above also lowered Minimum to -1; restore it so the
+                // selector can't reach index -1.
+                TilesetSelectSpinner.Minimum = 0;
             }
         }
 
