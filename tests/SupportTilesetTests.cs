@@ -105,7 +105,7 @@ namespace TactileCoreEditor.Tests
         {
             Write("Support_Data.xml", new List<Data_Support> {
                 new Data_Support { Key = "A", Id1 = 1, Id2 = 2, Supports = new List<Support_Entry>() },
-                new Data_Support { Key = "A", Id1 = 1, Id2 = 3, Supports = new List<Support_Entry> { new Support_Entry(-5, "F", "B") } } });
+                new Data_Support { Key = "A", Id1 = 1, Id2 = 3, Supports = new List<Support_Entry> { new Support_Entry { Turns = -5 } } } });
             var before = File.ReadAllBytes(DataFile("Support_Data.xml"));
             var editor = Editor("TactileSupportEditor");
             var save = Find<Button>(editor, "SaveButton");
