@@ -169,6 +169,7 @@ namespace TactileCoreEditor.Tests
 
             var captions = WithDialogs(Find<Button>(editor, "EditTerrainButton").PerformClick, f =>
             {
+                if (f.Name != "Tileset_Terrain_Edit_Form") { f.DialogResult = DialogResult.OK; return; }
                 Find<ListBox>(f, "TerrainListBox").SelectedIndex = 1;
                 f.GetType().GetMethod("TilesetPictureBox_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(f, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 20, 5, 0) });

@@ -795,7 +795,8 @@ namespace TactileCoreEditor.TactileTilesetEditor
 
         private void EditTerrainButton_Click(object sender, EventArgs e)
         {
-            var filepath = Data_Directory + "\\Graphics\\Tilesets\\" + tilesets[index].Graphic_Name + ".png";
+            // Path.Combine: the Bitmap constructor's native loader doesn't map backslashes.
+            var filepath = Path.Combine(Data_Directory, "Graphics", "Tilesets", tilesets[index].Graphic_Name + ".png");
             if (File.Exists(filepath))
             {
                 var form = new Tileset_Terrain_Edit_Form(Data_Directory);
