@@ -153,9 +153,6 @@ namespace TactileCoreEditor.Tests
             }
         }
 
-        // Content_Manager_Form locks TactileCoreEditorForm.IoLock, which compiles only with the
-        // editor window: define CONTENT_MANAGER_FORM once Content_Manager_Form is in the build.
-#if CONTENT_MANAGER_FORM
         /// <summary>
         /// Answers the next modal dialog of the named form type, from a timer inside its modal loop.
         /// </summary>
@@ -221,7 +218,6 @@ namespace TactileCoreEditor.Tests
                 Assert.True(Find(manager, "PreviewPictureBox").Visible);
             }
         }
-#endif
 
         /// <summary>
         /// Half a second of a 440 Hz tone, Ogg Vorbis, mono 22050 Hz.
