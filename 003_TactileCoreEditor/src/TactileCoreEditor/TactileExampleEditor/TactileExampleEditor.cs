@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using ControlExtension;
 using TactileConfig;
 using TactileCoreEditor.Data_Binders;
@@ -113,6 +116,80 @@ namespace TactileCoreEditor.TactileExampleEditor {
         }
 
         /// <summary>
+        /// Rewrites the rows of the data list, as "NN: entry", and selects the current entry.
+        /// </summary>
+        /// <param name="all">If true, rewrites every row, otherwise just the current one.</param>
+        private void update_data_list(bool all) {
+            updating = true;
+            if (all) {
+                // Clear scrolls the list to the top, so the scroll position is saved and restored.
+                int topindex = DataListBox.TopIndex;
+                DataListBox.Items.Clear();
+                for (int i = 0; i < data_count; i++) {
+                    DataListBox.Items.Add(data_list_string(i));
+                }
+                DataListBox.TopIndex = topindex;
+            }
+            else if (index >= 0 && index < data_count) {
+                DataListBox.Items[index] = data_list_string(index);
+            }
+            DataListBox.SelectedIndex = index < data_count ? index : -1;
+            updating = false;
+        }
+
+        private string data_list_string(int i) {
+            return string.Format("{0}: {1}", add_leading_zeroes(i, 2), TactileData[i]);
+        }
+
+        /// <summary>
+        /// Refreshes the controls from the current entry.
+        /// </summary>
+        /// <param name="skip_list_update">True when the list rows already match the data.</param>
+        private void update(bool skip_list_update) {
+            if (data_count <= 0) return;
+            if (!skip_list_update) update_data_list();
+        }
+
+        /// <summary>
+        /// Loads the data file; without it the list starts empty.
+        /// </summary>
+        private void load_data() {
+            lock (TactileCoreEditorForm.IoLock) {
+                string path = Path.Combine(Data_Directory, "Data", XML_FILENAME);
+                if (File.Exists(path)) {
+                    using (XmlReader reader = XmlReader.Create(path)) {
+                        TactileData = IntermediateSerializer.Deserialize<List<TactileDataContent>>(reader, null);
+                    }
+                }
+                changed = false;
+            }
+        }
+
+        /// <summary>
+        /// Writes the data file.
+        /// </summary>
+        private void save_data() {
+            lock (TactileCoreEditorForm.IoLock) {
+                XmlWriterSettings settings = new XmlWriterSettings();
+                settings.Indent = true;
+                using (XmlWriter writer = XmlWriter.Create(Path.Combine(Data_Directory, "Data", XML_FILENAME), settings)) {
+                    IntermediateSerializer.Serialize(writer, TactileData, null);
+                }
+                changed = false;
+            }
+        }
+
+        public DialogResult save_check(string msg) {
+            if (changed) {
+                var result = MessageBox.Show(string.Format("Do you want to save data before {0}?", msg), "Save", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+                if (result == DialogResult.Yes)
+                    save_data();
+                return result;
+            }
+            else return DialogResult.Yes;
+        }
+
+        /// <summary>
         /// Does a member refresh for toggling basically.
         /// </summary>
         private void update() {
@@ -170,6 +247,28 @@ namespace TactileCoreEditor.TactileExampleEditor {
             }
             else {
                 save_data();
+            }
+        }
+
+        /// <summary>
+        /// Adds a copy of the current entry after the last one. The template's data type is
+        /// abstract, so a new entry can only start as a copy.
+        /// </summary>
+        private void AddDataButton_Click(object sender, EventArgs e) {
+            if (index < 0 || index >= data_count) return;
+            changed = true;
+            TactileData.Add((TactileDataContent)TactileData[index].Clone());
+            index = data_count - 1;
+            update_data_list();
+        }
+
+        private void RemoveDataButton_Click(object sender, EventArgs e) {
+            if (index >= 0 && index < data_count && DialogResult.Yes == MessageBox.Show("Are you sure you want to remove this entry?", "Remove Data", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)) {
+                changed = true;
+                TactileData.RemoveAt(index);
+                // Removing the last row moves the selection to the new last row.
+                index = Math.Min(index, data_count - 1);
+                update_data_list();
             }
         }
         #endregion
