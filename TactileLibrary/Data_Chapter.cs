@@ -32,6 +32,8 @@ namespace TactileLibrary
         public List<string> Turn_Themes = new List<string>();
         public List<string> Battle_Themes = new List<string>();
         public List<string> Progression_Ids = new List<string>();
+        /// <summary>The chapter's point on the world map image, set through WorldmapLocationForm.</summary>
+        public Microsoft.Xna.Framework.Vector2 World_Map_Loc;
 
         /// <summary>Label followed by LabelString, e.g. "Chapter 3"; just LabelString for None.</summary>
         public string LabelText

@@ -411,18 +411,23 @@ namespace TactileCoreEditor.Editors
                 // defaults instead.
                 if (File.Exists(dataPath))
                 {
-                    using (XmlReader input = XmlReader.Create(dataPath))
+                    // The battle-scene page edits the same ConfigData object while both are
+                    // open, so saving either page writes the other's edits too.
+                    _ActiveItem = SharedActiveItem(() =>
                     {
-                        // The reader is disposed before this method returns, so the file handle is
-                        // released even if deserialization throws. If it does throw, _ActiveItem
-                        // keeps its previous value.
-                        ConfigData data = IntermediateSerializer.Deserialize<ConfigData>(input, null);
-                        _ActiveItem = data;
-                    }
+                        using (XmlReader input = XmlReader.Create(dataPath))
+                        {
+                            // The reader is disposed before this method returns, so the file handle is
+                            // released even if deserialization throws. If it does throw, _ActiveItem
+                            // keeps its previous value.
+                            ConfigData data = IntermediateSerializer.Deserialize<ConfigData>(input, null);
+                            return data;
+                        }
+                    });
                 }
                 else
                 {
-                    _ActiveItem = new ConfigData();
+                    _ActiveItem = SharedActiveItem(() => new ConfigData());
                     // The new default config has no counterpart on disk, so it is marked as
                     // changed and can be saved to create the file.
                     DataChanged();

@@ -257,17 +257,21 @@ namespace TactileCoreEditor.Editors
                 var filePath = DataPath;
                 if (File.Exists(filePath))
                 {
-                    using (var reader = XmlReader.Create(filePath))
+                    // Shared with the actor page while both are open (see SharedActiveItem).
+                    _ActiveItem = SharedActiveItem(() =>
                     {
-                        var readResult =
-                            IntermediateSerializer.Deserialize<ConfigData>(reader, null);
+                        using (var reader = XmlReader.Create(filePath))
+                        {
+                            var readResult =
+                                IntermediateSerializer.Deserialize<ConfigData>(reader, null);
 
-                        _ActiveItem = readResult;
-                    }
+                            return readResult;
+                        }
+                    });
                 }
                 else
                 {
-                    _ActiveItem = new ConfigData();
+                    _ActiveItem = SharedActiveItem(() => new ConfigData());
                     DataChanged();
                 }
             }

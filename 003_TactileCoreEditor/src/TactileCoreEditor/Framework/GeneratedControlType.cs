@@ -1,0 +1,11 @@
+namespace TactileCoreEditor.Editors
+{
+    public enum GeneratedControlType
+    {
+        CharTextBox,
+        Spinner,
+        CheckBox,
+        ComboBox,
+        TextBox
+    }
+}
