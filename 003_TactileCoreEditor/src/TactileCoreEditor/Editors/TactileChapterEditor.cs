@@ -187,12 +187,12 @@ namespace TactileCoreEditor.Editors {
 
                 yield return new ControlGenerator.Builder()
                     .WithControlWidth(160)
-                    .WithLabel("Prior Ranking Chapters", 110)
+                    .WithLabel("Prior Ranking", 110)
                     .Build("Prior_Ranking_Chapters", GeneratedControlType.TextBox, ProgressionFlowPanel, "priorRankingChapters");
 
                 yield return new ControlGenerator.Builder()
                     .WithControlWidth(160)
-                    .WithLabel("Completed Chapters", 110)
+                    .WithLabel("Completed", 110)
                     .Build("Completed_Chapters", GeneratedControlType.TextBox, ProgressionFlowPanel, "completedChapters");
 
                 yield return new ControlGenerator.Builder()
