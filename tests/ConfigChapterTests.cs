@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileCoreEditor.Editors;
 using TactileLibrary;
 using TactileLibrary.Config;
 using Xunit;
@@ -31,12 +32,12 @@ namespace TactileCoreEditor.Tests
             Directory.Delete(Content, true);
         }
 
-        // The editors are internal: they are made and saved through reflection. SaveData is the
-        // save without the confirmation dialog.
         private UserControl Open(string editor)
         {
-            Type type = typeof(TactileCoreEditor.Editors.SpinnerValues).Assembly.GetType("TactileCoreEditor.Editors." + editor);
-            var control = (UserControl)Activator.CreateInstance(type, Content);
+            UserControl control =
+                editor == "ActorConfigEditor" ? new ActorConfigEditor(Content) :
+                editor == "BattleSceneConfigEditor" ? new BattleSceneConfigEditor(Content) :
+                (UserControl)new TactileChapterEditor(Content);
             var host = new Form();
             host.Controls.Add(control);
             host.Show();
@@ -44,6 +45,7 @@ namespace TactileCoreEditor.Tests
             return control;
         }
 
+        // SaveData is the save without the confirmation dialog.
         private static void Save(UserControl editor)
         {
             Assert.True((bool)editor.GetType().GetMethod("SaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, null));
