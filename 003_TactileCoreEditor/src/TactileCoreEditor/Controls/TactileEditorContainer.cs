@@ -54,10 +54,17 @@ namespace TactileCoreEditor.Controls
             Editors.Clear();
             EditorTabs.TabPages.Clear();
 
+            TabControl config = add_tab_group("Config");
+            host_editor(config, "Actor",
+                directory => new Editors.ActorConfigEditor(directory), (editor, msg) => editor.save_check(msg));
+            host_editor(config, "Battle Scene",
+                directory => new Editors.BattleSceneConfigEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(EditorTabs, "Supports",
                 directory => new TactileSupportEditor.TactileSupportEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(EditorTabs, "Tilesets",
                 directory => new TactileTilesetEditor.TactileTilesetEditor(directory), (editor, msg) => editor.save_check(msg));
+            host_editor(EditorTabs, "Chapters",
+                directory => new Editors.TactileChapterEditor(directory), (editor, msg) => editor.save_check(msg));
         }
 
         /// <summary>
