@@ -1,0 +1,142 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileLibrary;
+using Xunit;
+
+namespace TactileCoreEditor.Tests
+{
+    /// <summary>The stand-in game template the program's build puts beside its exe (stubs/GameTemplate.targets).</summary>
+    public class GameTemplateTests : IDisposable
+    {
+        readonly string Temp = Path.Combine(Path.GetTempPath(), "GameTemplateTests-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Temp, true); } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { }
+        }
+
+        static string ProgramOutput()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
+                dir = dir.Parent;
+            return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
+                .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
+                .OrderByDescending(Directory.GetLastWriteTime).First();
+        }
+
+        static (int Code, string Output) Run(string file, string args, string directory)
+        {
+            var info = new ProcessStartInfo(file, args)
+            {
+                WorkingDirectory = directory, UseShellExecute = false,
+                RedirectStandardOutput = true, RedirectStandardError = true,
+            };
+            using (var process = Process.Start(info))
+            {
+                var error = process.StandardError.ReadToEndAsync();
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return (process.ExitCode, output + error.Result);
+            }
+        }
+
+        // System.IO.Compression.FileSystem is not among the test project's references.
+        static void Unzip(string zip, string directory) =>
+            Type.GetType("System.IO.Compression.ZipFile, System.IO.Compression.FileSystem, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", true)
+                .GetMethod("ExtractToDirectory", new[] { typeof(string), typeof(string) }).Invoke(null, new object[] { zip, directory });
+
+        static void CopyFolder(string source, string dest)
+        {
+            Directory.CreateDirectory(dest);
+            foreach (string file in Directory.GetFiles(source))
+                File.Copy(file, Path.Combine(dest, Path.GetFileName(file)));
+            foreach (string folder in Directory.GetDirectories(source))
+                CopyFolder(folder, Path.Combine(dest, Path.GetFileName(folder)));
+        }
+
+        // Content/manifest.xnb as the content compiler writes it (shared/notes/launcher.md §2.7).
+        static void WriteManifest(string path, params string[] assets)
+        {
+            var body = new MemoryStream();
+            var writer = new BinaryWriter(body);
+            writer.Write((byte)2);
+            writer.Write("Microsoft.Xna.Framework.Content.ListReader`1[[System.String, mscorlib]]");
+            writer.Write(0);
+            writer.Write("Microsoft.Xna.Framework.Content.StringReader");
+            writer.Write(0);
+            writer.Write((byte)0);
+            writer.Write((byte)1);
+            writer.Write((uint)assets.Length);
+            foreach (string asset in assets)
+            {
+                writer.Write((byte)2);
+                writer.Write(asset);
+            }
+            writer.Flush();
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (var file = new BinaryWriter(File.Create(path)))
+            {
+                file.Write(new[] { (byte)'X', (byte)'N', (byte)'B', (byte)'w', (byte)5, (byte)0 });
+                file.Write((uint)(10 + body.Length));
+                file.Write(body.ToArray());
+            }
+        }
+
+        [Fact]
+        public void BuildPutsTemplateLibraryAndContentBesideProgram()
+        {
+            string output = ProgramOutput();
+            string template = Path.Combine(output, "srcproject", "TactileGame");
+            Assert.True(File.Exists(Path.Combine(template, "TactileGame.sln")));
+            Assert.True(File.Exists(Path.Combine(template, "TactileLibrary", "Data_Map.cs")));
+            Assert.Equal("1", Run("git", "rev-list --count HEAD", template).Output.Trim());
+            Assert.Empty(Run("git", "status --porcelain", template).Output);
+            Assert.NotEmpty(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip"));
+        }
+
+        [Fact]
+        public void TemplateBuildsAndItsGameRunsInBothModes()
+        {
+            string output = ProgramOutput();
+            string root = Path.Combine(Temp, "TactileGame");
+            CopyFolder(Path.Combine(output, "srcproject", "TactileGame"), root);
+            Unzip(Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
+            string content = Path.Combine(root, "TactileGame", "TactileGameContent");
+            Unzip(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
+
+            // The sample data files are what the library reads.
+            foreach (string xml in Directory.GetFiles(content, "*.xml", SearchOption.AllDirectories))
+                using (var reader = XmlReader.Create(xml))
+                    Assert.NotNull(IntermediateSerializer.Deserialize<object>(reader, null));
+
+            var build = Run("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
+            Assert.True(build.Code == 0, build.Output);
+            string debug = Path.Combine(root, "bin", "x86", "Debug");
+            foreach (string built in new[] {
+                Path.Combine(root, "TactileLibrary", "bin", "x86", "Debug", "TactileLibrary.dll"),
+                Path.Combine(root, "TactileConfig", "bin", "x86", "Debug", "TactileConfig.dll"),
+                Path.Combine(Temp, "TactileSharedLibraries", "ContentManifestExtensions", "bin", "x86", "Debug", "ContentManifestExtensions.dll"),
+                Path.Combine(debug, "TactileGame.exe") })
+                Assert.True(File.Exists(built), built);
+
+            WriteManifest(Path.Combine(debug, "Content", "manifest.xnb"), "Data/ConfigData", "Graphics/Tilesets/Plains", "Audio/BGM/Title");
+            var start = Run("mono", "TactileGame.exe", debug);
+            Assert.Equal(0, start.Code);
+            Assert.Contains("lists 3 assets", start.Output);
+
+            var unitEditor = Run("mono", "TactileGame.exe UnitEditor \"Ch1\" \"Ch1 saved\" \"Ch1\"", debug);
+            Assert.True(unitEditor.Code == 0, unitEditor.Output);
+            using (var reader = XmlReader.Create(Path.Combine(debug, "SavedUnitData", "Ch1 saved.xml")))
+                Assert.Single(IntermediateSerializer.Deserialize<Map_Unit_Data>(reader, null).Units);
+
+            var missing = Run("mono", "TactileGame.exe UnitEditor \"Ch9\" \"Ch1\"", debug);
+            Assert.Equal(1, missing.Code);
+            Assert.Contains("\"Ch9\"", File.ReadAllLines(Path.Combine(debug, "EditorException.log"))[1]);
+        }
+    }
+}
