@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
+using XNAContentCompiler;
 using Xunit;
 
 namespace TactileCoreEditor.Tests
@@ -59,34 +60,6 @@ namespace TactileCoreEditor.Tests
                 CopyFolder(folder, Path.Combine(dest, Path.GetFileName(folder)));
         }
 
-        // Content/manifest.xnb as the content compiler writes it (shared/notes/launcher.md §2.7).
-        static void WriteManifest(string path, params string[] assets)
-        {
-            var body = new MemoryStream();
-            var writer = new BinaryWriter(body);
-            writer.Write((byte)2);
-            writer.Write("Microsoft.Xna.Framework.Content.ListReader`1[[System.String, mscorlib]]");
-            writer.Write(0);
-            writer.Write("Microsoft.Xna.Framework.Content.StringReader");
-            writer.Write(0);
-            writer.Write((byte)0);
-            writer.Write((byte)1);
-            writer.Write((uint)assets.Length);
-            foreach (string asset in assets)
-            {
-                writer.Write((byte)2);
-                writer.Write(asset);
-            }
-            writer.Flush();
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            using (var file = new BinaryWriter(File.Create(path)))
-            {
-                file.Write(new[] { (byte)'X', (byte)'N', (byte)'B', (byte)'w', (byte)5, (byte)0 });
-                file.Write((uint)(10 + body.Length));
-                file.Write(body.ToArray());
-            }
-        }
-
         [Fact]
         public void BuildPutsTemplateLibraryAndContentBesideProgram()
         {
@@ -109,11 +82,6 @@ namespace TactileCoreEditor.Tests
             string content = Path.Combine(root, "TactileGame", "TactileGameContent");
             Unzip(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
 
-            // The sample data files are what the library reads.
-            foreach (string xml in Directory.GetFiles(content, "*.xml", SearchOption.AllDirectories))
-                using (var reader = XmlReader.Create(xml))
-                    Assert.NotNull(IntermediateSerializer.Deserialize<object>(reader, null));
-
             var build = Run("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
             Assert.True(build.Code == 0, build.Output);
             string debug = Path.Combine(root, "bin", "x86", "Debug");
@@ -124,10 +92,24 @@ namespace TactileCoreEditor.Tests
                 Path.Combine(debug, "TactileGame.exe") })
                 Assert.True(File.Exists(built), built);
 
-            WriteManifest(Path.Combine(debug, "Content", "manifest.xnb"), "Data/ConfigData", "Graphics/Tilesets/Plains", "Audio/BGM/Title");
+            // Every sample data file, map and image compiles; the game reads the compiled manifest.
+            var files = new[] { "*.xml", "*.map", "*.png" }.SelectMany(x => Directory.GetFiles(content, x, SearchOption.AllDirectories)).ToList();
+            string manifest = Path.Combine(content, "manifest.manifest");
+            File.WriteAllLines(manifest, files.Select(x => Path.GetFileNameWithoutExtension(x)));
+            using (var builder = new ContentBuilder(root, false))
+            {
+                foreach (string file in files.Concat(new[] { manifest }))
+                {
+                    builder.Clear();
+                    builder.Add(file, Path.GetFileNameWithoutExtension(file), null, null);
+                    Assert.Null(builder.Build());
+                }
+                Directory.CreateDirectory(Path.Combine(debug, "Content"));
+                File.Copy(Path.Combine(builder.OutputDirectory, "manifest.xnb"), Path.Combine(debug, "Content", "manifest.xnb"));
+            }
             var start = Run("mono", "TactileGame.exe", debug);
             Assert.Equal(0, start.Code);
-            Assert.Contains("lists 3 assets", start.Output);
+            Assert.Contains($"lists {files.Count} assets", start.Output);
 
             var unitEditor = Run("mono", "TactileGame.exe UnitEditor \"Ch1\" \"Ch1 saved\" \"Ch1\"", debug);
             Assert.True(unitEditor.Code == 0, unitEditor.Output);
