@@ -210,6 +210,7 @@ namespace TactileCoreEditor
 			this.CoreEditorContainer.TabIndex = 4;
 			this.CoreEditorContainer.Working += new System.EventHandler(this.CoreEditorContainer_Working);
 			this.CoreEditorContainer.Worked += new System.EventHandler(this.CoreEditorContainer_Worked);
+			this.CoreEditorContainer.RenamingClass += new System.EventHandler<TactileCoreEditor.Interfaces.Class_Rename_EventArgs>(this.TactileCoreEditorForm_RenamingClass);
 			// 
 			// HelpToolStripMenu
 			// 

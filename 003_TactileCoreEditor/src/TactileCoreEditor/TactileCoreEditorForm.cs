@@ -223,7 +223,11 @@ namespace TactileCoreEditor
 		{
 			if (Directory.Exists(ProjectStrings.ContentDirectory))
 			{
-				System.Diagnostics.Process.Start(ProjectStrings.ContentDirectory);
+				// Off Windows, a folder opens with the desktop's opener.
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+					System.Diagnostics.Process.Start("xdg-open", "\"" + ProjectStrings.ContentDirectory + "\"");
+				else
+					System.Diagnostics.Process.Start(ProjectStrings.ContentDirectory);
 			}
 		}
 
@@ -778,7 +782,7 @@ namespace TactileCoreEditor
 					// from them: "Graphics\Animations" becomes "src\Graphics\Animations", and
 					// "Graphics\Animations\Effects" becomes "src\Graphics\Animations\Effects". Any
 					// other folder is used as it stands.
-					string[] folder_split = dragdrop_form.folder.Split(Path.DirectorySeparatorChar);
+					string[] folder_split = dragdrop_form.folder.Split('\\');
 
 					bool using_src_dir =
 						(folder_split[0] == "Graphics" &&
@@ -790,9 +794,9 @@ namespace TactileCoreEditor
 					// True only for exactly "Graphics\Faces", two parts long. The container is
 					// told this after the copy.
 					bool single_copy =
-						(folder_split[0] == "Graphics" &&
-						folder_split[1] == "Faces" &&
-						folder_split.Length == 2);
+						(folder_split.Length == 2 &&
+						folder_split[0] == "Graphics" &&
+						folder_split[1] == "Faces");
 
 					string folder = dragdrop_form.folder;
 					string target_folder = (using_src_dir ? Path.Combine("src", folder) : folder);
