@@ -258,9 +258,11 @@ namespace TactileCoreEditor.Map_Editor
             return false;
         }
 
-        void save_map(string mapName, Data_Map mapData)
+        void save_map(string mapName, Data_Map mapData) => save_map_file(map_filename(mapName), mapData);
+
+        internal static void save_map_file(string filename, Data_Map mapData)
         {
-            using (StreamWriter writer = new StreamWriter(map_filename(mapName)))
+            using (StreamWriter writer = new StreamWriter(filename))
             {
                 //save tileset
                 writer.WriteLine(mapData.GetTileset());
