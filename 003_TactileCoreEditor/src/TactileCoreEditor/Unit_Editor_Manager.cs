@@ -125,7 +125,9 @@ namespace TactileCoreEditor
                 }
 
                 string img_path = Path.Combine(ProjectStrings.ContentDirectory, "Graphics", "Pictures", "Minimap_Sprites.png");
-                MinimapSprites = new Bitmap(img_path);
+                // Without the image draw_units falls back to coloured dots.
+                if (File.Exists(img_path))
+                    MinimapSprites = new Bitmap(img_path);
             }
         }
 
