@@ -131,6 +131,8 @@ namespace TactileCoreEditor.Tests
             Raise(map, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 33, 17, 0));
 
             Assert.Equal("Loc: 2, 1  Tile: 3  Terrain: 9: Fort", ((StatusStrip)Find<Control>(editor, "MainStatusStrip")).Items["CursorLabel"].Text);
+            Assert.Equal(new[] { "Save" }, WithDialogs(editor.Close, f => f.DialogResult = DialogResult.Cancel));
+            Assert.True(editor.Visible);
             Assert.Equal("0 0 0", File.ReadAllLines(Path.Combine(Maps, "Field.map"))[3]);
             ((ToolStripMenuItem)((MenuStrip)Find<Control>(editor, "EditorMenuStrip")).Items[0]).DropDownItems["saveToolStripMenuItem"].PerformClick();
             Assert.Equal(new[] { "1", "2 3", "0 0 0", "0 0 3" }, File.ReadAllLines(Path.Combine(Maps, "Field.map")));
