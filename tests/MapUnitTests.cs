@@ -4,11 +4,13 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileCoreEditor.Map_Editor;
 using TactileLibrary;
+using TactileContentCompiler;
 using Xunit;
 using Vector2 = Microsoft.Xna.Framework.Vector2;
 
@@ -63,7 +65,7 @@ namespace TactileCoreEditor.Tests
         {
             var captions = new List<string>();
             var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new Timer { Interval = 50 })
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
@@ -219,6 +221,54 @@ namespace TactileCoreEditor.Tests
             Assert.Contains("Removed: 0", report);
             Assert.Contains("Changed: 0", report);
             Assert.Contains("Enemy: 1 -> 2", report);
+        }
+        // The game template's helpers (copy, unzip, run) are GameTemplateTests' own.
+        static object Template(string method, params object[] args) =>
+            typeof(GameTemplateTests).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+
+        [Fact]
+        public void UnitManager_RunsTheGameAndCopiesBackItsSavedUnitData()
+        {
+            string output = (string)Template("ProgramOutput");
+            string root = Path.Combine(Root, "TactileGame");
+            Template("CopyFolder", Path.Combine(output, "srcproject", "TactileGame"), root);
+            Template("Unzip", Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Root, "TactileSharedLibraries"));
+            string content = Path.Combine(root, "TactileGame", "TactileGameContent");
+            Template("Unzip", Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
+            var build = ((int Code, string Output))Template("Run", "dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
+            Assert.True(build.Code == 0, build.Output);
+
+            var manager = Show(new Unit_Editor_Manager(new ProjectString(Path.Combine(root, "TactileGame.sln"), Path.Combine(root, "TactileGame", "TactileGame"), content, "TactileGame")));
+            Find<ListBox>(manager, "MapsListBox").SelectedItem = "Ch1.map";
+            // The game reads the source Ch1 and saves under the unit data name.
+            Find<TextBox>(manager, "UnitDataTextBox").Text = "Ch1 placed";
+            // After the game exits the manager recompiles the content; its dialog is closed when done.
+            bool compiled = false;
+            var closer = new Thread(() =>
+            {
+                for (int i = 0; i < 3000 && !compiled; i++)
+                {
+                    Thread.Sleep(20);
+                    var form = Application.OpenForms.OfType<CompileContentForm>().FirstOrDefault(f => f.IsHandleCreated);
+                    form?.Invoke((Action)(() =>
+                    {
+                        var okay = Find<Button>(form, "OkayButton");
+                        if (okay.Enabled) { compiled = true; okay.PerformClick(); }
+                    }));
+                }
+            }) { IsBackground = true };
+            closer.Start();
+            Find<Button>(manager, "StartEditorButton").PerformClick();
+            for (int i = 0; i < 3000 && !compiled; i++) { Thread.Sleep(20); Application.DoEvents(); }
+
+            Assert.True(compiled);
+            string unitData = Path.Combine(content, "Data", "Map Data", "Unit Data");
+            using (var a = XmlReader.Create(Path.Combine(unitData, "Ch1.xml")))
+            using (var b = XmlReader.Create(Path.Combine(unitData, "Ch1 placed.xml")))
+                Assert.Equal(IntermediateSerializer.Deserialize<Map_Unit_Data>(a, null).Units.Keys,
+                    IntermediateSerializer.Deserialize<Map_Unit_Data>(b, null).Units.Keys);
+            Assert.False(Directory.Exists(Path.Combine(root, "bin", "x86", "Debug", "SavedUnitData")));
+            Assert.Equal("Ch1 placed.xml", Find<ListBox>(manager, "UnitsListBox").SelectedItem);
         }
     }
 }
