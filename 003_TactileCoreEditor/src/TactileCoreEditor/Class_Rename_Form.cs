@@ -9,6 +9,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
 using TactileCoreEditor;
+using Battler = TactileLibrary.Battler;
 
 namespace TactileCoreEditor
 {
@@ -248,7 +249,7 @@ namespace TactileCoreEditor
                 {
                     foreach (string key in Battler_Animation_Sets.Keys.ToList())
                     {
-                        if (key.StartsWith(old_name))
+                        if (key.Split('-')[0] == old_name)
                         {
                             var association_set = Battler_Animation_Sets[key];
                             Battler_Animation_Sets.Remove(key);
@@ -267,7 +268,7 @@ namespace TactileCoreEditor
                 }
             }
             // rename animation PNGs in the source and content Animations folders
-            string[] filenames = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, "src\\Graphics\\Animations"), "*.png");
+            string[] filenames = get_files(Path.Combine(ProjectStrings.ContentDirectory, "src\\Graphics\\Animations"), "*.png");
             foreach (string filename in filenames)
             {
                 string fname = Path.GetFileNameWithoutExtension(filename);
@@ -295,7 +296,7 @@ namespace TactileCoreEditor
             }
             // This applies the same renaming as the source folder above, to the content copies of
             // the animation images.
-            filenames = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Animations"), "*.png");
+            filenames = get_files(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Animations"), "*.png");
             foreach (string filename in filenames)
             {
                 string fname = Path.GetFileNameWithoutExtension(filename);
@@ -384,7 +385,7 @@ namespace TactileCoreEditor
                     IntermediateSerializer.Serialize(writer, Battle_Frames, null);
                 }
             }
-            string[] Palette_Files = Directory.GetFiles(
+            string[] Palette_Files = get_files(
                 Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Palettes\\Battlers"), "*.png");
             foreach (string filename in Palette_Files)
             {
@@ -440,7 +441,7 @@ namespace TactileCoreEditor
                 }
             }
 
-            string[] character_files = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Characters"), "*.png");
+            string[] character_files = get_files(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Characters"), "*.png");
             // Overworld sprites carry a "Map" prefix, so "MapKnightF_move" becomes
             // "MapPaladinF_move".
             string old_prefix = "Map" + old_name;
@@ -465,7 +466,7 @@ namespace TactileCoreEditor
                     }
                 }
             }
-            filenames = Directory.GetFiles(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Faces"), "*.png");
+            filenames = get_files(Path.Combine(ProjectStrings.ContentDirectory, "Graphics\\Faces"), "*.png");
             foreach (string filename in filenames)
             {
                 string fname = Path.GetFileNameWithoutExtension(filename);
@@ -555,6 +556,13 @@ namespace TactileCoreEditor
         /// Deletes the compiled .xnb files in one build output that match the same name patterns
         /// the source images are renamed by.
         /// </summary>
+        /// <summary>
+        /// The files of a folder that may not exist; a missing folder has none.
+        /// </summary>
+        private static string[] get_files(string directory, string searchPattern)
+        {
+            return Directory.Exists(directory) ? Directory.GetFiles(directory, searchPattern) : new string[0];
+        }
         private static void delete_old_compiled_files(string directory, string old_name)
         {
             // A build output with no Graphics\Animations folder is skipped entirely.
@@ -576,7 +584,7 @@ namespace TactileCoreEditor
                     }
                 }
             }
-            string[] character_files = Directory.GetFiles(
+            string[] character_files = get_files(
                 Path.Combine(directory, "Graphics\\Characters"), "*.xnb");
             string old_prefix = "Map" + old_name;
             foreach (string filename in character_files)
@@ -591,7 +599,7 @@ namespace TactileCoreEditor
                     }
                 }
             }
-            string[] face_files = Directory.GetFiles(
+            string[] face_files = get_files(
                 Path.Combine(directory, "Graphics\\Faces"), "*.xnb");
             foreach (string filename in face_files)
             {
@@ -605,7 +613,7 @@ namespace TactileCoreEditor
                     }
                 }
             }
-            string[] Palette_Files = Directory.GetFiles(
+            string[] Palette_Files = get_files(
                 Path.Combine(directory, "Graphics\\Palettes\\Battlers"), "*.xnb");
             foreach (string filename in Palette_Files)
             {

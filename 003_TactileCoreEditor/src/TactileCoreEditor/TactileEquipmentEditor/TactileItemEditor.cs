@@ -75,17 +75,17 @@ namespace TactileCoreEditor.TactileEquipmentEditor
             updating = true;
 
             // Heal_Percent is stored as a fraction and shown as a whole percent, e.g. 0.25 shows
-            // as 25. The int cast truncates, so 0.255 shows as 25. Assigning a value outside a
+            // as 25. It is rounded, so a stored 0.53f shows as 53. Assigning a value outside a
             // spinner's Minimum..Maximum throws ArgumentOutOfRangeException, so stored values must
             // fit each spinner's range.
-            HealPercentSpinner.Value = (int)(Item.Heal_Percent * 100f);
+            HealPercentSpinner.Value = (int)Math.Round(Item.Heal_Percent * 100f);
             HealValueSpinner.Value = (decimal)Item.Heal_Val;
             DoorKeyCheckBox.Checked = Item.Door_Key;
             ChestKeyCheckBox.Checked = Item.Chest_Key;
             DancerRingCheckBox.Checked = Item.Dancer_Ring;
             TorchSpinner.Value = (decimal)Item.Torch_Radius;
             PlaceableComboBox.SelectedIndex = (int)Item.Placeable;
-            RepairPercentSpinner.Value = (int)(Item.Repair_Percent * 100f);
+            RepairPercentSpinner.Value = (int)Math.Round(Item.Repair_Percent * 100f);
             RepairValueSpinner.Value = (decimal)Item.Repair_Val;
             StatBoostTextBox.Text = Item.Boost_Text;
             // Stat_Boost indices 0..10 are HP, Pow, Skl, Spd, Lck, Def, Res, Mov, Con, WLvl, WExp.
