@@ -130,6 +130,7 @@ namespace TactileCoreEditor.TactileClassEditor {
                 NameText.Text = classes[index].Name;
                 TierSpinner.Value = classes[index].Tier;
                 DescriptionText.Text = classes[index].Description;
+                MapSpritePictureBox.Image = map_sprite(classes[index].Name);
 
                 // Generic_Stats[2] holds the class's own values. Row [0] is the base stats, with
                 // eight entries ending in Con. Row [1] is the growths, with seven entries and no
@@ -629,6 +630,615 @@ namespace TactileCoreEditor.TactileClassEditor {
             }
             private void ConBaseSpinner_ValueChanged(object sender, EventArgs e) {
                 update_base_stat(7, (int)(sender as NumericUpDown).Value);
+            }
+        #endregion
+
+        #region Constructor and Fields
+            public TactileClassEditor(string directory) {
+                Data_Directory = directory;
+                InitializeComponent();
+                load_skills();
+                load_weapon_types();
+                load_map_sprites();
+                // The skill combo box lists the skills in key order, which refresh_skill_data
+                // relies on.
+                foreach (var skill in Skills.OrderBy(x => x.Key)) {
+                    SkillsComboBox.Items.Add(skill.Value.Name);
+                }
+                foreach (string movementType in Enum.GetNames(typeof(MovementTypes))) {
+                    MovementTypeComboBox.Items.Add(movementType);
+                }
+                add_promotion_wlvl_controls();
+                add_max_wlvl_controls();
+                set_spinner_states();
+                ClassListBox.MouseDown += ClassListBox_MouseDown;
+                classes = new List<Data_Class>();
+                load_data();
+                if (classes.Count == 0) {
+                    // Guarantees classes[index] is valid for every handler from here on.
+                    AddClassButton_Click(AddClassButton, new EventArgs());
+                }
+                ClassSelectSpinner.Maximum = classes.Count - 1;
+            }
+
+            /// <summary>
+            /// Directory for where game data is stored.
+            /// </summary>
+            protected string Data_Directory;
+            private List<Data_Class> classes;
+            private int index;
+            private bool updating;
+            /// <summary>
+            /// Boolean for if the data has changed without being saved.
+            /// </summary>
+            public bool changed;
+            private const string CLIPBOARD_STRING = "TactileClassData";
+
+            private Dictionary<int, Data_Skill> Skills;
+            private List<WeaponType> WeaponTypes;
+            /// <summary>
+            /// Map sprites by filename without extension, e.g. "MapKnightM".
+            /// </summary>
+            private Dictionary<string, Bitmap> MapSprites;
+            /// <summary>
+            /// The generic stat set shown; 2 is the class's own set.
+            /// </summary>
+            private int build_index;
+            private List<KeyValuePair<int, List<int>[]>> Promotion_Data;
+            private Dictionary<NumericUpDown, int> PromotionWlvlSpinners;
+            private Dictionary<ComboBox, int> MaxWlvlComboboxes;
+
+            public string ClassName {
+                get { return classes.Count > 0 ? classes[index].Name : null; }
+            }
+
+            private void set_spinner_states() {
+                foreach (var spinner in new NumericUpDown[] { IdSpinner, TierSpinner, MoveSpinner, MaxMoveSpinner, SkillLevelSpinner, PromotionClassIdSpinner }
+                        .Concat(base_spinners).Concat(growth_spinners).Concat(male_cap_spinners).Concat(female_cap_spinners)
+                        .Concat(generic_base_spinners).Concat(generic_growth_spinners).Concat(promotion_spinners)) {
+                    spinner.Enter += highlight_spinner;
+                }
+            }
+
+            private NumericUpDown[] base_spinners { get { return new NumericUpDown[] { HpBaseSpinner, PowBaseSpinner, SklBaseSpinner, SpdBaseSpinner, LckBaseSpinner, DefBaseSpinner, ResBaseSpinner, ConBaseSpinner }; } }
+            private NumericUpDown[] growth_spinners { get { return new NumericUpDown[] { HpGrowthSpinner, PowGrowthSpinner, SklGrowthSpinner, SpdGrowthSpinner, LckGrowthSpinner, DefGrowthSpinner, ResGrowthSpinner }; } }
+            private NumericUpDown[] male_cap_spinners { get { return new NumericUpDown[] { HPMaleCapSpinner, PowMaleCapSpinner, SklMaleCapSpinner, SpdMaleCapSpinner, DefMaleCapSpinner, ResMaleCapSpinner, ConMaleCapSpinner }; } }
+            private NumericUpDown[] female_cap_spinners { get { return new NumericUpDown[] { HPFemaleCapSpinner, PowFemaleCapSpinner, SklFemaleCapSpinner, SpdFemaleCapSpinner, DefFemaleCapSpinner, ResFemaleCapSpinner, ConFemaleCapSpinner }; } }
+            private NumericUpDown[] generic_base_spinners { get { return new NumericUpDown[] { HpBaseGenericSpinner, PowBaseGenericSpinner, SklBaseGenericSpinner, SpdBaseGenericSpinner, LckBaseGenericSpinner, DefBaseGenericSpinner, ResBaseGenericSpinner, ConBaseGenericSpinner }; } }
+            private NumericUpDown[] generic_growth_spinners { get { return new NumericUpDown[] { HpGrowthGenericSpinner, PowGrowthGenericSpinner, SklGrowthGenericSpinner, SpdGrowthGenericSpinner, LckGrowthGenericSpinner, DefGrowthGenericSpinner, ResGrowthGenericSpinner }; } }
+            private NumericUpDown[] promotion_spinners { get { return new NumericUpDown[] { HpPromotionSpinner, PowPromotionSpinner, SklPromotionSpinner, SpdPromotionSpinner, DefPromotionSpinner, ResPromotionSpinner, ConPromotionSpinner }; } }
+        #endregion
+        #region Loading and Saving
+            private void load_skills() {
+                lock (TactileCoreEditorForm.IoLock) {
+                    Skills = new Dictionary<int, Data_Skill>();
+                    var filename = Data_Directory + @"\Data\Skill_Data.xml";
+                    if (File.Exists(filename)) {
+                        using (XmlReader reader = XmlReader.Create(filename)) {
+                            Skills = IntermediateSerializer.Deserialize<Dictionary<int, Data_Skill>>(reader, null);
+                        }
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Loads the weapon types, with a blank type for every key the file skips, so that a
+            /// type's key is its index.
+            /// </summary>
+            private void load_weapon_types() {
+                lock (TactileCoreEditorForm.IoLock) {
+                    WeaponTypes = new List<WeaponType>();
+                    var filename = Data_Directory + @"\Weapon_Types.xml";
+                    if (File.Exists(filename)) {
+                        using (XmlReader reader = XmlReader.Create(filename)) {
+                            var loadedWeaponTypes = IntermediateSerializer.Deserialize<List<WeaponType>>(reader, null);
+                            for (int i = 0; loadedWeaponTypes.Count > 0 && i <= loadedWeaponTypes.Max(x => x.Key); i++) {
+                                WeaponTypes.Add(loadedWeaponTypes.FirstOrDefault(x => x.Key == i) ?? new WeaponType() { Key = i });
+                            }
+                        }
+                    }
+                }
+            }
+
+            private void load_map_sprites() {
+                lock (TactileCoreEditorForm.IoLock) {
+                    MapSprites = new Dictionary<string, Bitmap>();
+                    var directory = Data_Directory + @"\Graphics\Characters";
+                    if (Directory.Exists(directory)) {
+                        foreach (string filename in Directory.GetFiles(directory, "Map*.png")) {
+                            // Copied so the file is not held open, which would block renaming it.
+                            using (var image = Image.FromFile(filename)) {
+                                MapSprites[Path.GetFileNameWithoutExtension(filename)] = new Bitmap(image);
+                            }
+                        }
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Saves the classes keyed by id. A class repeating an earlier id is moved to the
+            /// first id no class holds, as the tileset editor does.
+            /// </summary>
+            private void save_data() {
+                lock (TactileCoreEditorForm.IoLock) {
+                    var dict = new Dictionary<int, Data_Class>();
+                    foreach (var c in classes) {
+                        if (dict.ContainsKey(c.Id)) {
+                            var id = c.Id;
+                            for (; classes.Any(x => x.Id == id); id++) { }
+                            c.Id = id;
+                        }
+                        dict.Add(c.Id, c);
+                    }
+                    // The saved descriptions hold bare "\n", the reverse of load_data.
+                    var descriptions = classes.Select(x => x.Description).ToList();
+                    try {
+                        foreach (var c in classes) {
+                            c.Description = Regex.Replace(c.Description, "\r\n", "\n");
+                        }
+                        XmlWriterSettings settings = new XmlWriterSettings();
+                        settings.Indent = true;
+                        using (XmlWriter writer = XmlWriter.Create(Data_Directory + @"\Data\Class_Data.xml", settings)) {
+                            IntermediateSerializer.Serialize(writer, dict, null);
+                        }
+                    } finally {
+                        for (int i = 0; i < classes.Count; ++i) {
+                            classes[i].Description = descriptions[i];
+                        }
+                    }
+                    changed = false;
+                }
+                update();
+            }
+
+            public DialogResult save_check(string msg) {
+                if (changed) {
+                    var result = MessageBox.Show(string.Format("Do you want to save class data before {0}?", msg), "Save", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+                    if (result == DialogResult.Yes) {
+                        save_data();
+                    }
+                    return result;
+                } else {
+                    return DialogResult.Yes;
+                }
+            }
+
+            private void SaveButton_Click(object sender, EventArgs e) {
+                if (changed) {
+                    // Unchanged data saves without asking. Changed data asks first, defaulting to No.
+                    if (DialogResult.Yes == MessageBox.Show("Data will be overwritten, are you sure?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)) {
+                        save_data();
+                    }
+                } else {
+                    save_data();
+                }
+            }
+
+            /// <summary>
+            /// Asks the editor window to rename the selected class. After a completed rename the
+            /// classes and map sprites are read again from disk.
+            /// </summary>
+            private void RenameClassButton_Click(object sender, EventArgs e) {
+                if (save_check("renaming") == DialogResult.Cancel) { return; }
+                var args = new Class_Rename_EventArgs { name = classes[index].Name };
+                RenamingClass?.Invoke(this, args);
+                if (args.rename_completed) {
+                    var old_index = index;
+                    classes.Clear();
+                    load_map_sprites();
+                    load_data();
+                    changed = false;
+                    ClassSelectSpinner.Maximum = Math.Max(0, classes.Count - 1);
+                    ClassSelectSpinner.Value = Math.Min(old_index, ClassSelectSpinner.Maximum);
+                }
+            }
+        #endregion
+        #region Class List
+            private void update_class_list(bool all) {
+                if (all) {
+                    // Clear scrolls the list to the top, so the scroll position is saved and restored.
+                    int topindex = ClassListBox.TopIndex;
+                    ClassListBox.Items.Clear();
+                    foreach (var c in classes) {
+                        ClassListBox.Items.Add(class_list_string(c));
+                    }
+                    ClassListBox.TopIndex = topindex;
+                } else {
+                    updating = true;
+                    update_class_list(index);
+                }
+                updating = true;
+                ClassListBox.SelectedIndex = index;
+                updating = false;
+            }
+
+            private void update_class_list(int row) {
+                ClassListBox.Items[row] = class_list_string(classes[row]);
+            }
+
+            private string class_list_string(Data_Class class_data) {
+                return string.Format("{0}: {1}", class_data.Id, class_data.Name);
+            }
+
+            private void ClassListBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating && ClassListBox.SelectedIndex > -1) {
+                    ClassSelectSpinner.Value = ClassListBox.SelectedIndex;
+                }
+            }
+
+            private void ClassSelectSpinner_ValueChanged(object sender, EventArgs e) {
+                index = (int)ClassSelectSpinner.Value;
+                if (ClassListBox.SelectedIndex != index) {
+                    updating = true;
+                    ClassListBox.ClearSelected();
+                    ClassListBox.SelectedIndex = index;
+                    updating = false;
+                }
+                update(true);
+            }
+
+            private void AddClassButton_Click(object sender, EventArgs e) {
+                changed = true;
+                classes.Add(new_class());
+                index = classes.Count - 1;
+                // Maximum is raised before Value is set, since a Value above Maximum would throw.
+                ClassSelectSpinner.Maximum = classes.Count - 1;
+                if (ClassSelectSpinner.Value == index) {
+                    update();
+                } else {
+                    ClassSelectSpinner.Value = index;
+                    update_class_list(true);
+                }
+            }
+
+            private void RemoveClassButton_Click(object sender, EventArgs e) {
+                // The last remaining class cannot be removed, which keeps index valid.
+                if (classes.Count > 1 && DialogResult.Yes == MessageBox.Show("Are you sure you want to remove the class \"" + classes[index].Name + "\"", "Remove Class", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)) {
+                    changed = true;
+                    classes.RemoveAt(index);
+                    index = Math.Min(index, classes.Count - 1);
+                    ClassSelectSpinner.Maximum = classes.Count - 1;
+                    update();
+                    ClassSelectSpinner.Value = index;
+                }
+            }
+
+            /// <summary>
+            /// Goes to the next item, if it exists.
+            /// </summary>
+            public void next_item() {
+                if (ClassListBox.SelectedIndex < ClassListBox.Items.Count - 1) {
+                    ClassSelectSpinner.Value = ClassListBox.SelectedIndex + 1;
+                }
+            }
+
+            /// <summary>
+            /// Goes to the previous item, if it exists.
+            /// </summary>
+            public void prev_item() {
+                if (ClassListBox.SelectedIndex > 0) {
+                    ClassSelectSpinner.Value = ClassListBox.SelectedIndex - 1;
+                }
+            }
+
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+                if (keyData == Keys.F4) {
+                    prev_item();
+                    return true;
+                }
+                if (keyData == Keys.F5) {
+                    next_item();
+                    return true;
+                }
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+        #endregion
+        #region Stats
+            private void update_base_stat(int stat, int value) {
+                if (!updating) {
+                    classes[index].Generic_Stats[2][0][stat] = value;
+                    update_base_stat_total();
+                    updating = true;
+                    load_generic_stats();
+                    updating = false;
+                    changed = true;
+                }
+            }
+            private void update_base_growth(int stat, int value) {
+                if (!updating) {
+                    classes[index].Generic_Stats[2][1][stat] = value;
+                    update_base_growth_total();
+                    updating = true;
+                    load_generic_stats();
+                    updating = false;
+                    changed = true;
+                }
+            }
+            private void HpGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(0, (int)(sender as NumericUpDown).Value);
+            }
+            private void PowGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(1, (int)(sender as NumericUpDown).Value);
+            }
+            private void SklGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(2, (int)(sender as NumericUpDown).Value);
+            }
+            private void SpdGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(3, (int)(sender as NumericUpDown).Value);
+            }
+            private void LckGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(4, (int)(sender as NumericUpDown).Value);
+            }
+            private void DefGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(5, (int)(sender as NumericUpDown).Value);
+            }
+            private void ResGrowthSpinner_ValueChanged(object sender, EventArgs e) {
+                update_base_growth(6, (int)(sender as NumericUpDown).Value);
+            }
+
+            private void update_base_stat_total() {
+                BaseTotalLabel.Text = classes[index].Generic_Stats[2][0].Sum().ToString();
+            }
+            private void update_base_growth_total() {
+                GrowthTotalLabel.Text = classes[index].Generic_Stats[2][1].Sum().ToString();
+            }
+            private void update_generic_stat_total() {
+                GenericBaseTotalLabel.Text = classes[index].Generic_Stats[build_index][0].Sum().ToString();
+            }
+            private void update_generic_growth_total() {
+                GenericGrowthTotalLabel.Text = classes[index].Generic_Stats[build_index][1].Sum().ToString();
+            }
+            /// <summary>
+            /// Shows the build's own values, e.g. "Base: 22, 5, 4, 6, 3, 5, 1, 9".
+            /// </summary>
+            private void update_generic_base_results() {
+                GenericBaseResultsLabel.Text = "Base: " + string.Join(", ", classes[index].Generic_Stats[build_index][0]);
+            }
+            private void update_generic_growths_results() {
+                GenericGrowthsResultsLabel.Text = "Growth: " + string.Join(", ", classes[index].Generic_Stats[build_index][1]);
+            }
+
+            private void GenericsComboBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    build_index = GenericsComboBox.SelectedIndex;
+                    updating = true;
+                    load_generic_stats();
+                    updating = false;
+                }
+            }
+            /// <summary>
+            /// The generic spinners hold offsets, so the build stores the class's own value plus
+            /// the offset.
+            /// </summary>
+            private void generic_spinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    int row = 0;
+                    int stat = Array.IndexOf(generic_base_spinners, sender);
+                    if (stat < 0) {
+                        row = 1;
+                        stat = Array.IndexOf(generic_growth_spinners, sender);
+                    }
+                    classes[index].Generic_Stats[build_index][row][stat] = classes[index].Generic_Stats[2][row][stat] + (int)(sender as NumericUpDown).Value;
+                    update_generic_stat_total();
+                    update_generic_growth_total();
+                    update_generic_base_results();
+                    update_generic_growths_results();
+                    changed = true;
+                }
+            }
+
+            private void CapsCheckBox_CheckedChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    // Custom caps start from the generic caps, the same for both sexes.
+                    classes[index].Caps = CapsCheckBox.Checked ?
+                        new int[][] { Data_Class.GENERIC_CAPS.Take(7).ToArray(), Data_Class.GENERIC_CAPS.Take(7).ToArray() } : null;
+                    updating = true;
+                    enable_cap_spinners(CapsCheckBox.Checked);
+                    updating = false;
+                    changed = true;
+                }
+            }
+            private void cap_spinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    int sex = 0;
+                    int stat = Array.IndexOf(male_cap_spinners, sender);
+                    if (stat < 0) {
+                        sex = 1;
+                        stat = Array.IndexOf(female_cap_spinners, sender);
+                    }
+                    classes[index].Caps[sex][stat] = (int)(sender as NumericUpDown).Value;
+                    changed = true;
+                }
+            }
+
+            private void MoveSpinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    classes[index].Mov = (int)MoveSpinner.Value;
+                    changed = true;
+                }
+            }
+            private void MaxMoveSpinner_ValueChanged(object sender, EventArgs e) {
+                // Mov can't go above the cap. Lowering the cap clamps the Mov spinner, which
+                // writes the clamped Mov back unless updating.
+                MoveSpinner.Maximum = MaxMoveSpinner.Value;
+                if (!updating) {
+                    classes[index].Mov_Cap = (int)MaxMoveSpinner.Value;
+                    changed = true;
+                }
+            }
+            private void MovementTypeComboBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    classes[index].Movement_Type = (MovementTypes)MovementTypeComboBox.SelectedIndex;
+                    changed = true;
+                }
+            }
+            private void class_type_checkbox_CheckedChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    var types = new Dictionary<CheckBox, ClassTypes> {
+                        { InfantryTypeCheckbox, ClassTypes.Infantry }, { HeavyTypeCheckbox, ClassTypes.Heavy },
+                        { ArmorTypeCheckbox, ClassTypes.Armored }, { CavalryTypeCheckbox, ClassTypes.Cavalry },
+                        { FlierTypeCheckbox, ClassTypes.Flier }, { FDragonTypeCheckbox, ClassTypes.Flying },
+                        { SwordsmanTypeCheckbox, ClassTypes.Soldier }, { DragonTypeCheckbox, ClassTypes.Dragon },
+                        { MageTypeCheckbox, ClassTypes.Mage }, { MonsterTypeCheckbox, ClassTypes.Monster } };
+                    var box = (CheckBox)sender;
+                    classes[index].Class_Types.Remove(types[box]);
+                    if (box.Checked) {
+                        classes[index].Class_Types.Add(types[box]);
+                    }
+                    changed = true;
+                }
+            }
+
+            private void wlvl_combobox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    var box = (ComboBox)sender;
+                    classes[index].Max_WLvl[MaxWlvlComboboxes[box] - 1] = box.SelectedIndex;
+                    changed = true;
+                }
+            }
+            /// <summary>
+            /// Draws a weapon level letter centred in the narrow combo box.
+            /// </summary>
+            private void box_DrawItem(object sender, DrawItemEventArgs e) {
+                e.DrawBackground();
+                if (e.Index > -1) {
+                    TextRenderer.DrawText(e.Graphics, (sender as ComboBox).Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                }
+                e.DrawFocusRectangle();
+            }
+        #endregion
+        #region Skills
+            private void SkillsListBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    updating = true;
+                    refresh_skill_data();
+                    updating = false;
+                }
+            }
+            private void AddSkillButton_Click(object sender, EventArgs e) {
+                var skill = new ClassSkill { SkillId = Skills.Count > 0 ? Skills.Keys.Min() : 0 };
+                skill.change_level(1);
+                classes[index].Skills.Add(skill);
+                updating = true;
+                refresh_skill_controls();
+                SkillsListBox.SelectedIndex = SkillsListBox.Items.Count - 1;
+                refresh_skill_data();
+                updating = false;
+                changed = true;
+            }
+            private void RemoveSkillButton_Click(object sender, EventArgs e) {
+                if (SkillsListBox.SelectedIndex > -1) {
+                    classes[index].Skills.RemoveAt(SkillsListBox.SelectedIndex);
+                    updating = true;
+                    refresh_skill_controls();
+                    updating = false;
+                    changed = true;
+                }
+            }
+            private void SkillLevelSpinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating && SkillsListBox.SelectedIndex > -1) {
+                    classes[index].Skills[SkillsListBox.SelectedIndex].change_level((int)SkillLevelSpinner.Value);
+                    updating = true;
+                    refresh_skill_list(SkillsListBox.SelectedIndex);
+                    updating = false;
+                    changed = true;
+                }
+            }
+            private void SkillsComboBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating && SkillsListBox.SelectedIndex > -1 && SkillsComboBox.SelectedIndex > -1) {
+                    classes[index].Skills[SkillsListBox.SelectedIndex].SkillId = Skills.OrderBy(x => x.Key).ElementAt(SkillsComboBox.SelectedIndex).Key;
+                    updating = true;
+                    refresh_skill_list(SkillsListBox.SelectedIndex);
+                    updating = false;
+                    changed = true;
+                }
+            }
+        #endregion
+        #region Promotions
+            /// <summary>
+            /// Rebuilds the sorted promotion list and selects the promotion to the given class id.
+            /// </summary>
+            private void refresh_promotions(int key) {
+                updating = true;
+                Promotion_Data = classes[index].Promotion.ToList();
+                Promotion_Data.Sort((a, b) => a.Key - b.Key);
+                refresh_promotion_controls();
+                PromotionListBox.SelectedIndex = Promotion_Data.FindIndex(x => x.Key == key);
+                refresh_promotion_data();
+                updating = false;
+            }
+
+            private void refresh_promotion_bonuses() {
+                var selected = PromotionListBox.SelectedIndex;
+                var spinners = promotion_spinners;
+                for (int i = 0; i < spinners.Length; ++i) {
+                    spinners[i].Enabled = selected > -1;
+                    if (selected > -1 && i < Promotion_Data[selected].Value[0].Count) {
+                        spinners[i].Value = Promotion_Data[selected].Value[0][i];
+                    }
+                }
+            }
+
+            private void update_promotion_stat_total() {
+                PromotionStatTotalLabel.Text = promotion_spinners.Sum(x => x.Value).ToString();
+            }
+
+            private void PromotionListBox_SelectedIndexChanged(object sender, EventArgs e) {
+                if (!updating) {
+                    updating = true;
+                    refresh_promotion_data();
+                    updating = false;
+                }
+            }
+            private void AddPromotionButton_Click(object sender, EventArgs e) {
+                // The new promotion takes the lowest class id not yet promoted to.
+                int key = 0;
+                while (classes[index].Promotion.ContainsKey(key)) { ++key; }
+                classes[index].Promotion.Add(key, new List<int>[] {
+                    Enumerable.Repeat(0, promotion_spinners.Length).ToList(),
+                    Enumerable.Repeat(0, Math.Max(0, WeaponTypes.Count - 1)).ToList() });
+                refresh_promotions(key);
+                changed = true;
+            }
+            private void RemovePromotionButton_Click(object sender, EventArgs e) {
+                if (PromotionListBox.SelectedIndex > -1) {
+                    classes[index].Promotion.Remove(Promotion_Data[PromotionListBox.SelectedIndex].Key);
+                    refresh_promotions(-1);
+                    changed = true;
+                }
+            }
+            private void PromotionClassIdSpinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating && PromotionListBox.SelectedIndex > -1) {
+                    int old_key = Promotion_Data[PromotionListBox.SelectedIndex].Key;
+                    int new_key = (int)PromotionClassIdSpinner.Value;
+                    // Another promotion already has this id, so the id is not taken.
+                    if (classes[index].Promotion.ContainsKey(new_key)) {
+                        updating = true;
+                        PromotionClassIdSpinner.Value = old_key;
+                        updating = false;
+                        return;
+                    }
+                    var promotion = classes[index].Promotion[old_key];
+                    classes[index].Promotion.Remove(old_key);
+                    classes[index].Promotion.Add(new_key, promotion);
+                    refresh_promotions(new_key);
+                    changed = true;
+                }
+            }
+            private void promotion_spinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating && PromotionListBox.SelectedIndex > -1) {
+                    Promotion_Data[PromotionListBox.SelectedIndex].Value[0][Array.IndexOf(promotion_spinners, sender)] = (int)(sender as NumericUpDown).Value;
+                    update_promotion_stat_total();
+                    changed = true;
+                }
+            }
+            private void wlvl_spinner_ValueChanged(object sender, EventArgs e) {
+                if (!updating && PromotionListBox.SelectedIndex > -1) {
+                    var spinner = (NumericUpDown)sender;
+                    Promotion_Data[PromotionListBox.SelectedIndex].Value[1][PromotionWlvlSpinners[spinner] - 1] = (int)spinner.Value;
+                    changed = true;
+                }
             }
         #endregion
 
