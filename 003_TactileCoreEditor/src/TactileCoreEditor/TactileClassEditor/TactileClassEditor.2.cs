@@ -2,6 +2,9 @@ using System.ComponentModel;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using TactileCoreEditor.Interfaces;
+using TactileCoreEditor.LibraryClipboardEditor;
+using TactileCoreEditor.LibraryTreeEditor;
+using TactileCoreEditor.TripleListEditors;
 using TactileLibrary;
 
 namespace TactileCoreEditor.TactileClassEditor

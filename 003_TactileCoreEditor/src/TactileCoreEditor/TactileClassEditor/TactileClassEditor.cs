@@ -820,7 +820,7 @@ namespace TactileCoreEditor.TactileClassEditor {
             /// </summary>
             private void RenameClassButton_Click(object sender, EventArgs e) {
                 if (save_check("renaming") == DialogResult.Cancel) { return; }
-                var args = new Class_Rename_EventArgs { name = classes[index].Name };
+                var args = new Class_Rename_EventArgs(classes[index].Name);
                 RenamingClass?.Invoke(this, args);
                 if (args.rename_completed) {
                     var old_index = index;
