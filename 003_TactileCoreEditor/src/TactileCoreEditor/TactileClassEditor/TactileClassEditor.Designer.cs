@@ -323,7 +323,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ClassDataFlowPanel.Controls.Add(this.PromotionGroupBox);
             this.ClassDataFlowPanel.AutoScroll = true;
             this.ClassDataFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ClassDataFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.ClassDataFlowPanel.Name = "ClassDataFlowPanel";
             this.ClassDataFlowPanel.Size = new System.Drawing.Size(700, 620);
             this.ClassDataFlowPanel.TabIndex = 1;
@@ -357,7 +356,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.AddRemoveFlowPanel.Controls.Add(this.ClassSelectSpinner);
             this.AddRemoveFlowPanel.Controls.Add(this.RemoveClassButton);
             this.AddRemoveFlowPanel.Name = "AddRemoveFlowPanel";
-            this.AddRemoveFlowPanel.AutoSize = true;
             this.AddRemoveFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.AddRemoveFlowPanel.Size = new System.Drawing.Size(186, 29);
             this.AddRemoveFlowPanel.TabIndex = 1;
@@ -395,7 +393,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ProgramControlsFlowPanel.Controls.Add(this.SaveButton);
             this.ProgramControlsFlowPanel.Controls.Add(this.RenameClassButton);
             this.ProgramControlsFlowPanel.Name = "ProgramControlsFlowPanel";
-            this.ProgramControlsFlowPanel.AutoSize = true;
             this.ProgramControlsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.ProgramControlsFlowPanel.Size = new System.Drawing.Size(186, 29);
             this.ProgramControlsFlowPanel.TabIndex = 2;
@@ -424,8 +421,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.InfoGroupBox.Controls.Add(this.InfoFlowPanel);
             this.InfoGroupBox.Name = "InfoGroupBox";
-            this.InfoGroupBox.AutoSize = true;
-            this.InfoGroupBox.Size = new System.Drawing.Size(340, 150);
+            this.InfoGroupBox.Size = new System.Drawing.Size(340, 156);
             this.InfoGroupBox.Text = "Class";
             this.InfoGroupBox.TabIndex = 0;
             // 
@@ -441,11 +437,9 @@ namespace TactileCoreEditor.TactileClassEditor
             this.InfoFlowPanel.Controls.Add(this.DescriptionLabel);
             this.InfoFlowPanel.Controls.Add(this.DescriptionText);
             this.InfoFlowPanel.Name = "InfoFlowPanel";
-            this.InfoFlowPanel.AutoSize = true;
             this.InfoFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.InfoFlowPanel.Size = new System.Drawing.Size(330, 130);
-            this.InfoFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.InfoFlowPanel.MaximumSize = new System.Drawing.Size(340, 0);
+            this.InfoFlowPanel.Size = new System.Drawing.Size(334, 136);
+            this.InfoFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.InfoFlowPanel.TabIndex = 0;
             // 
             // IdLabel
@@ -496,6 +490,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // MapSpritePictureBox
             // 
             this.MapSpritePictureBox.Name = "MapSpritePictureBox";
+            this.InfoFlowPanel.SetFlowBreak(this.MapSpritePictureBox, true);
             this.MapSpritePictureBox.Size = new System.Drawing.Size(64, 32);
             this.MapSpritePictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.MapSpritePictureBox.TabStop = false;
@@ -539,8 +534,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.StatsGroupBox.Controls.Add(this.StatsFlowPanel);
             this.StatsGroupBox.Name = "StatsGroupBox";
-            this.StatsGroupBox.AutoSize = true;
-            this.StatsGroupBox.Size = new System.Drawing.Size(520, 120);
+            this.StatsGroupBox.Size = new System.Drawing.Size(612, 90);
             this.StatsGroupBox.Text = "Stats";
             this.StatsGroupBox.TabIndex = 1;
             // 
@@ -550,11 +544,10 @@ namespace TactileCoreEditor.TactileClassEditor
             this.StatsFlowPanel.Controls.Add(this.BaseFlowPanel);
             this.StatsFlowPanel.Controls.Add(this.GrowthFlowPanel);
             this.StatsFlowPanel.Name = "StatsFlowPanel";
-            this.StatsFlowPanel.AutoSize = true;
             this.StatsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.StatsFlowPanel.Size = new System.Drawing.Size(500, 100);
+            this.StatsFlowPanel.Size = new System.Drawing.Size(604, 70);
             this.StatsFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.StatsFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.StatsFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.StatsFlowPanel.TabIndex = 0;
             // 
             // StatHeaderFlowPanel
@@ -570,9 +563,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.StatHeaderFlowPanel.Controls.Add(this.ConHeaderLabel);
             this.StatHeaderFlowPanel.Controls.Add(this.TotalHeaderLabel);
             this.StatHeaderFlowPanel.Name = "StatHeaderFlowPanel";
-            this.StatHeaderFlowPanel.AutoSize = true;
             this.StatHeaderFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.StatHeaderFlowPanel.Size = new System.Drawing.Size(500, 16);
+            this.StatHeaderFlowPanel.Size = new System.Drawing.Size(600, 18);
             this.StatHeaderFlowPanel.TabIndex = 0;
             // 
             // StatHeaderSpacerLabel
@@ -580,7 +572,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.StatHeaderSpacerLabel.Name = "StatHeaderSpacerLabel";
             this.StatHeaderSpacerLabel.AutoSize = true;
             this.StatHeaderSpacerLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.StatHeaderSpacerLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.StatHeaderSpacerLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.StatHeaderSpacerLabel.Text = "";
             this.StatHeaderSpacerLabel.TabIndex = 0;
             // 
@@ -589,7 +581,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.HpHeaderLabel.Name = "HpHeaderLabel";
             this.HpHeaderLabel.AutoSize = true;
             this.HpHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.HpHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.HpHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.HpHeaderLabel.Text = "Hp";
             this.HpHeaderLabel.TabIndex = 1;
             // 
@@ -598,7 +590,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PowHeaderLabel.Name = "PowHeaderLabel";
             this.PowHeaderLabel.AutoSize = true;
             this.PowHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.PowHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.PowHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.PowHeaderLabel.Text = "Pow";
             this.PowHeaderLabel.TabIndex = 2;
             // 
@@ -607,7 +599,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SklHeaderLabel.Name = "SklHeaderLabel";
             this.SklHeaderLabel.AutoSize = true;
             this.SklHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.SklHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.SklHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.SklHeaderLabel.Text = "Skl";
             this.SklHeaderLabel.TabIndex = 3;
             // 
@@ -616,7 +608,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SpdHeaderLabel.Name = "SpdHeaderLabel";
             this.SpdHeaderLabel.AutoSize = true;
             this.SpdHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.SpdHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.SpdHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.SpdHeaderLabel.Text = "Spd";
             this.SpdHeaderLabel.TabIndex = 4;
             // 
@@ -625,7 +617,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.LckHeaderLabel.Name = "LckHeaderLabel";
             this.LckHeaderLabel.AutoSize = true;
             this.LckHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.LckHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.LckHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.LckHeaderLabel.Text = "Lck";
             this.LckHeaderLabel.TabIndex = 5;
             // 
@@ -634,7 +626,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.DefHeaderLabel.Name = "DefHeaderLabel";
             this.DefHeaderLabel.AutoSize = true;
             this.DefHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.DefHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.DefHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.DefHeaderLabel.Text = "Def";
             this.DefHeaderLabel.TabIndex = 6;
             // 
@@ -643,7 +635,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ResHeaderLabel.Name = "ResHeaderLabel";
             this.ResHeaderLabel.AutoSize = true;
             this.ResHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.ResHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.ResHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.ResHeaderLabel.Text = "Res";
             this.ResHeaderLabel.TabIndex = 7;
             // 
@@ -652,7 +644,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ConHeaderLabel.Name = "ConHeaderLabel";
             this.ConHeaderLabel.AutoSize = true;
             this.ConHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.ConHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.ConHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.ConHeaderLabel.Text = "Con";
             this.ConHeaderLabel.TabIndex = 8;
             // 
@@ -661,7 +653,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.TotalHeaderLabel.Name = "TotalHeaderLabel";
             this.TotalHeaderLabel.AutoSize = true;
             this.TotalHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.TotalHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.TotalHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.TotalHeaderLabel.Text = "Total";
             this.TotalHeaderLabel.TabIndex = 9;
             // 
@@ -678,9 +670,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.BaseFlowPanel.Controls.Add(this.ConBaseSpinner);
             this.BaseFlowPanel.Controls.Add(this.BaseTotalLabel);
             this.BaseFlowPanel.Name = "BaseFlowPanel";
-            this.BaseFlowPanel.AutoSize = true;
             this.BaseFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.BaseFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.BaseFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.BaseFlowPanel.TabIndex = 1;
             // 
             // BaseLabel
@@ -688,7 +679,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.BaseLabel.Name = "BaseLabel";
             this.BaseLabel.AutoSize = true;
             this.BaseLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.BaseLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.BaseLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.BaseLabel.Text = "Base:";
             this.BaseLabel.TabIndex = 0;
             // 
@@ -696,7 +687,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HpBaseSpinner.Name = "HpBaseSpinner";
             this.HpBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HpBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HpBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.HpBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -709,7 +700,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowBaseSpinner.Name = "PowBaseSpinner";
             this.PowBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -722,7 +713,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklBaseSpinner.Name = "SklBaseSpinner";
             this.SklBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -735,7 +726,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdBaseSpinner.Name = "SpdBaseSpinner";
             this.SpdBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -748,7 +739,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.LckBaseSpinner.Name = "LckBaseSpinner";
             this.LckBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.LckBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.LckBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.LckBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -761,7 +752,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefBaseSpinner.Name = "DefBaseSpinner";
             this.DefBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -774,7 +765,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResBaseSpinner.Name = "ResBaseSpinner";
             this.ResBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -787,7 +778,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ConBaseSpinner.Name = "ConBaseSpinner";
             this.ConBaseSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ConBaseSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ConBaseSpinner.Size = new System.Drawing.Size(50, 20);
             this.ConBaseSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -817,9 +808,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GrowthFlowPanel.Controls.Add(this.GrowthSpacerLabel);
             this.GrowthFlowPanel.Controls.Add(this.GrowthTotalLabel);
             this.GrowthFlowPanel.Name = "GrowthFlowPanel";
-            this.GrowthFlowPanel.AutoSize = true;
             this.GrowthFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.GrowthFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.GrowthFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.GrowthFlowPanel.TabIndex = 2;
             // 
             // GrowthLabel
@@ -827,7 +817,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GrowthLabel.Name = "GrowthLabel";
             this.GrowthLabel.AutoSize = true;
             this.GrowthLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GrowthLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.GrowthLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.GrowthLabel.Text = "Growth:";
             this.GrowthLabel.TabIndex = 0;
             // 
@@ -835,7 +825,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HpGrowthSpinner.Name = "HpGrowthSpinner";
             this.HpGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HpGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HpGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.HpGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -848,7 +838,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowGrowthSpinner.Name = "PowGrowthSpinner";
             this.PowGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -861,7 +851,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklGrowthSpinner.Name = "SklGrowthSpinner";
             this.SklGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -874,7 +864,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdGrowthSpinner.Name = "SpdGrowthSpinner";
             this.SpdGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -887,7 +877,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.LckGrowthSpinner.Name = "LckGrowthSpinner";
             this.LckGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.LckGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.LckGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.LckGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -900,7 +890,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefGrowthSpinner.Name = "DefGrowthSpinner";
             this.DefGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -913,7 +903,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResGrowthSpinner.Name = "ResGrowthSpinner";
             this.ResGrowthSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResGrowthSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResGrowthSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResGrowthSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -927,7 +917,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GrowthSpacerLabel.Name = "GrowthSpacerLabel";
             this.GrowthSpacerLabel.AutoSize = true;
             this.GrowthSpacerLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GrowthSpacerLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.GrowthSpacerLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.GrowthSpacerLabel.Text = "";
             this.GrowthSpacerLabel.TabIndex = 8;
             // 
@@ -943,8 +933,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.GenericsGroupBox.Controls.Add(this.GenericsFlowPanel);
             this.GenericsGroupBox.Name = "GenericsGroupBox";
-            this.GenericsGroupBox.AutoSize = true;
-            this.GenericsGroupBox.Size = new System.Drawing.Size(520, 120);
+            this.GenericsGroupBox.Size = new System.Drawing.Size(612, 134);
             this.GenericsGroupBox.Text = "Generic Builds";
             this.GenericsGroupBox.TabIndex = 2;
             // 
@@ -956,11 +945,10 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericsFlowPanel.Controls.Add(this.GenericBaseResultsLabel);
             this.GenericsFlowPanel.Controls.Add(this.GenericGrowthsResultsLabel);
             this.GenericsFlowPanel.Name = "GenericsFlowPanel";
-            this.GenericsFlowPanel.AutoSize = true;
             this.GenericsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.GenericsFlowPanel.Size = new System.Drawing.Size(500, 100);
+            this.GenericsFlowPanel.Size = new System.Drawing.Size(604, 114);
             this.GenericsFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.GenericsFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GenericsFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.GenericsFlowPanel.TabIndex = 0;
             // 
             // GenericsSelectFlowPanel
@@ -968,9 +956,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericsSelectFlowPanel.Controls.Add(this.GenericsLabel);
             this.GenericsSelectFlowPanel.Controls.Add(this.GenericsComboBox);
             this.GenericsSelectFlowPanel.Name = "GenericsSelectFlowPanel";
-            this.GenericsSelectFlowPanel.AutoSize = true;
             this.GenericsSelectFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.GenericsSelectFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.GenericsSelectFlowPanel.Size = new System.Drawing.Size(600, 25);
             this.GenericsSelectFlowPanel.TabIndex = 0;
             // 
             // GenericsLabel
@@ -978,7 +965,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericsLabel.Name = "GenericsLabel";
             this.GenericsLabel.AutoSize = true;
             this.GenericsLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GenericsLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.GenericsLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.GenericsLabel.Text = "Build:";
             this.GenericsLabel.TabIndex = 0;
             // 
@@ -1009,9 +996,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericBaseFlowPanel.Controls.Add(this.ConBaseGenericSpinner);
             this.GenericBaseFlowPanel.Controls.Add(this.GenericBaseTotalLabel);
             this.GenericBaseFlowPanel.Name = "GenericBaseFlowPanel";
-            this.GenericBaseFlowPanel.AutoSize = true;
             this.GenericBaseFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.GenericBaseFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.GenericBaseFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.GenericBaseFlowPanel.TabIndex = 1;
             // 
             // GenericBaseLabel
@@ -1019,7 +1005,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericBaseLabel.Name = "GenericBaseLabel";
             this.GenericBaseLabel.AutoSize = true;
             this.GenericBaseLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GenericBaseLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.GenericBaseLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.GenericBaseLabel.Text = "Base +:";
             this.GenericBaseLabel.TabIndex = 0;
             // 
@@ -1027,7 +1013,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HpBaseGenericSpinner.Name = "HpBaseGenericSpinner";
             this.HpBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HpBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HpBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.HpBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1045,7 +1031,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowBaseGenericSpinner.Name = "PowBaseGenericSpinner";
             this.PowBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1063,7 +1049,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklBaseGenericSpinner.Name = "SklBaseGenericSpinner";
             this.SklBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1081,7 +1067,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdBaseGenericSpinner.Name = "SpdBaseGenericSpinner";
             this.SpdBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1099,7 +1085,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.LckBaseGenericSpinner.Name = "LckBaseGenericSpinner";
             this.LckBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.LckBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.LckBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.LckBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1117,7 +1103,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefBaseGenericSpinner.Name = "DefBaseGenericSpinner";
             this.DefBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1135,7 +1121,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResBaseGenericSpinner.Name = "ResBaseGenericSpinner";
             this.ResBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1153,7 +1139,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ConBaseGenericSpinner.Name = "ConBaseGenericSpinner";
             this.ConBaseGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ConBaseGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ConBaseGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.ConBaseGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1188,9 +1174,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericGrowthFlowPanel.Controls.Add(this.GenericGrowthSpacerLabel);
             this.GenericGrowthFlowPanel.Controls.Add(this.GenericGrowthTotalLabel);
             this.GenericGrowthFlowPanel.Name = "GenericGrowthFlowPanel";
-            this.GenericGrowthFlowPanel.AutoSize = true;
             this.GenericGrowthFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.GenericGrowthFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.GenericGrowthFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.GenericGrowthFlowPanel.TabIndex = 2;
             // 
             // GenericGrowthLabel
@@ -1198,7 +1183,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericGrowthLabel.Name = "GenericGrowthLabel";
             this.GenericGrowthLabel.AutoSize = true;
             this.GenericGrowthLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GenericGrowthLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.GenericGrowthLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.GenericGrowthLabel.Text = "Growth +:";
             this.GenericGrowthLabel.TabIndex = 0;
             // 
@@ -1206,7 +1191,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HpGrowthGenericSpinner.Name = "HpGrowthGenericSpinner";
             this.HpGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HpGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HpGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.HpGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1224,7 +1209,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowGrowthGenericSpinner.Name = "PowGrowthGenericSpinner";
             this.PowGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1242,7 +1227,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklGrowthGenericSpinner.Name = "SklGrowthGenericSpinner";
             this.SklGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1260,7 +1245,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdGrowthGenericSpinner.Name = "SpdGrowthGenericSpinner";
             this.SpdGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1278,7 +1263,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.LckGrowthGenericSpinner.Name = "LckGrowthGenericSpinner";
             this.LckGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.LckGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.LckGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.LckGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1296,7 +1281,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefGrowthGenericSpinner.Name = "DefGrowthGenericSpinner";
             this.DefGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1314,7 +1299,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResGrowthGenericSpinner.Name = "ResGrowthGenericSpinner";
             this.ResGrowthGenericSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResGrowthGenericSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResGrowthGenericSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResGrowthGenericSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1333,7 +1318,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.GenericGrowthSpacerLabel.Name = "GenericGrowthSpacerLabel";
             this.GenericGrowthSpacerLabel.AutoSize = true;
             this.GenericGrowthSpacerLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.GenericGrowthSpacerLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.GenericGrowthSpacerLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.GenericGrowthSpacerLabel.Text = "";
             this.GenericGrowthSpacerLabel.TabIndex = 8;
             // 
@@ -1365,8 +1350,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.CapsGroupBox.Controls.Add(this.CapsFlowPanel);
             this.CapsGroupBox.Name = "CapsGroupBox";
-            this.CapsGroupBox.AutoSize = true;
-            this.CapsGroupBox.Size = new System.Drawing.Size(520, 100);
+            this.CapsGroupBox.Size = new System.Drawing.Size(612, 112);
             this.CapsGroupBox.Text = "Caps";
             this.CapsGroupBox.TabIndex = 3;
             // 
@@ -1377,11 +1361,10 @@ namespace TactileCoreEditor.TactileClassEditor
             this.CapsFlowPanel.Controls.Add(this.MaleCapFlowPanel);
             this.CapsFlowPanel.Controls.Add(this.FemaleCapFlowPanel);
             this.CapsFlowPanel.Name = "CapsFlowPanel";
-            this.CapsFlowPanel.AutoSize = true;
             this.CapsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.CapsFlowPanel.Size = new System.Drawing.Size(500, 80);
+            this.CapsFlowPanel.Size = new System.Drawing.Size(604, 92);
             this.CapsFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.CapsFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.CapsFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.CapsFlowPanel.TabIndex = 0;
             // 
             // CapsCheckBox
@@ -1405,9 +1388,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.CapHeaderFlowPanel.Controls.Add(this.ResCapHeaderLabel);
             this.CapHeaderFlowPanel.Controls.Add(this.ConCapHeaderLabel);
             this.CapHeaderFlowPanel.Name = "CapHeaderFlowPanel";
-            this.CapHeaderFlowPanel.AutoSize = true;
             this.CapHeaderFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.CapHeaderFlowPanel.Size = new System.Drawing.Size(500, 16);
+            this.CapHeaderFlowPanel.Size = new System.Drawing.Size(600, 18);
             this.CapHeaderFlowPanel.TabIndex = 1;
             // 
             // CapHeaderSpacerLabel
@@ -1415,7 +1397,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.CapHeaderSpacerLabel.Name = "CapHeaderSpacerLabel";
             this.CapHeaderSpacerLabel.AutoSize = true;
             this.CapHeaderSpacerLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.CapHeaderSpacerLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.CapHeaderSpacerLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.CapHeaderSpacerLabel.Text = "";
             this.CapHeaderSpacerLabel.TabIndex = 0;
             // 
@@ -1424,7 +1406,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.HPCapHeaderLabel.Name = "HPCapHeaderLabel";
             this.HPCapHeaderLabel.AutoSize = true;
             this.HPCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.HPCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.HPCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.HPCapHeaderLabel.Text = "Hp";
             this.HPCapHeaderLabel.TabIndex = 1;
             // 
@@ -1433,7 +1415,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PowCapHeaderLabel.Name = "PowCapHeaderLabel";
             this.PowCapHeaderLabel.AutoSize = true;
             this.PowCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.PowCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.PowCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.PowCapHeaderLabel.Text = "Pow";
             this.PowCapHeaderLabel.TabIndex = 2;
             // 
@@ -1442,7 +1424,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SklCapHeaderLabel.Name = "SklCapHeaderLabel";
             this.SklCapHeaderLabel.AutoSize = true;
             this.SklCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.SklCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.SklCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.SklCapHeaderLabel.Text = "Skl";
             this.SklCapHeaderLabel.TabIndex = 3;
             // 
@@ -1451,7 +1433,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SpdCapHeaderLabel.Name = "SpdCapHeaderLabel";
             this.SpdCapHeaderLabel.AutoSize = true;
             this.SpdCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.SpdCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.SpdCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.SpdCapHeaderLabel.Text = "Spd";
             this.SpdCapHeaderLabel.TabIndex = 4;
             // 
@@ -1460,7 +1442,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.DefCapHeaderLabel.Name = "DefCapHeaderLabel";
             this.DefCapHeaderLabel.AutoSize = true;
             this.DefCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.DefCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.DefCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.DefCapHeaderLabel.Text = "Def";
             this.DefCapHeaderLabel.TabIndex = 5;
             // 
@@ -1469,7 +1451,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ResCapHeaderLabel.Name = "ResCapHeaderLabel";
             this.ResCapHeaderLabel.AutoSize = true;
             this.ResCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.ResCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.ResCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.ResCapHeaderLabel.Text = "Res";
             this.ResCapHeaderLabel.TabIndex = 6;
             // 
@@ -1478,7 +1460,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.ConCapHeaderLabel.Name = "ConCapHeaderLabel";
             this.ConCapHeaderLabel.AutoSize = true;
             this.ConCapHeaderLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.ConCapHeaderLabel.MinimumSize = new System.Drawing.Size(41, 0);
+            this.ConCapHeaderLabel.MinimumSize = new System.Drawing.Size(54, 0);
             this.ConCapHeaderLabel.Text = "Con";
             this.ConCapHeaderLabel.TabIndex = 7;
             // 
@@ -1493,9 +1475,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.MaleCapFlowPanel.Controls.Add(this.ResMaleCapSpinner);
             this.MaleCapFlowPanel.Controls.Add(this.ConMaleCapSpinner);
             this.MaleCapFlowPanel.Name = "MaleCapFlowPanel";
-            this.MaleCapFlowPanel.AutoSize = true;
             this.MaleCapFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.MaleCapFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.MaleCapFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.MaleCapFlowPanel.TabIndex = 2;
             // 
             // MaleCapLabel
@@ -1503,7 +1484,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.MaleCapLabel.Name = "MaleCapLabel";
             this.MaleCapLabel.AutoSize = true;
             this.MaleCapLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.MaleCapLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.MaleCapLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.MaleCapLabel.Text = "Male:";
             this.MaleCapLabel.TabIndex = 0;
             // 
@@ -1511,7 +1492,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HPMaleCapSpinner.Name = "HPMaleCapSpinner";
             this.HPMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HPMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HPMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.HPMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1524,7 +1505,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowMaleCapSpinner.Name = "PowMaleCapSpinner";
             this.PowMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1537,7 +1518,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklMaleCapSpinner.Name = "SklMaleCapSpinner";
             this.SklMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1550,7 +1531,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdMaleCapSpinner.Name = "SpdMaleCapSpinner";
             this.SpdMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1563,7 +1544,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefMaleCapSpinner.Name = "DefMaleCapSpinner";
             this.DefMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1576,7 +1557,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResMaleCapSpinner.Name = "ResMaleCapSpinner";
             this.ResMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1589,7 +1570,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ConMaleCapSpinner.Name = "ConMaleCapSpinner";
             this.ConMaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ConMaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ConMaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.ConMaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1609,9 +1590,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.FemaleCapFlowPanel.Controls.Add(this.ResFemaleCapSpinner);
             this.FemaleCapFlowPanel.Controls.Add(this.ConFemaleCapSpinner);
             this.FemaleCapFlowPanel.Name = "FemaleCapFlowPanel";
-            this.FemaleCapFlowPanel.AutoSize = true;
             this.FemaleCapFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.FemaleCapFlowPanel.Size = new System.Drawing.Size(500, 22);
+            this.FemaleCapFlowPanel.Size = new System.Drawing.Size(600, 23);
             this.FemaleCapFlowPanel.TabIndex = 3;
             // 
             // FemaleCapLabel
@@ -1619,7 +1599,7 @@ namespace TactileCoreEditor.TactileClassEditor
             this.FemaleCapLabel.Name = "FemaleCapLabel";
             this.FemaleCapLabel.AutoSize = true;
             this.FemaleCapLabel.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
-            this.FemaleCapLabel.MinimumSize = new System.Drawing.Size(52, 0);
+            this.FemaleCapLabel.MinimumSize = new System.Drawing.Size(60, 0);
             this.FemaleCapLabel.Text = "Female:";
             this.FemaleCapLabel.TabIndex = 0;
             // 
@@ -1627,7 +1607,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.HPFemaleCapSpinner.Name = "HPFemaleCapSpinner";
             this.HPFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.HPFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.HPFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.HPFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1640,7 +1620,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PowFemaleCapSpinner.Name = "PowFemaleCapSpinner";
             this.PowFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.PowFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.PowFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.PowFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1653,7 +1633,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SklFemaleCapSpinner.Name = "SklFemaleCapSpinner";
             this.SklFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SklFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SklFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.SklFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1666,7 +1646,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.SpdFemaleCapSpinner.Name = "SpdFemaleCapSpinner";
             this.SpdFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.SpdFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.SpdFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.SpdFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1679,7 +1659,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.DefFemaleCapSpinner.Name = "DefFemaleCapSpinner";
             this.DefFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.DefFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.DefFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.DefFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1692,7 +1672,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ResFemaleCapSpinner.Name = "ResFemaleCapSpinner";
             this.ResFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ResFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ResFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.ResFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1705,7 +1685,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.ConFemaleCapSpinner.Name = "ConFemaleCapSpinner";
             this.ConFemaleCapSpinner.Margin = new System.Windows.Forms.Padding(0, 1, 3, 1);
-            this.ConFemaleCapSpinner.Size = new System.Drawing.Size(44, 20);
+            this.ConFemaleCapSpinner.Size = new System.Drawing.Size(50, 20);
             this.ConFemaleCapSpinner.Maximum = new decimal(new int[] {
             255,
             0,
@@ -1718,7 +1698,6 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.MovementGroupBox.Controls.Add(this.MovementFlowPanel);
             this.MovementGroupBox.Name = "MovementGroupBox";
-            this.MovementGroupBox.AutoSize = true;
             this.MovementGroupBox.Size = new System.Drawing.Size(340, 50);
             this.MovementGroupBox.Text = "Movement";
             this.MovementGroupBox.TabIndex = 4;
@@ -1731,10 +1710,9 @@ namespace TactileCoreEditor.TactileClassEditor
             this.MovementFlowPanel.Controls.Add(this.MaxMoveSpinner);
             this.MovementFlowPanel.Controls.Add(this.MovementTypeComboBox);
             this.MovementFlowPanel.Name = "MovementFlowPanel";
-            this.MovementFlowPanel.AutoSize = true;
             this.MovementFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.MovementFlowPanel.Size = new System.Drawing.Size(330, 30);
-            this.MovementFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MovementFlowPanel.Size = new System.Drawing.Size(334, 28);
+            this.MovementFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.MovementFlowPanel.TabIndex = 0;
             // 
             // MoveLabel
@@ -1795,8 +1773,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.TypesGroupBox.Controls.Add(this.TypesFlowPanel);
             this.TypesGroupBox.Name = "TypesGroupBox";
-            this.TypesGroupBox.AutoSize = true;
-            this.TypesGroupBox.Size = new System.Drawing.Size(340, 70);
+            this.TypesGroupBox.Size = new System.Drawing.Size(340, 96);
             this.TypesGroupBox.Text = "Class Types";
             this.TypesGroupBox.TabIndex = 5;
             // 
@@ -1813,11 +1790,9 @@ namespace TactileCoreEditor.TactileClassEditor
             this.TypesFlowPanel.Controls.Add(this.MageTypeCheckbox);
             this.TypesFlowPanel.Controls.Add(this.MonsterTypeCheckbox);
             this.TypesFlowPanel.Name = "TypesFlowPanel";
-            this.TypesFlowPanel.AutoSize = true;
             this.TypesFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.TypesFlowPanel.Size = new System.Drawing.Size(330, 50);
-            this.TypesFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TypesFlowPanel.MaximumSize = new System.Drawing.Size(340, 0);
+            this.TypesFlowPanel.Size = new System.Drawing.Size(334, 76);
+            this.TypesFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.TypesFlowPanel.TabIndex = 0;
             // 
             // InfantryTypeCheckbox
@@ -1914,27 +1889,23 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.WlvlGroupBox.Controls.Add(this.WlvlFlowPanel);
             this.WlvlGroupBox.Name = "WlvlGroupBox";
-            this.WlvlGroupBox.AutoSize = true;
-            this.WlvlGroupBox.Size = new System.Drawing.Size(340, 60);
+            this.WlvlGroupBox.Size = new System.Drawing.Size(340, 90);
             this.WlvlGroupBox.Text = "Max Weapon Levels";
             this.WlvlGroupBox.TabIndex = 6;
             // 
             // WlvlFlowPanel
             // 
             this.WlvlFlowPanel.Name = "WlvlFlowPanel";
-            this.WlvlFlowPanel.AutoSize = true;
             this.WlvlFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.WlvlFlowPanel.Size = new System.Drawing.Size(330, 40);
-            this.WlvlFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.WlvlFlowPanel.MaximumSize = new System.Drawing.Size(340, 0);
+            this.WlvlFlowPanel.Size = new System.Drawing.Size(334, 70);
+            this.WlvlFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.WlvlFlowPanel.TabIndex = 0;
             // 
             // SkillsGroupBox
             // 
             this.SkillsGroupBox.Controls.Add(this.SkillsFlowPanel);
             this.SkillsGroupBox.Name = "SkillsGroupBox";
-            this.SkillsGroupBox.AutoSize = true;
-            this.SkillsGroupBox.Size = new System.Drawing.Size(340, 130);
+            this.SkillsGroupBox.Size = new System.Drawing.Size(340, 132);
             this.SkillsGroupBox.Text = "Skills";
             this.SkillsGroupBox.TabIndex = 7;
             // 
@@ -1943,11 +1914,9 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SkillsFlowPanel.Controls.Add(this.SkillsListBox);
             this.SkillsFlowPanel.Controls.Add(this.SkillControlsFlowPanel);
             this.SkillsFlowPanel.Name = "SkillsFlowPanel";
-            this.SkillsFlowPanel.AutoSize = true;
             this.SkillsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.SkillsFlowPanel.Size = new System.Drawing.Size(330, 110);
-            this.SkillsFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SkillsFlowPanel.MaximumSize = new System.Drawing.Size(340, 0);
+            this.SkillsFlowPanel.Size = new System.Drawing.Size(334, 112);
+            this.SkillsFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.SkillsFlowPanel.TabIndex = 0;
             // 
             // SkillsListBox
@@ -1965,9 +1934,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SkillControlsFlowPanel.Controls.Add(this.SkillLevelFlowPanel);
             this.SkillControlsFlowPanel.Controls.Add(this.SkillsComboBox);
             this.SkillControlsFlowPanel.Name = "SkillControlsFlowPanel";
-            this.SkillControlsFlowPanel.AutoSize = true;
             this.SkillControlsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.SkillControlsFlowPanel.Size = new System.Drawing.Size(170, 100);
+            this.SkillControlsFlowPanel.Size = new System.Drawing.Size(176, 104);
             this.SkillControlsFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.SkillControlsFlowPanel.TabIndex = 1;
             // 
@@ -1976,7 +1944,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SkillButtonsFlowPanel.Controls.Add(this.AddSkillButton);
             this.SkillButtonsFlowPanel.Controls.Add(this.RemoveSkillButton);
             this.SkillButtonsFlowPanel.Name = "SkillButtonsFlowPanel";
-            this.SkillButtonsFlowPanel.AutoSize = true;
             this.SkillButtonsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.SkillButtonsFlowPanel.Size = new System.Drawing.Size(170, 29);
             this.SkillButtonsFlowPanel.TabIndex = 0;
@@ -2004,7 +1971,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.SkillLevelFlowPanel.Controls.Add(this.SkillLevelLabel);
             this.SkillLevelFlowPanel.Controls.Add(this.SkillLevelSpinner);
             this.SkillLevelFlowPanel.Name = "SkillLevelFlowPanel";
-            this.SkillLevelFlowPanel.AutoSize = true;
             this.SkillLevelFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.SkillLevelFlowPanel.Size = new System.Drawing.Size(170, 22);
             this.SkillLevelFlowPanel.TabIndex = 1;
@@ -2045,8 +2011,7 @@ namespace TactileCoreEditor.TactileClassEditor
             // 
             this.PromotionGroupBox.Controls.Add(this.PromotionFlowPanel);
             this.PromotionGroupBox.Name = "PromotionGroupBox";
-            this.PromotionGroupBox.AutoSize = true;
-            this.PromotionGroupBox.Size = new System.Drawing.Size(340, 200);
+            this.PromotionGroupBox.Size = new System.Drawing.Size(340, 230);
             this.PromotionGroupBox.Text = "Promotions";
             this.PromotionGroupBox.TabIndex = 8;
             // 
@@ -2056,11 +2021,9 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PromotionFlowPanel.Controls.Add(this.PromotionControlsFlowPanel);
             this.PromotionFlowPanel.Controls.Add(this.PromotionWLvlsFlowPanel);
             this.PromotionFlowPanel.Name = "PromotionFlowPanel";
-            this.PromotionFlowPanel.AutoSize = true;
             this.PromotionFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.PromotionFlowPanel.Size = new System.Drawing.Size(330, 180);
-            this.PromotionFlowPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PromotionFlowPanel.MaximumSize = new System.Drawing.Size(340, 0);
+            this.PromotionFlowPanel.Size = new System.Drawing.Size(334, 210);
+            this.PromotionFlowPanel.Location = new System.Drawing.Point(3, 16);
             this.PromotionFlowPanel.TabIndex = 0;
             // 
             // PromotionListBox
@@ -2079,9 +2042,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PromotionControlsFlowPanel.Controls.Add(this.PromotionClassIdFlowPanel);
             this.PromotionControlsFlowPanel.Controls.Add(this.PromotionStatsFlowPanel);
             this.PromotionControlsFlowPanel.Name = "PromotionControlsFlowPanel";
-            this.PromotionControlsFlowPanel.AutoSize = true;
             this.PromotionControlsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.PromotionControlsFlowPanel.Size = new System.Drawing.Size(240, 100);
+            this.PromotionControlsFlowPanel.Size = new System.Drawing.Size(244, 150);
             this.PromotionControlsFlowPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.PromotionControlsFlowPanel.TabIndex = 1;
             // 
@@ -2090,7 +2052,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PromotionButtonsFlowPanel.Controls.Add(this.AddPromotionButton);
             this.PromotionButtonsFlowPanel.Controls.Add(this.RemovePromotionButton);
             this.PromotionButtonsFlowPanel.Name = "PromotionButtonsFlowPanel";
-            this.PromotionButtonsFlowPanel.AutoSize = true;
             this.PromotionButtonsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.PromotionButtonsFlowPanel.Size = new System.Drawing.Size(240, 29);
             this.PromotionButtonsFlowPanel.TabIndex = 0;
@@ -2118,7 +2079,6 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PromotionClassIdFlowPanel.Controls.Add(this.PromotionClassIdLabel);
             this.PromotionClassIdFlowPanel.Controls.Add(this.PromotionClassIdSpinner);
             this.PromotionClassIdFlowPanel.Name = "PromotionClassIdFlowPanel";
-            this.PromotionClassIdFlowPanel.AutoSize = true;
             this.PromotionClassIdFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.PromotionClassIdFlowPanel.Size = new System.Drawing.Size(240, 22);
             this.PromotionClassIdFlowPanel.TabIndex = 1;
@@ -2164,9 +2124,8 @@ namespace TactileCoreEditor.TactileClassEditor
             this.PromotionStatsFlowPanel.Controls.Add(this.ConPromotionSpinner);
             this.PromotionStatsFlowPanel.Controls.Add(this.PromotionStatTotalLabel);
             this.PromotionStatsFlowPanel.Name = "PromotionStatsFlowPanel";
-            this.PromotionStatsFlowPanel.AutoSize = true;
             this.PromotionStatsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.PromotionStatsFlowPanel.Size = new System.Drawing.Size(240, 48);
+            this.PromotionStatsFlowPanel.Size = new System.Drawing.Size(244, 96);
             this.PromotionStatsFlowPanel.MaximumSize = new System.Drawing.Size(240, 0);
             this.PromotionStatsFlowPanel.TabIndex = 2;
             // 
@@ -2335,10 +2294,8 @@ namespace TactileCoreEditor.TactileClassEditor
             // PromotionWLvlsFlowPanel
             // 
             this.PromotionWLvlsFlowPanel.Name = "PromotionWLvlsFlowPanel";
-            this.PromotionWLvlsFlowPanel.AutoSize = true;
             this.PromotionWLvlsFlowPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.PromotionWLvlsFlowPanel.MaximumSize = new System.Drawing.Size(330, 0);
-            this.PromotionWLvlsFlowPanel.Size = new System.Drawing.Size(330, 40);
+            this.PromotionWLvlsFlowPanel.Size = new System.Drawing.Size(330, 56);
             this.PromotionWLvlsFlowPanel.TabIndex = 2;
             // 
             // ClassContextMenu
