@@ -10,7 +10,6 @@ using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
 using Battler = TactileLibrary.Battler;
 using TactileCoreEditor;
-using Battler = TactileLibrary.Battler;
 
 namespace TactileCoreEditor
 {
