@@ -114,6 +114,27 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void ClassesLoadInKeyOrderWithLegalSkillLevelsAndSaveWithUniqueIds()
+        {
+            var knight = new Data_Class { Id = 5, Name = "Knight", Tier = 1 };
+            knight.Skills.Add(new ClassSkill(30, 1));
+            var soldier = new Data_Class { Id = 1, Name = "Soldier" };
+            soldier.Promotion.Add(5, new[] { new List<int> { 1, 0, 0, 0, 0, 0, 0 }, new List<int> { 10, 20, 30, 40 } });
+            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 5, knight }, { 1, soldier }, { 3, new Data_Class { Id = 3, Name = "Archer" } } });
+            var editor = Editor("TactileCoreEditor.TactileClassEditor.TactileClassEditor");
+
+            Assert.Equal(new[] { "1: Soldier", "3: Archer", "5: Knight" }, Get<ListBox>(editor, "ClassListBox").Items.Cast<string>());
+            var classes = Get<List<Data_Class>>(editor, "classes");
+            Assert.Equal(TactileConfig.Config.Actor.LevelCap(1), classes[2].Skills[0].Level);
+            Assert.Equal(new[] { 10, 20 }, classes[0].Promotion[5][1]);
+
+            Get<NumericUpDown>(editor, "ClassSelectSpinner").Value = 1;
+            Get<NumericUpDown>(editor, "IdSpinner").Value = 1;
+            Call(editor, "save_data");
+            Assert.Equal(new[] { 1, 2, 5 }, Read<Dictionary<int, Data_Class>>("Data/Class_Data.xml").Keys.OrderBy(x => x));
+        }
+
+        [Fact]
         public void RenamingKnightRenamesItsFilesAndLeavesKnightLordAlone()
         {
             Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Knight" } }, { 2, new Data_Class { Id = 2, Name = "Knight Lord" } } });
@@ -153,19 +174,34 @@ namespace TactileCoreEditor.Tests
         /// <summary>Does what the editor window's handler does, without the modal ShowDialog.</summary>
         void OnRenamingClass(object sender, EventArgs e)
         {
-            var name = (string)Get<object>(e, "name");
+            if (Rename((string)Get<object>(e, "name"), "Paladin") == DialogResult.OK)
+                e.GetType().GetField("rename_completed", ANY).SetValue(e, true);
+        }
+        DialogResult Rename(string oldName, string newName)
+        {
             var projectString = Activator.CreateInstance(typeof(ProjectString), ANY, null,
                 new object[] { Path.Combine(Dir, "Game.sln"), Dir, Dir, "Game" }, null);
-            using (var form = (Form)Activator.CreateInstance(typeof(Class_Rename_Form), ANY, null, new object[] { projectString, name }, null))
+            using (var form = (Form)Activator.CreateInstance(typeof(Class_Rename_Form), ANY, null, new object[] { projectString, oldName }, null))
             {
                 Call(form, "load_class_data");
-                Get<TextBox>(form, "NewNameTextBox").Text = "Paladin";
+                Get<TextBox>(form, "NewNameTextBox").Text = newName;
                 ClosingMessageBoxes(() => Click(form, "AcceptRenameButton_Click"));
-                Assert.Equal(DialogResult.OK, form.DialogResult);
+                return form.DialogResult;
             }
-            var completed = e.GetType().GetField("rename_completed", ANY);
-            if (completed != null) completed.SetValue(e, true);
-            else e.GetType().GetProperty("rename_completed", ANY).SetValue(e, true, null);
+        }
+
+        [Fact]
+        public void RenameStopsAtAnExistingFileAndKeepsTheStepsBefore()
+        {
+            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Knight" } } });
+            Write("Face_Data.xml", new Dictionary<string, Face_Data> { { "KnightM", new Face_Data { Name = "KnightM" } } });
+            Touch("Graphics/Faces/KnightM-1.png");
+            Touch("Graphics/Faces/PaladinM-1.png");
+
+            Assert.Equal(DialogResult.Cancel, Rename("Knight", "Paladin"));
+            Assert.Equal(new[] { "PaladinM" }, Read<Dictionary<string, Face_Data>>("Face_Data.xml").Keys);
+            Assert.True(File.Exists(Path.Combine(Dir, "Graphics/Faces/KnightM-1.png")));
+            Assert.Equal("Knight", Read<Dictionary<int, Data_Class>>("Data/Class_Data.xml")[1].Name);
         }
 
         [Fact]
