@@ -553,16 +553,16 @@ namespace TactileCoreEditor
             this.DialogResult = DialogResult.OK;
         }
         /// <summary>
-        /// Deletes the compiled .xnb files in one build output that match the same name patterns
-        /// the source images are renamed by.
-        /// </summary>
-        /// <summary>
         /// The files of a folder that may not exist; a missing folder has none.
         /// </summary>
         private static string[] get_files(string directory, string searchPattern)
         {
             return Directory.Exists(directory) ? Directory.GetFiles(directory, searchPattern) : new string[0];
         }
+        /// <summary>
+        /// Deletes the compiled .xnb files in one build output that match the same name patterns
+        /// the source images are renamed by.
+        /// </summary>
         private static void delete_old_compiled_files(string directory, string old_name)
         {
             // A build output with no Graphics\Animations folder is skipped entirely.
