@@ -59,6 +59,15 @@ namespace TactileCoreEditor.Controls
                 directory => new Editors.ActorConfigEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(config, "Battle Scene",
                 directory => new Editors.BattleSceneConfigEditor(directory), (editor, msg) => editor.save_check(msg));
+            host_editor(EditorTabs, "Classes",
+                directory =>
+                {
+                    var editor = new TactileClassEditor.TactileClassEditor(directory);
+                    editor.RenamingClass += (sender, e) => RenamingClass?.Invoke(sender, e);
+                    return editor;
+                }, (editor, msg) => editor.save_check(msg));
+            host_editor(EditorTabs, "Items/Weapons",
+                directory => new TactileEquipmentEditor.TactileEquipmentEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(EditorTabs, "Supports",
                 directory => new TactileSupportEditor.TactileSupportEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(EditorTabs, "Tilesets",
