@@ -922,5 +922,593 @@ namespace TactileAnimator
             return true;
         }
         #endregion
+        #region Preview Events
+        private void RangedCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Ranged = RangedCheckBox.Checked;
+            refresh_current_image();
+        }
+
+        private void SpellCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Spell = SpellCheckBox.Checked;
+            refresh_current_image();
+        }
+
+        private void AvoidCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Avoid = AvoidCheckBox.Checked;
+            refresh_current_image();
+        }
+
+        private void ShowHudCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Show_Hud = ShowHudCheckBox.Checked;
+            refresh_current_image();
+        }
+
+        private void PlaybackSpeedComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 1x, 1/2x and 1/4x.
+            PlaybackSpeedDivisor = 1 << Math.Max(0, PlaybackSpeedComboBox.SelectedIndex);
+        }
+
+        private void PlayButton_Click(object sender, EventArgs e)
+        {
+            if (!Playing)
+            {
+                Animation_Index = 0;
+                fix_preview_animation();
+            }
+            Playing = true;
+        }
+
+        private void StopButton_Click(object sender, EventArgs e)
+        {
+            Playing = false;
+            Animation_Index = 0;
+            fix_preview_animation();
+            PreviewPictureBox.Invalidate();
+        }
+
+        private void RepeatCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Repeat = RepeatCheckBox.Checked;
+        }
+
+        private void HighQualityPreview_CheckedChanged(object sender, EventArgs e)
+        {
+            High_Quality = HighQualityPreview.Checked;
+        }
+
+        private void PreviewHitUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            Hit_Animation = (int)PreviewHitUpDown.Value;
+        }
+
+        private void OwnSpritesheetCheckbox_CheckedChanged(object sender, EventArgs e)
+        {
+            if (Animation_Data.Count > 0)
+                fix_preview_animation();
+        }
+
+        private void AddPreviewButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                lock (Animation_Update_Lock)
+                    Animations.AddRange(AnimationListBox.SelectedIndices.Cast<int>());
+                refresh_preview_list();
+                RemovePreviewButton.Enabled = Animations.Count > 0;
+                PreviewHitUpDown.Maximum = Animations.Count - 1;
+                Animation_Index = 0;
+                fix_preview_animation();
+                Updating = false;
+            }
+        }
+
+        private void RemovePreviewButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                lock (Animation_Update_Lock)
+                {
+                    if (PreviewListBox.SelectedIndex >= 0)
+                    {
+                        Animations.RemoveAt(PreviewListBox.SelectedIndex);
+                        refresh_preview_list();
+                        RemovePreviewButton.Enabled = Animations.Count > 0;
+                        PreviewHitUpDown.Maximum = Animations.Count - 1;
+                        Hit_Animation = (int)PreviewHitUpDown.Value;
+                    }
+                    else
+                        clear_preview();
+                }
+                Animation_Index = 0;
+                fix_preview_animation();
+                Updating = false;
+            }
+        }
+        #endregion
+
+        #region Frame Events
+        private void PanTimeUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                animation_data[Index].Frames[FramesListBox.SelectedIndex].pan = (int)PanTimeUpDown.Value;
+                Updating = false;
+            }
+        }
+
+        private void FlashTimeUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                animation_data[Index].Frames[FramesListBox.SelectedIndex].flash[0] = (int)FlashTimeUpDown.Value;
+                Updating = false;
+            }
+        }
+
+        private void FlashDurationUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                animation_data[Index].Frames[FramesListBox.SelectedIndex].flash[1] = (int)FlashDurationUpDown.Value;
+                Updating = false;
+            }
+        }
+
+        private void FrameTimeUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                animation_data[Index].Frames[FramesListBox.SelectedIndex].time = (int)FrameTimeUpDown.Value;
+                animation_data[Index].setup_tweening();
+                refresh_frames_list_box(FramesListBox.SelectedIndex, (int)FrameTimeUpDown.Value);
+                Updating = false;
+            }
+        }
+
+        private void SoundsListView_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                refresh_sounds();
+                Updating = false;
+            }
+        }
+
+        private void ImageListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                refresh_current_layer();
+                refresh_current_image();
+                Updating = false;
+            }
+        }
+
+        private void LayerUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                int move = (int)LayerUpDown.Value;
+                Updating = true;
+                LayerUpDown.Value = 0;
+                if (move != 0 && ImageListBox.SelectedIndex >= 0)
+                {
+                    changed = true;
+                    Thread.Sleep(1);
+                    wait_for_drawing();
+                    Battle_Frame_Data frame = animation_data[Index].Frames[FramesListBox.SelectedIndex];
+                    // Up moves the layer up the list, to the next higher combined index; the two
+                    // layers trade places and the parent links follow them.
+                    int index = frame.layer_count - (ImageListBox.SelectedIndex + 1);
+                    int new_index = index + move;
+                    if (new_index >= 0 && new_index < frame.layer_count)
+                    {
+                        List<Battle_Frame_Image_Data> layers = frame.Lower_Frames.Concat(frame.Upper_Frames).ToList();
+                        Battle_Frame_Image_Data moved = layers[index];
+                        layers[index] = layers[new_index];
+                        layers[new_index] = moved;
+                        for (int i = 0; i < layers.Count; i++)
+                        {
+                            Battle_Frame_Image_Data layer = layers[i];
+                            if (layer.parent_index == index) { layer.parent_index = new_index; }
+                            else if (layer.parent_index == new_index) { layer.parent_index = index; }
+                            layers[i] = layer;
+                        }
+                        int lower_count = frame.Lower_Frames.Count;
+                        frame.Lower_Frames.Clear();
+                        frame.Lower_Frames.AddRange(layers.Take(lower_count));
+                        frame.Upper_Frames.Clear();
+                        frame.Upper_Frames.AddRange(layers.Skip(lower_count));
+                        refresh_current_frame();
+                        ImageListBox.SelectedIndex = frame.layer_count - (new_index + 1);
+                        refresh_current_layer();
+                    }
+                }
+                Updating = false;
+            }
+        }
+        #endregion
+
+        #region Animation Events
+        private void GraphicNameTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                animation_data[Index].filename = GraphicNameTextBox.Text;
+                refresh_current_sheet();
+                refresh_current_frame();
+                if (Animations.Count == 0)
+                    fix_preview_animation();
+                Updating = false;
+            }
+        }
+
+        private void AnimationNameTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                animation_data[Index].name = AnimationNameTextBox.Text;
+                refresh_animation_rows();
+                Updating = false;
+            }
+        }
+
+        private void LoopCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Updating = true;
+                animation_data[Index].loop = LoopCheckBox.Checked;
+                Updating = false;
+            }
+        }
+
+        private void FramesListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                refresh_current_frame();
+                Updating = false;
+            }
+        }
+
+        /// <summary>
+        /// Where a new frame goes: after the selected one when inserting, otherwise at the end.
+        /// </summary>
+        private int new_frame_index()
+        {
+            return InsertCheckBox.Checked && FramesListBox.SelectedIndex >= 0 ? FramesListBox.SelectedIndex + 1 : animation_data[Index].frame_count;
+        }
+
+        /// <summary>
+        /// Moves the tweens past a frame inserted (1) or removed (-1) at index.
+        /// </summary>
+        private void shift_tweens(int index, int shift)
+        {
+            List<Battle_Animation_Tween_Data> tweens = animation_data[Index].Tween_Data;
+            for (int i = 0; i < tweens.Count; i++)
+            {
+                Battle_Animation_Tween_Data tween = tweens[i];
+                if (tween.start_frame > index || (shift > 0 && tween.start_frame == index)) { tween.start_frame += shift; }
+                if (tween.end_frame > index) { tween.end_frame += shift; }
+                tweens[i] = tween;
+            }
+        }
+
+        /// <summary>
+        /// Inserts a frame, then shows the animation with it selected.
+        /// </summary>
+        private void insert_frame(int index, Battle_Frame_Data frame)
+        {
+            changed = true;
+            Updating = true;
+            Thread.Sleep(1);
+            wait_for_drawing();
+            lock (Animation_Update_Lock)
+            {
+                animation_data[Index].Frames.Insert(index, frame);
+                shift_tweens(index, 1);
+                animation_data[Index].setup_tweening();
+            }
+            refresh_animation_data();
+            FramesListBox.SelectedIndex = index;
+            refresh_current_frame();
+            Updating = false;
+        }
+
+        private void AddFrameButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating && Index >= 0)
+                insert_frame(new_frame_index(), new Battle_Frame_Data());
+        }
+
+        private void CopyFrameButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating && Index >= 0 && FramesListBox.SelectedIndex >= 0)
+            {
+                Battle_Frame_Data source = animation_data[Index].Frames[FramesListBox.SelectedIndex];
+                Battle_Frame_Data frame = new Battle_Frame_Data { time = source.time, pan = source.pan, flash = new int[] { source.flash[0], source.flash[1] } };
+                frame.sounds.AddRange(source.sounds);
+                frame.Lower_Frames.AddRange(source.Lower_Frames);
+                frame.Upper_Frames.AddRange(source.Upper_Frames);
+                insert_frame(new_frame_index(), frame);
+            }
+        }
+
+        private void RemoveFrameButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating && Index >= 0 && FramesListBox.SelectedIndex >= 0)
+            {
+                changed = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                int index = FramesListBox.SelectedIndex;
+                lock (Animation_Update_Lock)
+                {
+                    animation_data[Index].Frames.RemoveAt(index);
+                    shift_tweens(index, -1);
+                    animation_data[Index].setup_tweening();
+                    if (animation_index == Index) { Animation_Frame = -1; }
+                }
+                refresh_animation_data();
+                FramesListBox.SelectedIndex = Math.Min(index, animation_data[Index].frame_count - 1);
+                refresh_current_frame();
+                Updating = false;
+            }
+        }
+
+        private void FrameUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                // Up moves the selected frame one place earlier.
+                int move = -(int)FrameUpDown.Value;
+                Updating = true;
+                FrameUpDown.Value = 0;
+                int index = FramesListBox.SelectedIndex, new_index = index + move;
+                if (move != 0 && index >= 0 && new_index >= 0 && new_index < animation_data[Index].frame_count)
+                {
+                    changed = true;
+                    Thread.Sleep(1);
+                    wait_for_drawing();
+                    lock (Animation_Update_Lock)
+                    {
+                        List<Battle_Frame_Data> frames = animation_data[Index].Frames;
+                        Battle_Frame_Data frame = frames[index];
+                        frames[index] = frames[new_index];
+                        frames[new_index] = frame;
+                        animation_data[Index].setup_tweening();
+                    }
+                    refresh_animation_data();
+                    FramesListBox.SelectedIndex = new_index;
+                    refresh_current_frame();
+                }
+                Updating = false;
+            }
+        }
+
+        private void AnimationListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                select_animation();
+                Updating = false;
+            }
+        }
+        #endregion
+
+        #region Group Events
+        /// <summary>
+        /// Refills the group list and selects a group.
+        /// </summary>
+        private void refresh_groups(int selected)
+        {
+            Updating = true;
+            GroupListBox.Items.Clear();
+            foreach (string group in Animation_Groups)
+                GroupListBox.Items.Add(group);
+            Updating = false;
+            GroupListBox.SelectedIndex = Math.Min(selected, Animation_Groups.Count - 1);
+            if (Animation_Groups.Count == 0)
+            {
+                Index = -1;
+                AnimationListBox.Items.Clear();
+                GroupNameTextBox.Text = "";
+                enable_animation_controls(false);
+            }
+        }
+
+        private void AddGroupButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                changed = true;
+                Animation_Groups.Add("New Group");
+                Animation_Data.Add(new List<Battle_Animation_Data> { new Battle_Animation_Data() });
+                refresh_groups(Animation_Groups.Count - 1);
+            }
+        }
+
+        private void RemoveGroupButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating && GroupListBox.SelectedIndex >= 0)
+            {
+                changed = true;
+                Changing_Group = true;
+                wait_for_drawing();
+                int index = GroupListBox.SelectedIndex;
+                lock (Animation_Update_Lock)
+                {
+                    clear_preview();
+                    Animation_Groups.RemoveAt(index);
+                    Animation_Data.RemoveAt(index);
+                    Group_Index = Math.Max(0, Math.Min(index, Animation_Groups.Count - 1));
+                    Index = -1;
+                }
+                refresh_groups(index);
+                Changing_Group = false;
+            }
+        }
+
+        private void GroupUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!Updating)
+            {
+                // Up moves the selected group one place earlier.
+                int move = -(int)GroupUpDown.Value;
+                Updating = true;
+                GroupUpDown.Value = 0;
+                Updating = false;
+                int index = GroupListBox.SelectedIndex, new_index = index + move;
+                if (move != 0 && index >= 0 && new_index >= 0 && new_index < Animation_Groups.Count)
+                {
+                    changed = true;
+                    Changing_Group = true;
+                    wait_for_drawing();
+                    lock (Animation_Update_Lock)
+                    {
+                        string name = Animation_Groups[index];
+                        Animation_Groups[index] = Animation_Groups[new_index];
+                        Animation_Groups[new_index] = name;
+                        List<Battle_Animation_Data> group = Animation_Data[index];
+                        Animation_Data[index] = Animation_Data[new_index];
+                        Animation_Data[new_index] = group;
+                        Group_Index = new_index;
+                    }
+                    refresh_groups(new_index);
+                    Changing_Group = false;
+                }
+            }
+        }
+
+        private void GroupNameTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (!Updating && GroupListBox.SelectedIndex >= 0)
+            {
+                changed = true;
+                Updating = true;
+                Animation_Groups[Group_Index] = GroupNameTextBox.Text;
+                GroupListBox.Items[Group_Index] = GroupNameTextBox.Text;
+                Updating = false;
+            }
+        }
+
+        private void AnimationCountButton_Click(object sender, EventArgs e)
+        {
+            if (!Updating && GroupListBox.SelectedIndex >= 0)
+            {
+                using (Animation_Count_Form form = new Animation_Count_Form(animation_data.Count))
+                {
+                    if (form.ShowDialog(this) == DialogResult.OK)
+                        set_animation_count(form.count);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Resizes the selected group: new empty slots are appended, or trailing ones cut.
+        /// </summary>
+        private void set_animation_count(int count)
+        {
+            changed = true;
+            Updating = true;
+            Thread.Sleep(1);
+            wait_for_drawing();
+            lock (Animation_Update_Lock)
+            {
+                clear_preview();
+                while (animation_data.Count < count)
+                    animation_data.Add(new Battle_Animation_Data());
+                if (animation_data.Count > count)
+                    animation_data.RemoveRange(count, animation_data.Count - count);
+            }
+            refresh_animation_list();
+            AnimationListBox.SelectedIndex = Math.Min(Math.Max(0, Index), animation_data.Count - 1);
+            select_animation();
+            Updating = false;
+        }
+
+        private void GroupListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Updating && GroupListBox.SelectedIndex >= 0)
+            {
+                Changing_Group = true;
+                Updating = true;
+                Thread.Sleep(1);
+                wait_for_drawing();
+                lock (Animation_Update_Lock)
+                {
+                    Group_Index = GroupListBox.SelectedIndex;
+                    GroupNameTextBox.Text = Animation_Groups[Group_Index];
+                    refresh_animation_list();
+                    clear_preview();
+                    Index = -1;
+                }
+                if (AnimationListBox.Items.Count > 0)
+                    AnimationListBox.SelectedIndex = 0;
+                select_animation();
+                Updating = false;
+                Changing_Group = false;
+            }
+        }
+        #endregion
+
+        #region Context Menu Events
+        private void AnimationContext_CopyMenuItem_Click(object sender, EventArgs e)
+        {
+            copy_animation();
+        }
+
+        private void AnimationContext_PasteMenuItem_Click(object sender, EventArgs e)
+        {
+            paste_animation();
+        }
+
+        private void AnimationContext_ClearMenuItem_Click(object sender, EventArgs e)
+        {
+            clear_animation();
+        }
+        #endregion
     }
 }

@@ -6,7 +6,7 @@ using System.IO;
 using System.Threading;
 
 using NVorbis;
-using NAudioSupport;
+using NVorbis.NAudioSupport;
 using Microsoft.Xna.Framework.Audio;
 
 using TactileLibrary;

@@ -7,10 +7,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Media;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Media;
 using System.Xml;
 using TactileLibrary;
 using Color = System.Drawing.Color;
@@ -24,6 +25,456 @@ namespace TactileAnimator
   /// </summary>
   public partial class TactileAnimatorForm : Form
   {
+    internal static Size CELL_SIZE { get { return TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE; } }
+    internal static Size CANVAS_SIZE = new Size(320, 192);
+    const string CLIPBOARD_FORMAT = "BwdXna_Battle_Animation_Data";
+
+    private string Animations_Directory, Data_Directory, Battle_Sound_Directory, Step_Sound_Directory, BattlebacksDirectory, EditorContentDirectory;
+    private Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data> Cell_Data =
+      new Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>();
+
+    private List<List<Battle_Animation_Data>> Animation_Data = new List<List<Battle_Animation_Data>>();
+    private List<string> Animation_Groups = new List<string>();
+    private int Group_Index = 0;
+    private int Index = -1;
+    private List<Battle_Animation_Data> animation_data { get { return Animation_Data[Group_Index]; } }
+
+    private List<int> Animations = new List<int>();
+    private int Animation_Index = 0;
+    private int animation_index { get { return Animations.Count == 0 ? Index : Animations[Animation_Index]; } }
+    private int Animation_Frame = -1, Animation_Timer = 0, Hit_Animation = -1, Hit_Time = 0;
+    /// <summary>Ticks the hit animation is held (or looped) before the next animation plays.</summary>
+    const int HIT_PAUSE_TIME = 30;
+
+    private bool Playing = true, Loading, Changing_Group, Immediate_Refresh, High_Quality, Sound_On = true, Group_Text_Selection_Blocked, changed;
+    private bool Ranged, Spell, Avoid, Show_Hud, Repeat;
+    private volatile bool Updating, Drawing, StopAnimationThread;
+    private float Time;
+    private int PlaybackSpeedDivisor = 1;
+    private object Animation_Update_Lock = new object(), Current_Bitmap_Lock = new object();
+    private Thread Animation_Thread;
+
+    private Bitmap Animation_Bitmap, New_Animation_Bitmap, Current_Animation_Bitmap, New_Current_Animation_Bitmap;
+    private Bitmap Background, Platform_Melee, Platform_Ranged, Hud, Target, AttackingTarget;
+    private OggPlayer[] Ogg_Players = new OggPlayer[16];
+    private int Current_Sound_Player = 0;
+
+    private Battle_Frame_Image_Data New_Frame_Data = new Battle_Frame_Image_Data { frame_id = 0, scale = new Vector2(1, 1), opacity = 255, parent_index = -1 };
+    private Battle_Animation_Tween_Data New_Tween_Data = new Battle_Animation_Tween_Data { start_frame = 0, end_frame = 1, interval = 1, period = 1 };
+
+    public TactileAnimatorForm(string animationsDirectory, string dataDirectory, string battleSoundDirectory, string stepSoundDirectory,
+      string battlebacksDirectory, string editorContentDirectory, string battleSpriteDataFilename, string className)
+    {
+      InitializeComponent();
+      Animations_Directory = animationsDirectory;
+      Data_Directory = dataDirectory;
+      Battle_Sound_Directory = battleSoundDirectory;
+      Step_Sound_Directory = stepSoundDirectory;
+      BattlebacksDirectory = battlebacksDirectory;
+      EditorContentDirectory = editorContentDirectory;
+
+      FormClosing += closing;
+      CurrentFramePictureBox.Paint += CurrentFramePictureBox_Paint;
+      PreviewPictureBox.Paint += PreviewPictureBox_Paint;
+      SoundsListView.Resize += SoundsListView_Resize;
+      SoundsListView.ColumnWidthChanging += SoundsListView_ColumnWidthChanging;
+      GroupListBox.KeyDown += GroupListBox_KeyDown;
+      AnimationListBox.ContextMenuStrip = AnimationContextMenu;
+      AnimationFramesOpenDialog.Multiselect = true;
+
+      Updating = true;
+      PlaybackSpeedComboBox.SelectedIndex = 0;
+      Sound_On = SoundOnCheckbox.Checked;
+      Repeat = RepeatCheckBox.Checked;
+      Cell_Data = load_cell_data(battleSpriteDataFilename);
+      load_animations(Path.Combine(Data_Directory, "Animation_Data.xml"), Path.Combine(Data_Directory, "Animation_Group_Data.xml"));
+      AnimationRenderer.load_backdrop(BattlebacksDirectory, EditorContentDirectory,
+        out Background, out Platform_Melee, out Platform_Ranged, out Hud, out Target, out AttackingTarget);
+
+      for (int i = 0; i < Animation_Groups.Count; i++)
+        GroupListBox.Items.Add(Animation_Groups[i]);
+      enable_animation_controls(false);
+      enable_frame_controls(false);
+      enable_layer_controls(false);
+      enable_sound_controls(false);
+      enable_tweening_controls(false);
+      Updating = false;
+      if (Animation_Groups.Count > 0)
+      {
+        // The group of the active class is preselected; group names start with the class name.
+        int group = Animation_Groups.FindIndex(x => x.Split('-')[0] == className);
+        GroupListBox.SelectedIndex = Math.Max(0, group);
+      }
+
+      Animation_Thread = new Thread(update);
+      Animation_Thread.IsBackground = true;
+      Animation_Thread.Start();
+    }
+
+    /// <summary>
+    /// Reads the sheet cell sizes; keys are sheet paths, made to use this platform's separator.
+    /// </summary>
+    private static Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data> load_cell_data(string filename)
+    {
+      var result = new Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>();
+      if (File.Exists(filename))
+        using (XmlReader reader = XmlReader.Create(filename))
+          foreach (var pair in IntermediateSerializer.Deserialize<Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>>(reader, null))
+            result[pair.Key.Replace('\\', '/').Replace('/', Path.DirectorySeparatorChar)] = pair.Value;
+      return result;
+    }
+
+    /// <summary>
+    /// Reads the animation data and the groups; a group owns the ids from its offset + 1 up to the
+    /// next group's offset (the last group up to the largest id), and missing ids are empty slots.
+    /// </summary>
+    private void load_animations(string animation_filename, string group_filename)
+    {
+      Dictionary<int, Battle_Animation_Data> animations = new Dictionary<int, Battle_Animation_Data>();
+      Dictionary<string, int> groups = new Dictionary<string, int>();
+      if (File.Exists(animation_filename))
+        using (XmlReader reader = XmlReader.Create(animation_filename))
+          animations = IntermediateSerializer.Deserialize<Dictionary<int, Battle_Animation_Data>>(reader, null);
+      if (File.Exists(group_filename))
+        using (XmlReader reader = XmlReader.Create(group_filename))
+          groups = IntermediateSerializer.Deserialize<Dictionary<string, int>>(reader, null);
+
+      Animation_Groups.Clear();
+      Animation_Data.Clear();
+      int max_id = animations.Count > 0 ? animations.Keys.Max() : 0;
+      var ordered = groups.OrderBy(x => x.Value).ToList();
+      for (int i = 0; i < ordered.Count; i++)
+      {
+        int offset = ordered[i].Value;
+        int end = i + 1 < ordered.Count ? ordered[i + 1].Value : max_id;
+        List<Battle_Animation_Data> group = new List<Battle_Animation_Data>();
+        for (int id = offset + 1; id <= end; id++)
+          group.Add(animations.ContainsKey(id) ? animations[id] : new Battle_Animation_Data { id = id });
+        Animation_Groups.Add(ordered[i].Key);
+        Animation_Data.Add(group);
+      }
+    }
+
+    /// <summary>
+    /// Saves the animation data to the data directory.
+    /// </summary>
+    private void save_animations()
+    {
+      save_animations(Path.Combine(Data_Directory, "Animation_Data.xml"), Path.Combine(Data_Directory, "Animation_Group_Data.xml"));
+    }
+
+    /// <summary>
+    /// Loads a sheet without keeping its file open; null when it doesn't exist or can't be read.
+    /// </summary>
+    private Bitmap load_sheet(string filename)
+    {
+      return AnimationRenderer.load_bitmap(Path.Combine(Animations_Directory, filename + ".png"));
+    }
+
+    /// <summary>
+    /// Hands the selected animation's sheet to the current frame view.
+    /// </summary>
+    private void refresh_current_sheet()
+    {
+      Bitmap sheet = Index < 0 ? null : load_sheet(animation_data[Index].filename);
+      lock (Current_Bitmap_Lock)
+      {
+        if (New_Current_Animation_Bitmap != null)
+          New_Current_Animation_Bitmap.Dispose();
+        New_Current_Animation_Bitmap = sheet;
+        if (sheet == null && Current_Animation_Bitmap != null)
+        {
+          Current_Animation_Bitmap.Dispose();
+          Current_Animation_Bitmap = null;
+        }
+      }
+    }
+
+    /// <summary>
+    /// Waits until the animation thread finishes the frame it is drawing.
+    /// </summary>
+    private void wait_for_drawing()
+    {
+      while (Drawing)
+        Thread.Sleep(1);
+    }
+
+    /// <summary>
+    /// The layer list lists upper layers topmost first, then lower layers topmost first.
+    /// </summary>
+    private List<Battle_Frame_Image_Data> layer_list(int row, out int index)
+    {
+      Battle_Frame_Data frame = animation_data[Index].Frames[FramesListBox.SelectedIndex];
+      if (row < frame.Upper_Frames.Count)
+      {
+        index = frame.Upper_Frames.Count - (1 + row);
+        return frame.Upper_Frames;
+      }
+      index = frame.Lower_Frames.Count - (1 + row - frame.Upper_Frames.Count);
+      return frame.Lower_Frames;
+    }
+
+    private Battle_Frame_Image_Data get_layer_data()
+    {
+      return get_layer_data(ImageListBox.SelectedIndex);
+    }
+
+    private Battle_Frame_Image_Data get_layer_data(int row)
+    {
+      int index;
+      return layer_list(row, out index)[index];
+    }
+
+    private void set_layer_data(Battle_Frame_Image_Data data)
+    {
+      int index;
+      layer_list(ImageListBox.SelectedIndex, out index)[index] = data;
+    }
+
+    private void remove_layer_data()
+    {
+      int index;
+      layer_list(ImageListBox.SelectedIndex, out index).RemoveAt(index);
+    }
+
+    /// <summary>
+    /// Points the preview at a valid entry of the preview list, queues its sheet and restarts it.
+    /// </summary>
+    private void fix_preview_animation()
+    {
+      lock (Animation_Update_Lock)
+      {
+        Animation_Index = Math.Max(0, Math.Min(Animation_Index, Animations.Count - 1));
+        int sheet_index = OwnSpritesheetCheckbox.Checked || Index < 0 ? animation_index : Index;
+        Bitmap sheet = sheet_index < 0 || sheet_index >= animation_data.Count ? null : load_sheet(animation_data[sheet_index].filename);
+        if (New_Animation_Bitmap != null)
+          New_Animation_Bitmap.Dispose();
+        New_Animation_Bitmap = sheet;
+        if (sheet == null && Animation_Bitmap != null)
+        {
+          Animation_Bitmap.Dispose();
+          Animation_Bitmap = null;
+        }
+        Animation_Frame = -1;
+        Animation_Timer = 0;
+        Hit_Time = 0;
+        Immediate_Refresh = true;
+      }
+    }
+
+    /// <summary>
+    /// Advances playback by the tick update_animation just counted.
+    /// </summary>
+    private void update_animation_frame()
+    {
+      Battle_Animation_Data anim = animation_data[animation_index];
+      if (Animation_Frame < 0 || Animation_Frame >= anim.frame_count)
+      {
+        Animation_Frame = 0;
+        Animation_Timer = 0;
+        Immediate_Refresh = true;
+        return;
+      }
+      if (Animation_Timer < anim.Frames[Animation_Frame].time)
+        return;
+      Animation_Timer = 0;
+      Immediate_Refresh = true;
+      if (Animation_Frame < anim.frame_count - 1)
+      {
+        Animation_Frame++;
+        return;
+      }
+      // The hit animation pauses before the next one plays: a looping one loops, others hold.
+      if (Animations.Count > 0 && Hit_Animation == Animation_Index && Hit_Time < HIT_PAUSE_TIME)
+      {
+        if (anim.loop)
+          Animation_Frame = 0;
+        else
+          Hit_Time += Math.Max(1, anim.Frames[Animation_Frame].time);
+        return;
+      }
+      Hit_Time = 0;
+      if (Animations.Count == 0)
+        Animation_Frame = 0;
+      else if (Animation_Index < Animations.Count - 1)
+      {
+        Animation_Index++;
+        fix_preview_animation();
+      }
+      else if (Repeat)
+      {
+        Animation_Index = 0;
+        fix_preview_animation();
+      }
+      else
+      {
+        Playing = false;
+        Animation_Timer = 0;
+      }
+    }
+
+    /// <summary>
+    /// Draws a frame of an animation of the current group onto target, at a tick of that frame.
+    /// With scene set the battle background, platforms, opponent and hud are drawn around it;
+    /// without, the rest stays transparent.
+    /// </summary>
+    private void refresh_animation(int animation, int frame, int tick, Size cell_size, Bitmap sheet, Bitmap target, bool scene)
+    {
+      using (Graphics g = Graphics.FromImage(target))
+      {
+        g.Clear(Color.Transparent);
+        if (scene)
+          AnimationRenderer.draw_scene(g, animation_data[animation], frame, tick, cell_size, sheet, Ranged, Spell, Avoid, Show_Hud,
+            Background, Ranged ? Platform_Ranged : Platform_Melee, Avoid ? AttackingTarget : Target, Hud);
+        else
+          AnimationRenderer.draw_animation(g, animation_data[animation], frame, tick, cell_size, sheet, AnimationRenderer.battler_origin(Ranged, Spell));
+      }
+    }
+
+    private bool compare_pixels(Bitmap a, Bitmap b, Rectangle rect_a, Point loc_b)
+    {
+      return TactileImageEditing.Image_Editing.compare_pixels(a, b, rect_a.Location, loc_b, rect_a.Size);
+    }
+
+    private void CurrentFramePictureBox_Paint(object sender, PaintEventArgs e)
+    {
+      e.Graphics.Clear(CurrentFramePictureBox.BackColor);
+      if (Index < 0 || FramesListBox.SelectedIndex < 0 || FramesListBox.SelectedIndex >= animation_data[Index].frame_count)
+        return;
+      Point origin = AnimationRenderer.battler_origin(false, false);
+      lock (Current_Bitmap_Lock)
+      {
+        using (Bitmap canvas = new Bitmap(CANVAS_SIZE.Width, CANVAS_SIZE.Height))
+        {
+          using (Graphics g = Graphics.FromImage(canvas))
+          {
+            Bitmap sheet = New_Current_Animation_Bitmap != null ? New_Current_Animation_Bitmap : Current_Animation_Bitmap;
+            AnimationRenderer.draw_animation(g, animation_data[Index], FramesListBox.SelectedIndex, 0, cell_data_size(Index), sheet, origin);
+            // The battler's axis.
+            g.DrawLine(Pens.Red, origin.X - 4, origin.Y, origin.X + 4, origin.Y);
+            g.DrawLine(Pens.Red, origin.X, origin.Y - 4, origin.X, origin.Y + 4);
+          }
+          e.Graphics.DrawImage(canvas, AnimationRenderer.canvas_rect(CurrentFramePictureBox.ClientSize));
+        }
+      }
+    }
+
+    private void PreviewPictureBox_Paint(object sender, PaintEventArgs e)
+    {
+      e.Graphics.Clear(PreviewPictureBox.BackColor);
+      lock (Animation_Update_Lock)
+      {
+        int animation = animation_index;
+        if (Animation_Data.Count == 0 || animation < 0 || animation >= animation_data.Count || animation_data[animation].frame_count == 0)
+          return;
+        int frame = Math.Max(0, Math.Min(Animation_Frame, animation_data[animation].frame_count - 1));
+        Bitmap sheet = New_Animation_Bitmap != null ? New_Animation_Bitmap : Animation_Bitmap;
+        Size cell_size = cell_data_size(OwnSpritesheetCheckbox.Checked || Index < 0 ? animation : Index);
+        using (Bitmap canvas = new Bitmap(CANVAS_SIZE.Width, CANVAS_SIZE.Height))
+        {
+          refresh_animation(animation, frame, Animation_Timer, cell_size, sheet, canvas, true);
+          e.Graphics.DrawImage(canvas, AnimationRenderer.canvas_rect(PreviewPictureBox.ClientSize));
+        }
+      }
+    }
+
+    /// <summary>
+    /// Puts the selected animations on the clipboard as serialized text.
+    /// </summary>
+    private void copy_animation()
+    {
+      if (Index < 0)
+        return;
+      List<Battle_Animation_Data> copied = AnimationListBox.SelectedIndices.Cast<int>().Select(x => animation_data[x]).ToList();
+      StringBuilder text = new StringBuilder();
+      using (XmlWriter writer = XmlWriter.Create(text))
+        IntermediateSerializer.Serialize(writer, copied, null);
+      Clipboard_Text = text.ToString();
+      try { Clipboard.SetData(CLIPBOARD_FORMAT, Clipboard_Text); }
+      catch (System.Runtime.InteropServices.ExternalException) { }
+    }
+
+    /// <summary>
+    /// The last copied animations, for when the system clipboard can't hold the format.
+    /// </summary>
+    private static string Clipboard_Text;
+
+    /// <summary>
+    /// Pastes the copied animations over the selected slot and the ones after it.
+    /// </summary>
+    private void paste_animation()
+    {
+      if (Index < 0)
+        return;
+      string text = Clipboard.GetData(CLIPBOARD_FORMAT) as string ?? Clipboard_Text;
+      if (text == null)
+        return;
+      List<Battle_Animation_Data> pasted;
+      using (XmlReader reader = XmlReader.Create(new StringReader(text)))
+        pasted = IntermediateSerializer.Deserialize<List<Battle_Animation_Data>>(reader, null);
+      Updating = true;
+      Thread.Sleep(1);
+      wait_for_drawing();
+      lock (Animation_Update_Lock)
+      {
+        for (int i = 0; i < pasted.Count && Index + i < animation_data.Count; i++)
+        {
+          pasted[i].id = animation_data[Index + i].id;
+          animation_data[Index + i] = pasted[i];
+        }
+      }
+      changed = true;
+      refresh_animation_rows();
+      select_animation();
+      Updating = false;
+    }
+
+    /// <summary>
+    /// Empties the selected slots.
+    /// </summary>
+    private void clear_animation()
+    {
+      if (Index < 0)
+        return;
+      Updating = true;
+      Thread.Sleep(1);
+      wait_for_drawing();
+      lock (Animation_Update_Lock)
+      {
+        foreach (int i in AnimationListBox.SelectedIndices)
+          animation_data[i] = new Battle_Animation_Data { id = animation_data[i].id };
+      }
+      changed = true;
+      refresh_animation_rows();
+      select_animation();
+      Updating = false;
+    }
+
+    /// <summary>
+    /// Rewrites the animation list rows in place, keeping the selection.
+    /// </summary>
+    private void refresh_animation_rows()
+    {
+      for (int i = 0; i < animation_data.Count; i++)
+        AnimationListBox.Items[i] = string.Format("{0}: {1}", add_leading_zeroes(i + 1, 4), animation_data[i].name);
+      refresh_preview_list();
+    }
+
+    /// <summary>
+    /// Shows the selected animation (the first selected one, or none) for editing.
+    /// </summary>
+    private void select_animation()
+    {
+      Index = AnimationListBox.SelectedIndices.Count > 0 ? AnimationListBox.SelectedIndices[0] : -1;
+      refresh_animation_data();
+      enable_animation_controls(Index >= 0);
+      refresh_current_sheet();
+      refresh_current_frame();
+      if (Animations.Count == 0)
+        fix_preview_animation();
+      refresh_current_image();
+    }
+
     /// <summary>
     /// Saves the animation data to the selected file.
     /// </summary>
@@ -788,9 +1239,6 @@ namespace TactileAnimator
     private void update()
     {
       DateTime previousTime = DateTime.UtcNow;
-      // The media players are created on this thread, the same one that runs the update loop.
-      for (int i = 0; i < 16; i++)
-        Sound_Players[i] = new MediaPlayer();
       while (!StopAnimationThread)
       {
         if (!Loading)
@@ -892,7 +1340,9 @@ namespace TactileAnimator
         update_animation_frame();
         if (High_Quality || Immediate_Refresh)
         {
-          PreviewPictureBox.Invalidate();
+          // The picture box belongs to the UI thread.
+          if (PreviewPictureBox.IsHandleCreated)
+            PreviewPictureBox.BeginInvoke(new Action(PreviewPictureBox.Invalidate));
           Immediate_Refresh = false;
         }
         if (Playing && Sound_On)
