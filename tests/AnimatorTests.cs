@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileAnimator;
+using TactileCoreEditor.TactileBattleSpriteEditor;
+using TactileLibrary;
+using Xunit;
+using Color = System.Drawing.Color;
+using Rectangle = System.Drawing.Rectangle;
+
+namespace TactileCoreEditor.Tests
+{
+    public class AnimatorTests : IDisposable
+    {
+        readonly string Dir = Path.Combine(Path.GetTempPath(), "animator-" + Guid.NewGuid().ToString("N"));
+        readonly List<Form> Forms = new List<Form>();
+
+        string Data { get { return Path.Combine(Dir, "Data"); } }
+        string Animations { get { return Path.Combine(Dir, "src", "Graphics", "Animations"); } }
+
+        // Two groups: Knight-Sword (slots 1-3; slot 1 "Attack" with one frame of an upper and a
+        // lower layer) and Knight-Lance (slots 4-5); a 256x128 sheet of 64x64 cells.
+        public AnimatorTests()
+        {
+            Directory.CreateDirectory(Data);
+            Directory.CreateDirectory(Path.Combine(Animations, "Knight"));
+            var frame = new Battle_Frame_Data { time = 3 };
+            frame.Upper_Frames.Add(Layer(2));
+            frame.Lower_Frames.Add(Layer(5));
+            var attack = new Battle_Animation_Data { id = 1, name = "Attack", filename = "Knight/Knight1" };
+            attack.Frames.Add(frame);
+            Write("Animation_Data.xml", new Dictionary<int, Battle_Animation_Data> {
+                { 1, attack }, { 3, new Battle_Animation_Data { id = 3 } }, { 5, new Battle_Animation_Data { id = 5 } } });
+            Write("Animation_Group_Data.xml", new Dictionary<string, int> { { "Knight-Sword", 0 }, { "Knight-Lance", 3 } });
+            // Written on Windows: the key uses a backslash.
+            Write(Path.Combine("..", "src", "BattleSprite_Data.xml"), new Dictionary<string, Battler_Sprite_Cell_Data> {
+                { "Knight\\Knight1.png", new Battler_Sprite_Cell_Data { Key = "Knight\\Knight1.png", Width = 64, Height = 64 } } });
+            using (var sheet = Sheet())
+                sheet.Save(Path.Combine(Animations, "Knight", "Knight1.png"));
+        }
+
+        public void Dispose()
+        {
+            foreach (var form in Forms)
+            {
+                // The import form stops its animation thread on closing.
+                if (form is AnimationTimingsImportForm)
+                    form.Close();
+                form.Dispose();
+            }
+            Directory.Delete(Dir, true);
+        }
+
+        static Battle_Frame_Image_Data Layer(int frameId)
+        {
+            return new Battle_Frame_Image_Data { frame_id = frameId, scale = new Vector2(1, 1), opacity = 255, parent_index = -1 };
+        }
+
+        // Cells 0-2 hold magenta-framed blocks of different sizes, at (20, 12) in their cell.
+        static Bitmap Sheet()
+        {
+            var sheet = new Bitmap(256, 128);
+            using (var g = Graphics.FromImage(sheet))
+                for (int i = 0; i < 3; i++)
+                    g.FillRectangle(Brushes.Navy, i * 64 + 20, 12, 10 + 4 * i, 20 + i);
+            return sheet;
+        }
+
+        void Write<T>(string name, T value)
+        {
+            using (var writer = XmlWriter.Create(Path.Combine(Data, name)))
+                IntermediateSerializer.Serialize(writer, value, null);
+        }
+
+        TactileAnimatorForm Open()
+        {
+            var form = new TactileAnimatorForm(Animations, Data, Path.Combine(Dir, "Battle Sounds"), Path.Combine(Dir, "Step Sounds"),
+                Path.Combine(Dir, "Battlebacks"), Path.Combine(Dir, "Editor Content"), Path.Combine(Dir, "src", "BattleSprite_Data.xml"), "Knight");
+            Forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static Battle_Animation_Data Animation(TactileAnimatorForm form, int group, int slot)
+        {
+            return Field<List<List<Battle_Animation_Data>>>(form, "Animation_Data")[group][slot];
+        }
+
+        [Fact]
+        public void AddedFrameAndLayerAreSavedAndShownAgain()
+        {
+            var form = Open();
+            Assert.Equal(new[] { "Knight-Sword", "Knight-Lance" }, Find<ListBox>(form, "GroupListBox").Items.Cast<string>());
+            Assert.Equal(new[] { "0001: Attack", "0002: ", "0003: " }, Find<ListBox>(form, "AnimationListBox").Items.Cast<string>());
+
+            Find<Button>(form, "AddFrameButton").PerformClick();
+            Assert.Equal(1, Find<ListBox>(form, "FramesListBox").SelectedIndex);
+            Find<Button>(form, "AddImageButton").PerformClick();
+            Find<NumericUpDown>(form, "XPosUpDown").Value = 12;
+            Call(form, "save_animations");
+            form.Close();
+
+            form = Open();
+            Assert.Equal(2, Animation(form, 0, 0).frame_count);
+            Assert.Equal(5, Animation(form, 1, 1).id);
+            var frames = Find<ListBox>(form, "FramesListBox");
+            Assert.Equal("02: 1 frames, 1 layers, 0 sounds", frames.Items[1]);
+            frames.SelectedIndex = 1;
+            Assert.Equal("0 (-1): Upper, index: 0, pos: 12 0", Find<ListBox>(form, "ImageListBox").Items[0]);
+            form.Close();
+        }
+
+        [Fact]
+        public void CopyAndAdvanceMakesTheNextFrameWithEachLayerOneCellOn()
+        {
+            var form = Open();
+            var menu = Field<ToolStripMenuItem>(form, "Modify_CopyAndAdvanceFrameToolStripItem");
+            menu.PerformClick();
+
+            var frames = Animation(form, 0, 0).Frames;
+            Assert.Equal(2, frames.Count);
+            Assert.Equal(new[] { 3 }, frames[1].Upper_Frames.Select(x => x.frame_id));
+            Assert.Equal(new[] { 6 }, frames[1].Lower_Frames.Select(x => x.frame_id));
+            Assert.Equal(new[] { 2 }, frames[0].Upper_Frames.Select(x => x.frame_id));
+            Assert.Equal(1, Find<ListBox>(form, "FramesListBox").SelectedIndex);
+            Call(form, "save_animations");
+            form.Close();
+        }
+
+        [Fact]
+        public void ImageSeriesExportWritesTimesAndImages()
+        {
+            var form = Open();
+            Find<Button>(form, "CopyFrameButton").PerformClick();
+            Find<NumericUpDown>(form, "FrameTimeUpDown").Value = 6;
+            Find<Button>(form, "AddPreviewButton").PerformClick();
+            string txt = Path.Combine(Dir, "out", "Knight attack.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(txt));
+            Call(form, "export_images", txt, false);
+
+            Assert.Equal(new[] { "0.05 Knight_attack0.png", "0.1 Knight_attack1.png" }, File.ReadAllLines(txt));
+            using (var image = new Bitmap(Path.Combine(Dir, "out", "Knight_attack1.png")))
+                Assert.Equal(TactileAnimatorForm.CANVAS_SIZE, image.Size);
+            Call(form, "save_animations");
+            form.Close();
+        }
+
+        [Fact]
+        public void TimingsImportMatchesAnImageSequenceToTheSheet()
+        {
+            var files = new string[3];
+            using (var sheet = Sheet())
+                for (int i = 0; i < 3; i++)
+                    using (var image = new Bitmap(100, 80))
+                    {
+                        using (var g = Graphics.FromImage(image))
+                        {
+                            g.Clear(Color.Magenta);
+                            g.DrawImage(sheet, new Rectangle(10 + i, 13, 64, 64), new Rectangle(i * 64, 0, 64, 64), GraphicsUnit.Pixel);
+                        }
+                        files[i] = Path.Combine(Dir, "frame" + i + ".png");
+                        image.Save(files[i]);
+                    }
+            var cells = new Dictionary<string, Battler_Sprite_Cell_Data>();
+            var form = new AnimationTimingsImportForm(files, false, Color.FromArgb(255, 255, 0, 255), "Knight/Knight1", cells,
+                Animations, Dir, Dir, Dir, Dir);
+            Forms.Add(form);
+            form.Show();
+            var list = Find<ListBox>(form, "FramesListBox");
+            var until = DateTime.Now.AddSeconds(10);
+            while (list.Items.Count < 3 && DateTime.Now < until)
+                Application.DoEvents();
+
+            Assert.Equal("0: frame 0, 6 ticks", list.Items[0]);
+            // The frames face the way the sheet does; the axis flips to (26, 40).
+            Find<CheckBox>(form, "MirrorImageCheckBox").Checked = false;
+            Find<Button>(form, "SelectAllFramesButton").PerformClick();
+            Find<Button>(form, "AddAnimationButton").PerformClick();
+            var animation = ((List<Battle_Animation_Data>)Call(form, "get_animation_data")).Single();
+
+            Assert.Equal("New Anim", animation.name);
+            Assert.Equal("Knight/Knight1", animation.filename);
+            Assert.Equal(new[] { 0, 1, 2 }, animation.Frames.Select(x => x.Upper_Frames.Single().frame_id));
+            Assert.Equal(new[] { 6, 6, 6 }, animation.Frames.Select(x => x.time));
+            // The axis less the cell centre, (42 + i, 45) in frame i.
+            Assert.Equal(new[] { new Vector2(-16, -5), new Vector2(-17, -5), new Vector2(-18, -5) },
+                animation.Frames.Select(x => x.Upper_Frames.Single().loc));
+        }
+    }
+}
