@@ -42,10 +42,36 @@ namespace TactileLibrary.Battler
         public List<int> PreFight = new List<int>();
     }
 
+    /// <summary>Animation ids for the attack outcomes its flags describe.</summary>
+    public class Battle_Animation_Variable_Set
+    {
+        public AttackAnims Anims = AttackAnims.None;
+        public List<int> Ids = new List<int>();
+
+        /// <summary>True if every outcome the flags define is the given one (damage goes with a hit).</summary>
+        public bool matches(bool hit, bool crit, bool skill)
+        {
+            return (!Anims.HasFlag(AttackAnims.HitDefined) || Anims.HasFlag(AttackAnims.Hit) == hit) &&
+                (!Anims.HasFlag(AttackAnims.CritDefined) || Anims.HasFlag(AttackAnims.Crit) == crit) &&
+                (!Anims.HasFlag(AttackAnims.DamageDefined) || Anims.HasFlag(AttackAnims.Damage) == hit) &&
+                (!Anims.HasFlag(AttackAnims.SkillDefined) || Anims.HasFlag(AttackAnims.Skill) == skill);
+        }
+    }
+
+    /// <summary>The attack animations of one attack type: start, hold on hit, and return.</summary>
+    public class Battle_Animation_Attack_Set
+    {
+        public Battle_Animation_Attack_Type Type = new Battle_Animation_Attack_Type();
+        public List<Battle_Animation_Variable_Set> Attack = new List<Battle_Animation_Variable_Set>();
+        public List<Battle_Animation_Variable_Set> Hold = new List<Battle_Animation_Variable_Set>();
+        public List<Battle_Animation_Variable_Set> Return = new List<Battle_Animation_Variable_Set>();
+    }
+
     public class Battle_Animation_Association_Set
     {
         /// <summary>"Class-wtype-welem", equal to its dictionary key.</summary>
         public string Key = "";
         public Battle_Animation_Association_Data Data = new Battle_Animation_Association_Data();
+        public List<Battle_Animation_Attack_Set> AttackSets = new List<Battle_Animation_Attack_Set>();
     }
 }

@@ -210,5 +210,56 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(new[] { new Vector2(-16, -5), new Vector2(-17, -5), new Vector2(-18, -5) },
                 animation.Frames.Select(x => x.Upper_Frames.Single().loc));
         }
+        // The battler animation sets editor, over the same content folder.
+        UserControl BattlerEditor()
+        {
+            var type = Type.GetType("TactileCoreEditor.TactileBattlerEditor.TactileBattlerEditor, TactileCoreEditor", true);
+            var editor = (UserControl)Activator.CreateInstance(type, Dir);
+            var host = new Form { Size = new Size(1000, 700) };
+            editor.Dock = DockStyle.Fill;
+            host.Controls.Add(editor);
+            Forms.Add(host);
+            host.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
+        // Runs action; every new modal dialog is recorded by caption and closed with result.
+        static List<string> WithDialogs(Action action, DialogResult result)
+        {
+            var captions = new List<string>();
+            var seen = Application.OpenForms.Cast<Form>().ToList();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        captions.Add(f.Text);
+                        f.DialogResult = result;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
+        }
+
+        [Fact]
+        public void BattlerSetIdleListSavesAndReadsBack()
+        {
+            Write("Animation_Battler_Data.xml", new Dictionary<string, TactileLibrary.Battler.Battle_Animation_Association_Set> {
+                { "Knight-1", new TactileLibrary.Battler.Battle_Animation_Association_Set { Key = "Knight-1" } } });
+            var editor = BattlerEditor();
+            Assert.Equal("Knight", ((TactileCoreEditor.Interfaces.IClassNameEditor)editor).ClassName);
+            Find<TextBox>(editor, "IdleTextBox").Text = "1, 2, 5";
+            Assert.Equal(new[] { "Save" }, WithDialogs(Find<Button>(editor, "SaveButton").PerformClick, DialogResult.Yes));
+
+            editor = BattlerEditor();
+            Assert.Equal("1, 2, 5", Find<TextBox>(editor, "IdleTextBox").Text);
+            // Idle previews the animation with id 1.
+            Assert.Equal(new[] { "Animation Preview" }, WithDialogs(Find<Button>(editor, "DefaultPreviewButton").PerformClick, DialogResult.OK));
+        }
     }
 }
