@@ -210,6 +210,46 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(new[] { new Vector2(-16, -5), new Vector2(-17, -5), new Vector2(-18, -5) },
                 animation.Frames.Select(x => x.Upper_Frames.Single().loc));
         }
+        [Fact]
+        public void DuplicateGroupNamesAreNotSaved()
+        {
+            var form = Open();
+            var before = File.ReadAllBytes(Path.Combine(Data, "Animation_Group_Data.xml"));
+            Find<Button>(form, "AddGroupButton").PerformClick();
+            Find<TextBox>(form, "GroupNameTextBox").Text = "Knight-Lance";
+            var save = Field<ToolStripMenuItem>(form, "File_SaveToolStripItem");
+
+            Assert.Equal(new[] { "Save", "Duplicate Animation Group Names" }, WithDialogs(save.PerformClick, DialogResult.Yes));
+            Assert.Equal(before, File.ReadAllBytes(Path.Combine(Data, "Animation_Group_Data.xml")));
+            Call(form, "set_animation_count", 4);
+            Find<TextBox>(form, "GroupNameTextBox").Text = "Knight-Axe";
+            Assert.Equal(new[] { "Save" }, WithDialogs(save.PerformClick, DialogResult.Yes));
+            form.Close();
+
+            form = Open();
+            Assert.Equal(new[] { "Knight-Sword", "Knight-Lance", "Knight-Axe" }, Find<ListBox>(form, "GroupListBox").Items.Cast<string>());
+            Assert.Equal(9, Animation(form, 2, 3).id);
+            form.Close();
+        }
+
+        [Fact]
+        public void CopiedAnimationPastesOverAnotherSlot()
+        {
+            var form = Open();
+            var list = Find<ListBox>(form, "AnimationListBox");
+            Call(form, "copy_animation");
+            list.ClearSelected();
+            list.SelectedIndex = 2;
+            Call(form, "paste_animation");
+
+            Assert.Equal("0003: Attack", list.Items[2]);
+            Assert.Equal(3, Animation(form, 0, 2).id);
+            Assert.Equal(2, Animation(form, 0, 2).Frames[0].Upper_Frames[0].frame_id);
+            Assert.NotSame(Animation(form, 0, 0).Frames[0], Animation(form, 0, 2).Frames[0]);
+            Call(form, "save_animations");
+            form.Close();
+        }
+
         // The battler animation sets editor, over the same content folder.
         UserControl BattlerEditor()
         {

@@ -1462,6 +1462,7 @@ namespace TactileAnimator
                     animation_data.Add(new Battle_Animation_Data());
                 if (animation_data.Count > count)
                     animation_data.RemoveRange(count, animation_data.Count - count);
+                Index = Math.Min(Index, animation_data.Count - 1);
             }
             refresh_animation_list();
             AnimationListBox.SelectedIndex = Math.Min(Math.Max(0, Index), animation_data.Count - 1);
