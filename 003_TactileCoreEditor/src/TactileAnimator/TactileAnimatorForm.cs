@@ -84,8 +84,6 @@ namespace TactileAnimator
 
       Updating = true;
       PlaybackSpeedComboBox.SelectedIndex = 0;
-      Sound_On = SoundOnCheckbox.Checked;
-      Repeat = RepeatCheckBox.Checked;
       Cell_Data = load_cell_data(battleSpriteDataFilename);
       load_animations(Path.Combine(Data_Directory, "Animation_Data.xml"), Path.Combine(Data_Directory, "Animation_Group_Data.xml"));
       AnimationRenderer.load_backdrop(BattlebacksDirectory, EditorContentDirectory,
