@@ -169,33 +169,77 @@ namespace TactileCoreEditor.Tests
             form.Close();
         }
 
-        [Fact]
-        public void TimingsImportMatchesAnImageSequenceToTheSheet()
+        // Frame i of an import: 100x80, magenta around sheet cell i's block, at (30 + i, 25).
+        static bool InBlock(int i, int x, int y)
         {
-            var files = new string[3];
-            using (var sheet = Sheet())
-                for (int i = 0; i < 3; i++)
-                    using (var image = new Bitmap(100, 80))
-                    {
-                        using (var g = Graphics.FromImage(image))
-                        {
-                            g.Clear(Color.Magenta);
-                            g.DrawImage(sheet, new Rectangle(10 + i, 13, 64, 64), new Rectangle(i * 64, 0, 64, 64), GraphicsUnit.Pixel);
-                        }
-                        files[i] = Path.Combine(Dir, "frame" + i + ".png");
-                        image.Save(files[i]);
-                    }
-            var cells = new Dictionary<string, Battler_Sprite_Cell_Data>();
-            var form = new AnimationTimingsImportForm(files, false, Color.FromArgb(255, 255, 0, 255), "Knight/Knight1", cells,
-                Animations, Dir, Dir, Dir, Dir);
+            return x >= 30 + i && x < 40 + 5 * i && y >= 25 && y < 45 + i;
+        }
+
+        // A GIF of the frames above (palette index 1 in the block), with the given delays in
+        // hundredths: 9-bit codes, a clear code every 254 pixels so the code size never grows.
+        static byte[] Gif(int[] delays)
+        {
+            var stream = new MemoryStream();
+            var b = new BinaryWriter(stream);
+            b.Write(System.Text.Encoding.ASCII.GetBytes("GIF89a"));
+            b.Write((short)100); b.Write((short)80); b.Write(new byte[] { 0xF7, 0, 0 });
+            for (int i = 0; i < 256; i++)
+                b.Write(i == 0 ? new byte[] { 255, 0, 255 } : new byte[] { 0, 0, 128 });
+            for (int f = 0; f < delays.Length; f++)
+            {
+                b.Write(new byte[] { 0x21, 0xF9, 4, 0 }); b.Write((short)delays[f]); b.Write(new byte[] { 0, 0, 0x2C });
+                b.Write((short)0); b.Write((short)0); b.Write((short)100); b.Write((short)80); b.Write(new byte[] { 0, 8 });
+                var bits = new List<bool>();
+                Action<int> code = c => { for (int i = 0; i < 9; i++) bits.Add(((c >> i) & 1) != 0); };
+                for (int p = 0; p < 8000; p++)
+                {
+                    if (p % 254 == 0) code(256);
+                    code(InBlock(f, p % 100, p / 100) ? 1 : 0);
+                }
+                code(257);
+                var data = new byte[(bits.Count + 7) / 8];
+                for (int i = 0; i < bits.Count; i++)
+                    if (bits[i]) data[i / 8] |= (byte)(1 << (i % 8));
+                for (int i = 0; i < data.Length; i += 255)
+                {
+                    b.Write((byte)Math.Min(255, data.Length - i));
+                    b.Write(data, i, Math.Min(255, data.Length - i));
+                }
+                b.Write((byte)0);
+            }
+            b.Write((byte)0x3B);
+            return stream.ToArray();
+        }
+
+        // Opens the timings import on files and waits for its frames list.
+        AnimationTimingsImportForm Import(string[] files, bool gif)
+        {
+            var form = new AnimationTimingsImportForm(files, gif, Color.FromArgb(255, 255, 0, 255), "Knight/Knight1",
+                new Dictionary<string, Battler_Sprite_Cell_Data>(), Animations, Dir, Dir, Dir, Dir);
             Forms.Add(form);
             form.Show();
             var list = Find<ListBox>(form, "FramesListBox");
             var until = DateTime.Now.AddSeconds(10);
             while (list.Items.Count < 3 && DateTime.Now < until)
                 Application.DoEvents();
+            return form;
+        }
 
-            Assert.Equal("0: frame 0, 6 ticks", list.Items[0]);
+        [Fact]
+        public void TimingsImportMatchesAnImageSequenceToTheSheet()
+        {
+            var files = new string[3];
+            for (int i = 0; i < 3; i++)
+                using (var image = new Bitmap(100, 80))
+                {
+                    for (int x = 0; x < 100; x++)
+                        for (int y = 0; y < 80; y++)
+                            image.SetPixel(x, y, InBlock(i, x, y) ? Color.Navy : Color.Magenta);
+                    files[i] = Path.Combine(Dir, "frame" + i + ".png");
+                    image.Save(files[i]);
+                }
+            var form = Import(files, false);
+            Assert.Equal("0: frame 0, 6 ticks", Find<ListBox>(form, "FramesListBox").Items[0]);
             // The frames face the way the sheet does; the axis flips to (26, 40).
             Find<CheckBox>(form, "MirrorImageCheckBox").Checked = false;
             Find<Button>(form, "SelectAllFramesButton").PerformClick();
@@ -210,6 +254,18 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(new[] { new Vector2(-16, -5), new Vector2(-17, -5), new Vector2(-18, -5) },
                 animation.Frames.Select(x => x.Upper_Frames.Single().loc));
         }
+
+        [Fact]
+        public void TimingsImportReadsAGifsFramesAndDelays()
+        {
+            string file = Path.Combine(Dir, "attack.gif");
+            File.WriteAllBytes(file, Gif(new[] { 10, 5, 20 }));
+            var form = Import(new[] { file }, true);
+
+            Assert.Equal(new[] { "0: frame 0, 6 ticks", "1: frame 1, 3 ticks", "2: frame 2, 12 ticks" },
+                Find<ListBox>(form, "FramesListBox").Items.Cast<string>());
+        }
+
         [Fact]
         public void DuplicateGroupNamesAreNotSaved()
         {

@@ -19,7 +19,14 @@ namespace BitmapExtension {
 			}
 
 			var range = Enumerable.Range(0, frames);
-			var timings = range.Select(x => BitConverter.ToInt32(frameDelay.Value, x * 4) * 10).ToList();
+			// GDI+ on Windows lists every frame's delay here; libgdiplus only the active frame's.
+			List<int> timings;
+			if (frameDelay.Value.Length >= frames * 4)
+				timings = range.Select(x => BitConverter.ToInt32(frameDelay.Value, x * 4) * 10).ToList();
+			else {
+				timings = range.Select(x => { bmp.SelectActiveFrame(dims, x); return BitConverter.ToInt32(bmp.GetPropertyItem(0x5100).Value, 0) * 10; }).ToList();
+				bmp.SelectActiveFrame(dims, 0);
+			}
 
 			if (cumulative)
 				return range.Select(x => TimeSpan.FromMilliseconds(timings.Take(x + 1).Sum())).ToList();
