@@ -211,17 +211,15 @@ namespace TactileCoreEditor.Tests
             return stream.ToArray();
         }
 
-        // Opens the timings import on files and waits for its frames list.
+        // Opens the timings import on files; its frames list is filled at once rather than by its
+        // delayed refresh.
         AnimationTimingsImportForm Import(string[] files, bool gif)
         {
             var form = new AnimationTimingsImportForm(files, gif, Color.FromArgb(255, 255, 0, 255), "Knight/Knight1",
                 new Dictionary<string, Battler_Sprite_Cell_Data>(), Animations, Dir, Dir, Dir, Dir);
             Forms.Add(form);
             form.Show();
-            var list = Find<ListBox>(form, "FramesListBox");
-            var until = DateTime.Now.AddSeconds(10);
-            while (list.Items.Count < 3 && DateTime.Now < until)
-                Application.DoEvents();
+            Call(form, "refresh_animation");
             return form;
         }
 
