@@ -325,7 +325,7 @@ namespace TactileEventEditor {
             else
             {
                 int tileset = this.Maps[this.MapComboBox.SelectedIndex].GetTileset();
-                if (this.TilesetData.ContainsKey(tileset))
+                if (this.TilesetData != null && this.TilesetData.ContainsKey(tileset))
                     try
                     {
                         // A missing or invalid png throws ArgumentException from the Bitmap

@@ -28,7 +28,7 @@ namespace TactileEventEditor {
         }
 
         public override string ToString() {
-            return string.Format("TextSearchResults: {0}", ResultsString);
+            return string.Format("EventSearchResults: {0}", ResultsString);
         }
 
         public EventSearchResults(string chapter, string eventKey, List<Event_Control> events, string searchValue, bool ignoreComments, bool searchNames) {

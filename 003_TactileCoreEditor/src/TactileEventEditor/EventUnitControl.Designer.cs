@@ -52,7 +52,7 @@ namespace TactileEventEditor
 
         internal bool set_event_control(string str, Dictionary<string, List<string>> unit_identifiers, string chapter)
         {
-            if (unit_identifiers != null)
+            if (unit_identifiers != null && unit_identifiers.Count > 0)
             {
                 List<string> key_list = unit_identifiers.Keys.ToList();
                 this.UnitIdentifiers = key_list.Select(x => unit_identifiers[x]).ToList();

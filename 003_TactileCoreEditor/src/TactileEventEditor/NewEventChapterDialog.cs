@@ -20,6 +20,13 @@ namespace TactileEventEditor {
         }
 
         /// <summary>
+        /// The typed chapter name, e.g. "Ch3".
+        /// </summary>
+        internal string chapter_name {
+            get { return ChapterNameTextBox.Text; }
+        }
+
+        /// <summary>
         /// Create and *return* a list of event key strings and their Map_Event_Data save objects
         /// that should serialize to a new event file for this new chapter.
         /// This is, in effect, your "New Event Chapter" template option set.

@@ -1,6 +1,6 @@
 namespace TactileEventEditor
 {
-    partial class EventNumberUnitControl
+    partial class EventNumberControl
     {
         /// <summary> 
         /// Required designer variable.
@@ -225,13 +225,13 @@ namespace TactileEventEditor
             this.OtherTextBox.Size = new System.Drawing.Size(143, 20);
             this.OtherTextBox.TabIndex = 12;
             // 
-            // EventNumberUnitControl
+            // EventNumberControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.EventNumberFlowPanel);
             this.Margin = new System.Windows.Forms.Padding(0);
-            this.Name = "EventNumberUnitControl";
+            this.Name = "EventNumberControl";
             this.Size = new System.Drawing.Size(320, 322);
             this.EventNumberFlowPanel.ResumeLayout(false);
             this.EventNumberFlowPanel.PerformLayout();

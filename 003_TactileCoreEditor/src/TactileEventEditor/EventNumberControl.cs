@@ -6,7 +6,7 @@ using StringExtension;
 
 namespace TactileEventEditor
 {
-    public partial class EventNumberUnitControl : UserControl
+    public partial class EventNumberControl : UserControl
     {
         /// <summary>
         /// Same order as the WeaponComboBox items, so a combo index is also an index into this
@@ -19,7 +19,7 @@ namespace TactileEventEditor
         /// </summary>
         List<List<string>> UnitIdentifiers;
 
-        public EventNumberUnitControl()
+        public EventNumberControl()
         {
             InitializeComponent();
 
@@ -62,6 +62,32 @@ namespace TactileEventEditor
         }
 
         /// <summary>
+        /// The value as a plain number. Setting it selects the Number category.
+        /// </summary>
+        public int value
+        {
+            get { return (int)NumberSpinner.Value; }
+            set
+            {
+                NumberSpinner.Value = Math.Min(Math.Max(value, NumberSpinner.Minimum), NumberSpinner.Maximum);
+                EventNumberComboBox.SelectedIndex = 7;
+            }
+        }
+
+        /// <summary>
+        /// Raised when the number changes.
+        /// </summary>
+        public event EventHandler ValueChanged;
+
+        /// <summary>
+        /// For values that are never a unit identifier.
+        /// </summary>
+        internal bool set_event_control(string str, List<TactileLibrary.WeaponType> weapon_types)
+        {
+            return set_event_control(str, weapon_types, null, null);
+        }
+
+        /// <summary>
         /// Loads lists, then selects the category and sub-control that produce str. Returns false
         /// only when str matches none of them and is kept as free text. Earlier checks win, so the
         /// order of the branches matters.
@@ -83,7 +109,7 @@ namespace TactileEventEditor
             }
 
             //Set unit identifiers:
-            if (unit_identifiers != null)
+            if (unit_identifiers != null && unit_identifiers.Count > 0)
             {
                 List<string> keys = unit_identifiers.Keys.ToList();
                 UnitIdentifiers = keys.Select((x) => unit_identifiers[x]).ToList();
@@ -132,7 +158,7 @@ namespace TactileEventEditor
                 ActorComboBox.SelectedIndex = 2;
                 EventNumberComboBox.SelectedIndex = 1;
             }
-            else if (WeaponTypeNames.Contains(str))
+            else if (WeaponTypeNames != null && WeaponTypeNames.Contains(str))
             {
                 WeaponComboBox.SelectedIndex = WeaponTypeNames.IndexOf(str);
                 EventNumberComboBox.SelectedIndex = 2;
@@ -240,7 +266,8 @@ namespace TactileEventEditor
                     }
                     break;
                 case 2:
-                    OtherTextBox.Text = WeaponTypeNames[WeaponComboBox.SelectedIndex];
+                    if (WeaponTypeNames != null)
+                        OtherTextBox.Text = WeaponTypeNames[WeaponComboBox.SelectedIndex];
                     break;
                 case 3:
                     // There may be no identifier selected, for example right after a chapter
@@ -362,6 +389,7 @@ namespace TactileEventEditor
         private void NumberSpinner_ValueChanged(object sender, EventArgs e)
         {
             refresh_value();
+            ValueChanged?.Invoke(this, e);
         }
     }
 }
