@@ -19,7 +19,9 @@ namespace TactileEventEditor
         /// </summary>
         internal static readonly Dictionary<MessageSources, string> MessageKeys = new Dictionary<MessageSources, string>
         {
-            { MessageSources.Global, "Global" },
+            { MessageSources.Battle, "Battle" },
+            { MessageSources.Death, "Death" },
+            { MessageSources.Recruitment, "Recruitment" },
         };
 
         MessageSources Source = MessageSources.Chapter;

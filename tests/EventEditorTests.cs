@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileEventEditor;
+using TactileLibrary;
+using Xunit;
+
+namespace TactileCoreEditor.Tests
+{
+    public class EventEditorTests : IDisposable
+    {
+        readonly string Content;
+        readonly List<Event_Editor> Editors = new List<Event_Editor>();
+        Exception DialogError;
+
+        public EventEditorTests()
+        {
+            Content = Path.Combine(Path.GetTempPath(), "evtest" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(Content, "src", "Data", "Event Data"));
+        }
+
+        public void Dispose()
+        {
+            foreach (var editor in Editors)
+                editor.force_close();
+            Directory.Delete(Content, true);
+        }
+
+        string DataDir { get { return Path.Combine(Content, "Data", "Map Data", "Event Data"); } }
+        string SrcDir { get { return Path.Combine(Content, "src", "Data", "Event Data"); } }
+
+        Event_Editor Open()
+        {
+            var editor = new Event_Editor(Content, DataDir, SrcDir);
+            Editors.Add(editor);
+            editor.Show();
+            return editor;
+        }
+
+        /// <summary>
+        /// Chapter Ch1 with key Ch1 holding one event "E" with the given controls.
+        /// </summary>
+        void WriteChapter(params Event_Control[] controls)
+        {
+            var eventData = new Event_Data { name = "E" };
+            eventData.data.AddRange(controls);
+            var mapEvents = new Map_Event_Data();
+            mapEvents.Events.Add(eventData);
+            var chapter = new Dictionary<string, Map_Event_Data> { { "Ch1", mapEvents } };
+            using (XmlWriter writer = XmlWriter.Create(Path.Combine(SrcDir, "Ch1.xml")))
+                IntermediateSerializer.Serialize(writer, chapter, null);
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        static string[] Lines(Control root, string listBox)
+        {
+            return Find<ListBox>(root, listBox).Items.Cast<object>().Select(x => x.ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// Clicks button in root, answering the first modal form of type name formType with act.
+        /// A failing act closes the form so the test never blocks.
+        /// </summary>
+        void ClickWithDialog(Control root, string button, string formType, Action<Form> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == formType && x.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                try { act(form); }
+                catch (Exception ex) { DialogError = ex; form.Close(); }
+            };
+            timer.Start();
+            if (button == null)
+                ((Form)root).Close();
+            else
+                Find<Button>(root, button).PerformClick();
+            timer.Dispose();
+            if (DialogError != null)
+                throw new Exception("dialog", DialogError);
+        }
+
+        static void Okay(Form dialog)
+        {
+            dialog.ValidateChildren();
+            Find<Button>(dialog, "EventOkayButton").PerformClick();
+        }
+
+        [Fact]
+        public void NewChapter_CompleteWithSeize_MakesItsKeys()
+        {
+            var editor = Open();
+            ClickWithDialog(editor, "NewChapterButton", "NewEventChapterDialog", f =>
+            {
+                Find<TextBox>(f, "ChapterNameTextBox").Text = "Ch9";
+                Find<RadioButton>(f, "CompleteRadioButton").Checked = true;
+                Find<ComboBox>(f, "VictoryConditionCombobox").SelectedIndex = 2;
+                Okay(f);
+            });
+
+            Assert.Equal(new[] { "Ch9Intro", "Ch9Scene", "Ch9", "Ch9N", "Ch9H", "Ch9Outro" }, Lines(editor, "KeyListBox"));
+            Find<ListBox>(editor, "KeyListBox").SelectedItem = "Ch9";
+            Find<ListBox>(editor, "EventListBox").SelectedItem = "INFO";
+            Assert.Contains("Seize Point: PlayerId, 16, 16", Lines(editor, "ControlListBox"));
+        }
+
+        [Fact]
+        public void NewEvent_ChestAt3_4_AddsItsEvent()
+        {
+            WriteChapter(new Event_Control(250));
+            var editor = Open();
+            ClickWithDialog(editor, "NewEventButton", "NewEventKeyDialog", f =>
+            {
+                Find<TextBox>(f, "EventNameTextBox").Text = "A";
+                Find<RadioButton>(f, "ChestRadioButton").Checked = true;
+                Find<NumericUpDown>(f, "EventLocXSpinner").Value = 3;
+                Find<NumericUpDown>(f, "EventLocYSpinner").Value = 4;
+                Okay(f);
+            });
+
+            Assert.Equal(new[] { "E", "ChestA Open" }, Lines(editor, "EventListBox"));
+            Assert.Equal("Visit Event: 3, 4, Chest, ChestA Open", Lines(editor, "ControlListBox").First());
+        }
+
+        [Fact]
+        public void EditedWaitAndWarpUnit_SaveAndReadBack()
+        {
+            WriteChapter(new Event_Control(3, new[] { "30" }));
+            var editor = Open();
+            ClickWithDialog(editor, "EditControlButton", "WaitEventControlEditor", f =>
+            {
+                Find<NumericUpDown>(f, "WaitTimeSpinner").Value = 45;
+                Okay(f);
+            });
+            var commands = Find<ComboBox>(editor, "CommandComboBox");
+            commands.SelectedIndex = commands.Items.IndexOf("24: Warp Unit");
+            Find<Button>(editor, "AddControlButton").PerformClick();
+            ClickWithDialog(editor, "EditControlButton", "WarpUnitEventControlEditor", f =>
+            {
+                Find<EventUnitControl>(f, "UnitIdNumberControl").EventText = "5";
+                Find<EventNumberControl>(f, "LocXNumberControl").value = 7;
+                Find<EventNumberControl>(f, "LocYNumberControl").value = 2;
+                Okay(f);
+            });
+            editor.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(x => x.DropDownItems.OfType<ToolStripItem>())
+                .Single(x => x.Name == "File_SaveToolStripItem").PerformClick();
+
+            Assert.True(File.Exists(Path.Combine(DataDir, "Ch1.xml")));
+            var reopened = Open();
+            Assert.Equal(new[] { "Wait: 45 frames", "Warp Unit: Unit5;  7, 2" }, Lines(reopened, "ControlListBox"));
+        }
+
+        [Fact]
+        public void Search_FindsWord_SkipsCommentsWhenAsked()
+        {
+            WriteChapter(new Event_Control(104, new[] { "Kill the boss" }), new Event_Control(102, new[] { "boss fight" }));
+            var editor = Open();
+
+            Assert.Equal(1, editor.Search("boss", new { IgnoreCommented = true, SearchNames = false }).Single().Count);
+            Assert.Equal(2, editor.Search("boss", new { IgnoreCommented = false, SearchNames = false }).Single().Count);
+        }
+
+        [Fact]
+        public void Closing_WithChanges_CancelKeepsEditorOpen()
+        {
+            WriteChapter(new Event_Control(250));
+            var editor = Open();
+            Find<Button>(editor, "RemoveControlButton").PerformClick();
+
+            ClickWithDialog(editor, null, "MessageBoxForm", f => f.Controls.OfType<Button>().Single(x => x.Text == "Cancel").PerformClick());
+
+            Assert.False(editor.IsDisposed);
+            Assert.True(editor.Visible);
+        }
+    }
+}
