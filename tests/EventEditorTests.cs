@@ -153,8 +153,7 @@ namespace TactileCoreEditor.Tests
                 Find<EventNumberControl>(f, "LocYNumberControl").value = 2;
                 Okay(f);
             });
-            editor.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(x => x.DropDownItems.OfType<ToolStripItem>())
-                .Single(x => x.Name == "File_SaveToolStripItem").PerformClick();
+            MenuItem(editor, "File_SaveToolStripItem").PerformClick();
 
             Assert.True(File.Exists(Path.Combine(DataDir, "Ch1.xml")));
             var reopened = Open();
@@ -169,6 +168,21 @@ namespace TactileCoreEditor.Tests
 
             Assert.Equal(1, editor.Search("boss", new { IgnoreCommented = true, SearchNames = false }).Single().Count);
             Assert.Equal(2, editor.Search("boss", new { IgnoreCommented = false, SearchNames = false }).Single().Count);
+
+            // Through the find window: the hit is listed and selected in the editor.
+            Find<ListBox>(editor, "ControlListBox").SelectedIndex = 1;
+            MenuItem(editor, "Edit_FindToolStripItem").PerformClick();
+            var find = Application.OpenForms.OfType<TactileCoreEditor.Controls.Search.EventSearchForm>().Single();
+            Find<TextBox>(find, "SearchTextBox").Text = "boss";
+            Find<Button>(find, "FindButton").PerformClick();
+            Assert.Equal(new[] { "Ch1-E; 1 results" }, Lines(find, "ResultsListBox"));
+            Assert.Equal(0, Find<ListBox>(editor, "ControlListBox").SelectedIndex);
+        }
+
+        static ToolStripItem MenuItem(Form form, string name)
+        {
+            return form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(x => x.DropDownItems.OfType<ToolStripItem>())
+                .Single(x => x.Name == name);
         }
 
         [Fact]

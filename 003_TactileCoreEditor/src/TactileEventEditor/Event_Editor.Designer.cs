@@ -88,7 +88,7 @@ namespace TactileEventEditor
             this.EditToolStripMenu});
             this.EventMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.EventMenuStrip.Name = "EventMenuStrip";
-            this.EventMenuStrip.Size = new System.Drawing.Size(884, 24);
+            this.EventMenuStrip.Size = new System.Drawing.Size(984, 24);
             this.EventMenuStrip.TabIndex = 0;
             // 
             // FileToolStripMenu
@@ -147,7 +147,7 @@ namespace TactileEventEditor
             this.MainTable.Name = "MainTable";
             this.MainTable.RowCount = 1;
             this.MainTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.MainTable.Size = new System.Drawing.Size(884, 437);
+            this.MainTable.Size = new System.Drawing.Size(984, 437);
             this.MainTable.TabIndex = 1;
             // 
             // ChapterPanel
@@ -469,7 +469,7 @@ namespace TactileEventEditor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(884, 461);
+            this.ClientSize = new System.Drawing.Size(984, 461);
             this.Controls.Add(this.MainTable);
             this.Controls.Add(this.EventMenuStrip);
             this.MainMenuStrip = this.EventMenuStrip;

@@ -94,6 +94,8 @@ namespace TactileCoreEditor.Controls.Search
       // 
       // SearchTextBox
       // 
+      this.SearchTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
       this.SearchTextBox.Location = new System.Drawing.Point(3, 4);
       this.SearchTextBox.Name = "SearchTextBox";
       this.SearchTextBox.Size = new System.Drawing.Size(262, 20);
@@ -101,6 +103,7 @@ namespace TactileCoreEditor.Controls.Search
       // 
       // FindButton
       // 
+      this.FindButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
       this.FindButton.Location = new System.Drawing.Point(271, 2);
       this.FindButton.Name = "FindButton";
       this.FindButton.Size = new System.Drawing.Size(75, 23);
