@@ -137,6 +137,11 @@ namespace TactileCoreEditor.Tests
         public void EditedWaitAndWarpUnit_SaveAndReadBack()
         {
             WriteChapter(new Event_Control(3, new[] { "30" }));
+            // A new project: no unit identifiers, a map but no Tileset_Data.xml, no Weapon_Types.xml.
+            Directory.CreateDirectory(Path.Combine(Content, "Data", "Map Data", "Unit Data"));
+            Directory.CreateDirectory(Path.Combine(Content, "Data", "Map Data", "Maps"));
+            File.WriteAllText(Path.Combine(Content, "Data", "Map Data", "Maps", "Ch1.map"), "1\n10 10\n" +
+                string.Join("\n", Enumerable.Repeat(string.Join(" ", Enumerable.Repeat("0", 10)), 10)));
             var editor = Open();
             ClickWithDialog(editor, "EditControlButton", "WaitEventControlEditor", f =>
             {
