@@ -355,5 +355,27 @@ namespace TactileCoreEditor.Tests
             // Idle previews the animation with id 1.
             Assert.Equal(new[] { "Animation Preview" }, WithDialogs(Find<Button>(editor, "DefaultPreviewButton").PerformClick, DialogResult.OK));
         }
+        [Fact]
+        public void BattlerAttackEntriesSaveWithTheirSet()
+        {
+            Write("Animation_Battler_Data.xml", new Dictionary<string, TactileLibrary.Battler.Battle_Animation_Association_Set> {
+                { "Knight-1", new TactileLibrary.Battler.Battle_Animation_Association_Set { Key = "Knight-1" } } });
+            var editor = BattlerEditor();
+            Find<TabControl>(editor, "BattlerTabs").SelectedIndex = 1;
+            WithDialogs(Find<Button>(editor, "AddAttackSetButton").PerformClick, DialogResult.OK);
+            Assert.Equal(new[] { "Normal" }, Find<ListBox>(editor, "AttackSetListBox").Items.Cast<string>());
+            WithDialogs(Find<Button>(editor, "AddHoldButton").PerformClick, DialogResult.OK);
+            Find<TextBox>(editor, "HoldTextBox").Text = "7, 8";
+            Find<Button>(editor, "QuickSelectMissButton").PerformClick();
+            // An entry that defines no outcome plays for a miss too.
+            Assert.Equal("7, 8", Find<TextBox>(editor, "HoldPreviewTextBox").Text);
+            Assert.Equal(new[] { "Save" }, WithDialogs(Find<Button>(editor, "SaveButton").PerformClick, DialogResult.Yes));
+
+            using (var reader = XmlReader.Create(Path.Combine(Data, "Animation_Battler_Data.xml")))
+            {
+                var saved = IntermediateSerializer.Deserialize<Dictionary<string, TactileLibrary.Battler.Battle_Animation_Association_Set>>(reader, null);
+                Assert.Equal(new[] { 7, 8 }, saved["Knight-1"].AttackSets.Single().Hold.Single().Ids);
+            }
+        }
     }
 }
