@@ -158,13 +158,22 @@ namespace TactileCoreEditor.Tests
             Find<Button>(form, "CopyFrameButton").PerformClick();
             Find<NumericUpDown>(form, "FrameTimeUpDown").Value = 6;
             Find<Button>(form, "AddPreviewButton").PerformClick();
+            // As a user would, let the animation thread take the preview's sheet first.
+            var until = DateTime.Now.AddSeconds(5);
+            while (Field<Bitmap>(form, "New_Animation_Bitmap") != null && DateTime.Now < until)
+                Application.DoEvents();
             string txt = Path.Combine(Dir, "out", "Knight attack.txt");
             Directory.CreateDirectory(Path.GetDirectoryName(txt));
             Call(form, "export_images", txt, false);
 
             Assert.Equal(new[] { "0.05 Knight_attack0.png", "0.1 Knight_attack1.png" }, File.ReadAllLines(txt));
             using (var image = new Bitmap(Path.Combine(Dir, "out", "Knight_attack1.png")))
+            {
                 Assert.Equal(TactileAnimatorForm.CANVAS_SIZE, image.Size);
+                // Cell 2's block, with the cell centred on the battler's axis (216, 136).
+                Assert.Equal(Color.Navy.ToArgb(), image.GetPixel(210, 120).ToArgb());
+                Assert.Equal(0, image.GetPixel(5, 5).A);
+            }
             Call(form, "save_animations");
             form.Close();
         }
