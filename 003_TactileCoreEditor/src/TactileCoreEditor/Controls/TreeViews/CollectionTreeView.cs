@@ -40,7 +40,7 @@ namespace TactileCoreEditor.Controls.TreeViews
 		{
 			// All three are cleared together so the lookup maps never hold nodes that are no
 			// longer shown. A null collection leaves an empty tree.
-			Nodes.Clear();
+			ClearNodes();
 			ParentNodes.Clear();
 			EntryNodes.Clear();
 
@@ -55,6 +55,16 @@ namespace TactileCoreEditor.Controls.TreeViews
 				TKey index = KeyTypeFunction(collection, i);
 				AddNode(collection, index);
 			}
+		}
+
+		/// <summary>
+		/// The node of the entry with this key, or null.
+		/// </summary>
+		public TreeNode EntryNode(TKey index)
+		{
+			TreeNode node;
+			EntryNodes.TryGetValue(index, out node);
+			return node;
 		}
 
 		public void AddNode(IEnumerable<T> collection, TKey index)
@@ -93,6 +103,8 @@ namespace TactileCoreEditor.Controls.TreeViews
 			}
 
 			TreeNode entryNode = new TreeNode(nodeName);
+			// The key is kept on the node, so a selected node tells which entry it shows.
+			entryNode.Tag = index;
 
 			nextCollection.Add(entryNode);
 

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TactileTextEditor
+{
+    /// <summary>
+    /// Shows the message boxes a script produces, one at a time, starting at the box that holds
+    /// the given text position.
+    /// </summary>
+    public partial class Text_Preview_Form : Form
+    {
+        private TextPreviewer Previewer;
+        private List<Text_Preview_Data> Scenes;
+        private int SceneIndex;
+
+        public Text_Preview_Form(string text, int position, string contentDirectory, string graphicsDirectory)
+        {
+            InitializeComponent();
+
+            Text_Preview_Data.load_font_data(graphicsDirectory);
+            Previewer = create_previewer(graphicsDirectory);
+
+            Scenes = Text_Preview_Data.process_text(text);
+            // The boxes of the text before the position end with the box the position is in.
+            position = Math.Max(0, Math.Min(position, text.Length));
+            SceneIndex = Math.Min(Scenes.Count - 1,
+                Math.Max(0, Text_Preview_Data.process_text(text.Substring(0, position)).Count - 1));
+
+            refresh_preview();
+        }
+
+        protected virtual TextPreviewer create_previewer(string graphicsDirectory)
+        {
+            return new TextPreviewer(graphicsDirectory);
+        }
+
+        private void refresh_preview()
+        {
+            PreviousButton.Enabled = SceneIndex > 0;
+            NextButton.Enabled = SceneIndex < Scenes.Count - 1;
+            PageLabel.Text = string.Format("{0} / {1}", SceneIndex + 1, Scenes.Count);
+            if (SceneIndex < 0)
+                return;
+
+            Text_Preview_Data scene = Scenes[SceneIndex];
+            var bitmap = new Bitmap(
+                Previewer.bitmap_width(scene.Speaker, scene.Window_Width),
+                Previewer.visible_lines * Previewer.FontHeight + 16);
+            using (Graphics g = Graphics.FromImage(bitmap))
+                Previewer.draw_preview_scene(g, scene, Point.Empty);
+
+            if (PreviewPictureBox.Image != null)
+                PreviewPictureBox.Image.Dispose();
+            PreviewPictureBox.Image = bitmap;
+        }
+
+        private void PreviousButton_Click(object sender, EventArgs e)
+        {
+            SceneIndex--;
+            refresh_preview();
+        }
+
+        private void NextButton_Click(object sender, EventArgs e)
+        {
+            SceneIndex++;
+            refresh_preview();
+        }
+    }
+}
