@@ -62,7 +62,7 @@ namespace TactileTextEditor
         /// opens a new box, | pauses for the player and clears the box at the next \n unless
         /// \scroll comes first, and wait commands are skipped.
         /// </summary>
-        internal static List<Text_Preview_Data> process_text(string text)
+        public static List<Text_Preview_Data> process_text(string text)
         {
             var result = new List<Text_Preview_Data>();
 
