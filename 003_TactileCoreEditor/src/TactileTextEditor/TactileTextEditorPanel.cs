@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileCoreEditor;
 using TactileCoreEditor.Controls.Search;
 
 namespace TactileTextEditor
@@ -84,14 +85,17 @@ namespace TactileTextEditor
         private void load_data()
         {
             TextData = new List<KeyValuePair<string, List<KeyValuePair<string, string>>>>();
-            if (!File.Exists(Filename))
-                return;
-
-            using (var stream = new FileStream(Filename, FileMode.Open))
+            lock (TactileCoreEditorForm.IoLock)
             {
-                var formatter = new BinaryFormatter();
-                var dataVersion = (Version)formatter.Deserialize(stream);
-                TextData = (List<KeyValuePair<string, List<KeyValuePair<string, string>>>>)formatter.Deserialize(stream);
+                if (!File.Exists(Filename))
+                    return;
+
+                using (var stream = new FileStream(Filename, FileMode.Open))
+                {
+                    var formatter = new BinaryFormatter();
+                    var dataVersion = (Version)formatter.Deserialize(stream);
+                    TextData = (List<KeyValuePair<string, List<KeyValuePair<string, string>>>>)formatter.Deserialize(stream);
+                }
             }
         }
 
@@ -103,22 +107,25 @@ namespace TactileTextEditor
         {
             try
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(Filename));
-                using (var stream = new FileStream(Filename, FileMode.Create))
+                lock (TactileCoreEditorForm.IoLock)
                 {
-                    var formatter = new BinaryFormatter();
-                    formatter.Serialize(stream, TEXT_DATA_VERSION);
-                    formatter.Serialize(stream, TextData);
-                }
+                    Directory.CreateDirectory(Path.GetDirectoryName(Filename));
+                    using (var stream = new FileStream(Filename, FileMode.Create))
+                    {
+                        var formatter = new BinaryFormatter();
+                        formatter.Serialize(stream, TEXT_DATA_VERSION);
+                        formatter.Serialize(stream, TextData);
+                    }
 
-                Directory.CreateDirectory(DataDirectory);
-                foreach (var file in TextData)
-                {
-                    var entries = new Dictionary<string, string>();
-                    foreach (var entry in file.Value)
-                        entries[entry.Key] = entry.Value;
-                    using (XmlWriter writer = XmlWriter.Create(Path.Combine(DataDirectory, file.Key + ".xml"), new XmlWriterSettings { Indent = true }))
-                        IntermediateSerializer.Serialize(writer, entries, null);
+                    Directory.CreateDirectory(DataDirectory);
+                    foreach (var file in TextData)
+                    {
+                        var entries = new Dictionary<string, string>();
+                        foreach (var entry in file.Value)
+                            entries[entry.Key] = entry.Value;
+                        using (XmlWriter writer = XmlWriter.Create(Path.Combine(DataDirectory, file.Key + ".xml"), new XmlWriterSettings { Indent = true }))
+                            IntermediateSerializer.Serialize(writer, entries, null);
+                    }
                 }
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)

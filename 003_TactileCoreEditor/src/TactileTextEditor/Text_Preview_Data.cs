@@ -48,10 +48,13 @@ namespace TactileTextEditor
         {
             string path = Path.Combine(graphicsDirectory, "Fonts", FONT + ".xml");
             Font_Data font = null;
-            if (File.Exists(path))
+            lock (TactileCoreEditor.TactileCoreEditorForm.IoLock)
             {
-                using (XmlReader reader = XmlReader.Create(path))
-                    font = IntermediateSerializer.Deserialize<Font_Data>(reader, null);
+                if (File.Exists(path))
+                {
+                    using (XmlReader reader = XmlReader.Create(path))
+                        font = IntermediateSerializer.Deserialize<Font_Data>(reader, null);
+                }
             }
             Font_Data.Data[FONT] = font ?? new Font_Data();
         }
