@@ -72,6 +72,9 @@ namespace TactileCoreEditor.Controls
                 directory => new TactileSupportEditor.TactileSupportEditor(directory), (editor, msg) => editor.save_check(msg));
             host_editor(EditorTabs, "Tilesets",
                 directory => new TactileTilesetEditor.TactileTilesetEditor(directory), (editor, msg) => editor.save_check(msg));
+            TabControl battlers = add_tab_group("Battlers");
+            host_editor(battlers, "Battler Animations",
+                directory => new TactileBattlerEditor.TactileBattlerEditor(directory), (editor, msg) => editor.save_check(msg), true);
             host_editor(EditorTabs, "Chapters",
                 directory => new Editors.TactileChapterEditor(directory), (editor, msg) => editor.save_check(msg));
         }
