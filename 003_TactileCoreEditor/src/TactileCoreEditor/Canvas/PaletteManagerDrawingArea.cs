@@ -51,9 +51,10 @@ namespace TactileCoreEditor.Canvas
         public void SetPalette(SpritePalette palette, bool resetIndex = true)
         {
             Palette = palette;
-            // This line reads palette.DarkestColor before the null check below, so a null palette
-            // throws here.
-            DarkestColor = Image_Editing.FromXnaColor(palette.DarkestColor);
+            if (Palette != null)
+            {
+                DarkestColor = Image_Editing.FromXnaColor(Palette.DarkestColor);
+            }
 
             if((resetIndex) || Palette == null)
             {

@@ -71,11 +71,16 @@ namespace TactileCoreEditor.Canvas
 
         public void SetPalette(SpritePalette palette, bool resetIndex = true)
         {
-            // RefreshRamplessColors below dereferences SpritePalette, so a null palette throws
-            // before the null check runs.
             SpritePalette = palette;
 
-            RefreshRamplessColors();
+            if (SpritePalette != null)
+            {
+                RefreshRamplessColors();
+            }
+            else
+            {
+                RamplessColors = new List<int>();
+            }
 
             if ((resetIndex) || SpritePalette == null)
             {
@@ -593,6 +598,20 @@ namespace TactileCoreEditor.Canvas
             {
                 if(PaletteIndex >= 0)
                 {
+                    // The index and colour are captured before any change, because removing or
+                    // adding the colour shifts the ramp positions that these properties read from.
+                    int selectedIndex = PaletteSelectedIndex;
+                    Microsoft.Xna.Framework.Color selectedColor = SelectedColor;
+
+                    // Fully transparent colours are never added to a ramp. The drag ends without
+                    // changing the palette, before a new-ramp drop could add its empty ramp.
+                    if (mouseRamp != -1 && selectedColor.A == 0)
+                    {
+                        MouseMoveIndex = Maybe<int>.Nothing;
+                        Invalidate();
+                        return;
+                    }
+
                     if (mouseRamp >= SpritePalette.RampCount)
                     {
                         // Dropping onto the new-ramp row first creates an empty ramp, which then
@@ -600,11 +619,6 @@ namespace TactileCoreEditor.Canvas
                         SpritePalette.AddRamp();
                         mouseRamp = SpritePalette.RampCount - 1;
                     }
-
-                    // The index and colour are captured before any change, because removing or
-                    // adding the colour shifts the ramp positions that these properties read from.
-                    int selectedIndex = PaletteSelectedIndex;
-                    Microsoft.Xna.Framework.Color selectedColor = SelectedColor;
 
                     if (mouseRamp == -1)
                     {
@@ -618,14 +632,6 @@ namespace TactileCoreEditor.Canvas
                     }
                     else
                     {
-                        // Fully transparent colours are never added to a ramp. The drag ends
-                        // without a change event or resize. A new-ramp drop has already added its
-                        // empty ramp at this point.
-                        if (selectedColor.A == 0)
-                        {
-                            return;
-                        }
-
                         SpritePalette.AddColorToRamp(selectedIndex, mouseRamp);
                         if (RampIndex == -1)
                         {

@@ -11,6 +11,12 @@ using ColorExtension;
 namespace TactileCoreEditor.Controls
 {
     /// <summary>
+    /// What color or color component a Color_TrackBar shows: an RGB channel, or a component of
+    /// HSL (Hue, LightSat, Lightness) or HSV (ValueSat, Value).
+    /// </summary>
+    public enum Color_Trackbar_Modes { Red, Green, Blue, Hue, LightSat, Lightness, ValueSat, Value }
+
+    /// <summary>
     /// Slider for one color component that paints a gradient of that component under its thumb.
     /// When visual styles are unavailable, nothing is custom-drawn.
     /// </summary>
