@@ -549,7 +549,7 @@ namespace TactileCoreEditor
         /// </summary>
         Size existing_animation_cell_size()
         {
-            Size size = TactileAnimatorForm.CELL_SIZE;
+            Size size = TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE;
 
             string filename = FilenameTextBox.Text + ".png";
 
@@ -922,7 +922,7 @@ namespace TactileCoreEditor
         {
             PictureBox pictureBox = (sender as PictureBox);
 
-            Size checkerSize = TactileAnimatorForm.CELL_SIZE;
+            Size checkerSize = TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE;
 
             using (Bitmap checkerboard = TactileBattleSpriteEditor.TactileBattleSpriteEditor.checkerboard(checkerSize))
             {
@@ -1008,7 +1008,7 @@ namespace TactileCoreEditor
         {
             PictureBox pictureBox = (sender as PictureBox);
 
-            Size checkerSize = TactileAnimatorForm.CELL_SIZE;
+            Size checkerSize = TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE;
 
             using (Bitmap checkerboard = TactileBattleSpriteEditor.TactileBattleSpriteEditor.checkerboard(checkerSize))
             {

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DirectoryUtilities;
 using TactileCoreEditor.TactileBattleSpriteEditor;
 using TactileImageEditing;
 
@@ -91,7 +90,7 @@ namespace TactileCoreEditor.FEditorAnimation
         /// <summary>
         /// Size of cells.
         /// </summary>
-        internal static Size CELL_SIZE => TactileAnimator.TactileAnimatorForm.CELL_SIZE;
+        internal static Size CELL_SIZE => TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE;
 
         /// <summary>
         /// Processed animation data of the FEditor animation.
