@@ -244,7 +244,7 @@ namespace TactileCoreEditor.FEditorAnimation
 
             // The palette file name is the part of the sprite file name before the first '-'. This
             // lets several sprites of one class share a palette file.
-            var paletteFilename = Path.Combine(dataDirectory, "Graphics\\Palettes\\Battlers",
+            var paletteFilename = Path.Combine(dataDirectory, "Graphics", "Palettes", "Battlers",
                                                Path.GetFileName(ImageFilename).Split('-')[0] + ".png");
             // An existing palette file is never overwritten. The palette is only written when a
             // palette strip was found.

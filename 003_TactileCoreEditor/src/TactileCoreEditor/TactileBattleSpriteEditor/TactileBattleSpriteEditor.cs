@@ -5,7 +5,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
     /// <summary>
     /// The statics that the animation and palette forms share.
     /// </summary>
-    internal class TactileBattleSpriteEditor
+    internal partial class TactileBattleSpriteEditor
     {
         /// <summary>
         /// Default size of one cell in a battler sprite sheet.

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
+using TactileCoreEditor.TactileBattleSpriteEditor;
+using TactileLibrary;
+using TactileLibrary.Palette;
+using Xunit;
+using XnaColor = Microsoft.Xna.Framework.Color;
+using SpriteEditor = TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor;
+
+namespace TactileCoreEditor.Tests
+{
+    public class BattlerFormattingTests : IDisposable
+    {
+        readonly string Dir = Path.Combine(Path.GetTempPath(), "battler-formatting-" + Guid.NewGuid().ToString("N"));
+        readonly List<Form> Hosts = new List<Form>();
+
+        public BattlerFormattingTests()
+        {
+            foreach (var folder in new[] { "Data", "src/Graphics/Animations/Effects", "Graphics/Animations", "Graphics/Palettes/Battlers" })
+                Directory.CreateDirectory(Path.Combine(Dir, folder));
+        }
+
+        public void Dispose()
+        {
+            foreach (var host in Hosts) host.Dispose();
+            Directory.Delete(Dir, true);
+        }
+
+        string Content(string path) { return Path.Combine(Dir, path.Replace('/', Path.DirectorySeparatorChar)); }
+
+        void Write<T>(string path, T value)
+        {
+            using (var writer = XmlWriter.Create(Content(path)))
+                IntermediateSerializer.Serialize(writer, value, null);
+        }
+
+        T Read<T>(string path)
+        {
+            using (var reader = XmlReader.Create(Content(path)))
+                return IntermediateSerializer.Deserialize<T>(reader, null);
+        }
+
+        // An image of the given size filled with background, with a rectangle of each given colour.
+        static void Image(string path, Size size, Color background, params Tuple<Rectangle, Color>[] rects)
+        {
+            using (var bmp = new Bitmap(size.Width, size.Height, PixelFormat.Format32bppArgb))
+            {
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(background);
+                    foreach (var rect in rects)
+                        using (var brush = new SolidBrush(rect.Item2))
+                            g.FillRectangle(brush, rect.Item1);
+                }
+                bmp.Save(path, ImageFormat.Png);
+            }
+        }
+
+        static Tuple<Rectangle, Color> Rect(int x, int y, int w, int h, Color c) { return Tuple.Create(new Rectangle(x, y, w, h), c); }
+
+        SpriteEditor Editor()
+        {
+            var editor = new SpriteEditor(Dir) { Dock = DockStyle.Fill };
+            var host = new Form { Size = new Size(1200, 600) };
+            host.Controls.Add(editor);
+            Hosts.Add(host);
+            host.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        // Runs action, answering every modal dialog it opens.
+        static void WithDialogs(Action action, Action<Form> answer)
+        {
+            var seen = Application.OpenForms.Cast<Form>().ToList();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        answer(f);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        // The compile check of the main window: every source sheet has a processed copy at least as new.
+        bool CompileCheckPasses(string source, string target)
+        {
+            return Directory.GetFiles(Content(source), "*.png", SearchOption.TopDirectoryOnly).All(f =>
+                File.Exists(Path.Combine(Content(target), Path.GetFileName(f))) &&
+                !TactileContentData.ContentFile.Outdated(f, Path.Combine(Content(target), Path.GetFileName(f))));
+        }
+
+        static SpritePalette Palette(params Color[] colors)
+        {
+            return new SpritePalette { Entries = colors.Select(c => new PaletteEntry(new XnaColor(c.R, c.G, c.B, c.A))).ToList() };
+        }
+
+        [Fact]
+        public void Processing_WritesProcessedCopiesWithTheColorOverrides_AndTheCompileCheckPasses()
+        {
+            Image(Content("src/Graphics/Animations/Knight1-Sword.png"), new Size(16, 16), Color.Transparent, Rect(0, 0, 8, 8, Color.Red), Rect(8, 8, 8, 8, Color.Blue));
+            Image(Content("src/Graphics/Animations/Effects/Fire.png"), new Size(8, 8), Color.Yellow);
+            var palette = Palette(Color.Red, Color.Blue);
+            palette.RemapColor(0, new XnaColor(0, 255, 0));
+            Write("Battler_Palette_Data.xml", new Dictionary<string, SpritePalette> { { "Knight1", palette } });
+            var editor = Editor();
+            Assert.False(CompileCheckPasses("src/Graphics/Animations", "Graphics/Animations"));
+
+            Find<Button>(editor, "ProcessButton").PerformClick();
+
+            Assert.True(CompileCheckPasses("src/Graphics/Animations", "Graphics/Animations"));
+            Assert.True(CompileCheckPasses("src/Graphics/Animations/Effects", "Graphics/Animations/Effects"));
+            using (var processed = new Bitmap(Content("Graphics/Animations/Knight1-Sword.png")))
+            {
+                Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), processed.GetPixel(1, 1).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), processed.GetPixel(9, 9).ToArgb());
+            }
+            var processorPalettes = Read<Dictionary<string, XnaColor[]>>("src/BattlerPalettes.xml");
+            Assert.Equal(new[] { new XnaColor(0, 255, 0), new XnaColor(0, 0, 255) }, processorPalettes["Knight1-Sword"]);
+            Assert.Equal(new[] { "Effects" + Path.DirectorySeparatorChar + "Fire.png", "Knight1-Sword.png" },
+                Find<ListBox>(editor, "SheetsListBox").Items.Cast<string>().OrderBy(x => x));
+        }
+
+        [Fact]
+        public void RampManager_DraggingAColorToTheNewRampRow_AddsARamp_AndMarksTheDataUnsaved()
+        {
+            Image(Content("src/Graphics/Animations/Knight1-Sword.png"), new Size(16, 16), Color.Red);
+            var palette = Palette(Color.Transparent, Color.Red, Color.Blue);
+            Write("Battler_Palette_Data.xml", new Dictionary<string, SpritePalette> { { "Knight1", palette } });
+            var editor = Editor();
+            Assert.False(editor.changed);
+
+            // The rampless row is two 16 px lines high for three colours; the new-ramp row follows.
+            var area = Find<Control>(editor, "RampDrawingArea");
+            var pictureBox = area.Controls[0].Controls[0];
+            MethodInfo mouse(string name) => typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(MouseEventArgs) }, null);
+            mouse("OnMouseDown").Invoke(pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 36, 4, 0) });
+            mouse("OnMouseUp").Invoke(pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 36, 40, 0) });
+
+            var edited = (Dictionary<string, SpritePalette>)typeof(SpriteEditor).GetField("Palettes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            Assert.Equal(1, edited["Knight1"].RampCount);
+            Assert.Equal(new[] { new XnaColor(0, 0, 255) }, edited["Knight1"].GetRamp(0).Colors);
+            Assert.True(editor.changed);
+        }
+
+        [Fact]
+        public void FEditorImport_OfTwoModes_WritesTheSheetCellSizePaletteAndAnimations()
+        {
+            Write("Weapon_Types.xml", new List<WeaponType> { new WeaponType { Key = 0, Name = "Sword", AnimName = "Sword" } });
+            string feditor = Content("fe");
+            Directory.CreateDirectory(feditor);
+            // 240x160 frames with the 8 px palette strip; its top-right pixel is the background.
+            Image(Path.Combine(feditor, "f1.png"), new Size(248, 160), Color.Magenta, Rect(134, 70, 20, 20, Color.Red), Rect(240, 0, 7, 2, Color.Blue));
+            Image(Path.Combine(feditor, "f2.png"), new Size(248, 160), Color.Magenta, Rect(130, 72, 10, 10, Color.Red), Rect(240, 0, 7, 2, Color.Blue));
+            string script = Path.Combine(feditor, "Knight1-Sword.txt");
+            File.WriteAllText(script, "/// - Mode 1\nC01\n3 p- f1.png\n4 p- f2.png\n~~~\n/// - Mode 9\n5 p- f1.png\n~~~\n");
+            var editor = Editor();
+
+            WithDialogs(() => editor.import_feditor(script), f => ((Button)f.AcceptButton).PerformClick());
+
+            Assert.True(File.Exists(Content("src/Graphics/Animations/Knight1-Sword.png")));
+            Assert.True(File.Exists(Content("Graphics/Palettes/Battlers/Knight1.png")));
+            // The visible parts reach 14 px from the centre (144, 80) at most: half a cell of 16.
+            var cells = Read<Dictionary<string, Battler_Sprite_Cell_Data>>("src/BattleSprite_Data.xml");
+            Assert.Equal(new Size(32, 32), cells["Knight1-Sword.png"].size);
+            Assert.Equal(0, Read<Dictionary<string, int>>("Data/Animation_Group_Data.xml")["Knight-Sword"]);
+            var animations = Read<Dictionary<int, Battle_Animation_Data>>("Data/Animation_Data.xml");
+            Assert.All(animations, x => Assert.Equal("Knight1-Sword", x.Value.filename));
+            var attack = animations.Values.Single(x => x.name == "Knight Attack");
+            Assert.Equal(new[] { 3, 4 }, attack.Frames.Select(x => x.time));
+            Assert.Single(animations.Values.Single(x => x.name == "Knight Idle").Frames);
+            Assert.Equal(Enumerable.Range(1, animations.Count), animations.Keys.OrderBy(x => x));
+        }
+    }
+}
