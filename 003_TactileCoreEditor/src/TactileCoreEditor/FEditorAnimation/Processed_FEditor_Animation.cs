@@ -167,7 +167,7 @@ namespace TactileCoreEditor.FEditorAnimation
 
         private bool valid_frames(List<FEditor_Anim_Data> anim)
         {
-            return anim.All(x => x.Frame_Id >= -1 && x.Frame_Id < Frames.Count && x.Time > 0);
+            return anim.All(x => x.Frame_Id >= -1 && x.Frame_Id < Frames.Count);
         }
 
         /// <summary>
