@@ -190,5 +190,28 @@ namespace TactileCoreEditor.Tests
             Assert.Single(animations.Values.Single(x => x.name == "Knight Idle").Frames);
             Assert.Equal(Enumerable.Range(1, animations.Count), animations.Keys.OrderBy(x => x));
         }
+
+        [Fact]
+        public void ImageImport_OfSixFrames_WritesTheSheetAndItsCellSize()
+        {
+            string frames = Content("frames");
+            Directory.CreateDirectory(frames);
+            var filenames = Enumerable.Range(0, 6).Select(i => Path.Combine(frames, string.Format("Walk{0}.png", i))).ToArray();
+            for (int i = 0; i < 6; i++)
+                Image(filenames[i], new Size(40, 30), Color.Magenta, Rect(4 + i * 4, 6, 8, 12, Color.Red));
+            var editor = Editor();
+
+            WithDialogs(() => editor.import_images(filenames, false), f => ((Button)f.AcceptButton).PerformClick());
+
+            var cells = Read<Dictionary<string, Battler_Sprite_Cell_Data>>("src/BattleSprite_Data.xml");
+            Assert.Equal(new Size(40, 30), cells["Walk0.png"].size);
+            using (var sheet = new Bitmap(Content("src/Graphics/Animations/Walk0.png")))
+            {
+                // Five columns, cells 1-4 left blank for poses not given: six frames take two rows.
+                Assert.Equal(new Size(200, 60), sheet.Size);
+                Assert.Equal(0, sheet.GetPixel(45, 10).A);
+            }
+            Assert.Contains("Walk0.png *", Find<ListBox>(editor, "SheetsListBox").Items.Cast<string>());
+        }
     }
 }

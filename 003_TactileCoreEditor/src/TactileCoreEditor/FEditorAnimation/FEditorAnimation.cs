@@ -90,7 +90,7 @@ namespace TactileCoreEditor.FEditorAnimation
         /// <summary>
         /// Size of cells.
         /// </summary>
-        internal static Size CELL_SIZE => TactileBattleSpriteEditor.TactileBattleSpriteEditor.CELL_SIZE;
+        internal static Size CELL_SIZE => TactileAnimator.TactileAnimatorForm.CELL_SIZE;
 
         /// <summary>
         /// Processed animation data of the FEditor animation.

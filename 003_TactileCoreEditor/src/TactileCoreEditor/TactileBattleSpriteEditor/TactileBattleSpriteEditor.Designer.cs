@@ -94,6 +94,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             this.ImportImagesButton.TabIndex = 3;
             this.ImportImagesButton.Text = "Import Images...";
             this.ImportImagesButton.UseVisualStyleBackColor = true;
+            this.ImportImagesButton.Click += new System.EventHandler(this.ImportImagesButton_Click);
             // 
             // ImportFEditorButton
             // 

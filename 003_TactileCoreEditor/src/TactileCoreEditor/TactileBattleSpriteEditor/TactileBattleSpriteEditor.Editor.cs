@@ -399,6 +399,50 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
         #region Imports
 
         /// <summary>
+        /// Builds a sheet from a GIF or an image sequence: the user picks the transparent colour,
+        /// then lays out the frames; the sheet is saved to src\Graphics\Animations with its cell
+        /// size.
+        /// </summary>
+        internal void import_images(string[] filenames, bool animatedGif)
+        {
+            Color transparent;
+            using (var colorForm = new TactileAnimator.TransparentColorSelectionForm(filenames[0]))
+            {
+                if (!colorForm.ValidImage)
+                {
+                    MessageBox.Show("The image could not be read.", "Import Images", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                if (colorForm.ShowDialog(this) != DialogResult.OK)
+                    return;
+                transparent = colorForm.TransparentColor;
+            }
+
+            string sheet;
+            Directory.CreateDirectory(SourceDirectory);
+            using (var form = new AnimationImagesImportForm(filenames, animatedGif, transparent, SourceDirectory, CellData))
+            {
+                if (form.NoFrames)
+                {
+                    MessageBox.Show("No frames could be read from the images.", "Import Images", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+
+                sheet = form.Filename + ".png";
+                lock (TactileCoreEditorForm.IoLock)
+                {
+                    form.save_result_image(Path.Combine(SourceDirectory, sheet));
+                    CellData[sheet] = new Battler_Sprite_Cell_Data { Key = sheet, Width = form.CellSize.Width, Height = form.CellSize.Height };
+                    save_cell_data();
+                }
+            }
+            rescan_sheets();
+            select_sheet(Sheets.IndexOf(sheet));
+        }
+
+        /// <summary>
         /// Converts an FEditor animation script: its sheet goes to src\Graphics\Animations as
         /// "[Class][Gender]-[Weapon].png" with its cell data, its palette to
         /// Graphics\Palettes\Battlers (if there is none yet), and its animations to a new animation
@@ -567,6 +611,12 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             Working?.Invoke(this, new EventArgs());
             process_sheets();
             Worked?.Invoke(this, new EventArgs());
+        }
+
+        private void ImportImagesButton_Click(object sender, EventArgs e)
+        {
+            if (ImportImagesOpenDialog.ShowDialog(this) == DialogResult.OK)
+                import_images(ImportImagesOpenDialog.FileNames, ImportImagesOpenDialog.FilterIndex == 1);
         }
 
         private void ImportFEditorButton_Click(object sender, EventArgs e)
