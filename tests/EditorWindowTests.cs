@@ -145,7 +145,7 @@ namespace TactileCoreEditor.Tests
             var tabs = Open().Controls.OfType<TabControl>().Single();
 
             var pages = Pages(tabs).ToList();
-            Assert.Equal(new[] { "Actor", "Battle Scene", "Classes", "Items/Weapons", "Supports", "Tilesets", "Battler Animations", "Chapters" }, pages.Select(p => p.Text));
+            Assert.Equal(new[] { "Actor", "Battle Scene", "Classes", "Items/Weapons", "Supports", "Tilesets", "Battler Animations", "Battler Formatting", "Chapters" }, pages.Select(p => p.Text));
             Assert.All(pages, p => Assert.IsAssignableFrom<Interfaces.ITactileEditor>(Assert.Single(p.Controls.Cast<Control>())));
         }
 

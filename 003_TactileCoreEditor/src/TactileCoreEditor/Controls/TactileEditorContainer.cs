@@ -75,6 +75,8 @@ namespace TactileCoreEditor.Controls
             TabControl battlers = add_tab_group("Battlers");
             host_editor(battlers, "Battler Animations",
                 directory => new TactileBattlerEditor.TactileBattlerEditor(directory), (editor, msg) => editor.save_check(msg), true);
+            host_editor(battlers, "Battler Formatting",
+                directory => new TactileBattleSpriteEditor.TactileBattleSpriteEditor(directory), (editor, msg) => editor.save_check(msg), true);
             host_editor(EditorTabs, "Chapters",
                 directory => new Editors.TactileChapterEditor(directory), (editor, msg) => editor.save_check(msg));
         }
