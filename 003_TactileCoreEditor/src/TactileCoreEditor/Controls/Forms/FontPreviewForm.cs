@@ -76,13 +76,10 @@ namespace TactileCoreEditor.Controls.Forms
         }
 
         /// <summary>
-        /// Reads the font's glyph metrics once; without its xml file the font draws nothing.
+        /// Reads the font's glyph metrics; without its xml file the font draws nothing.
         /// </summary>
         private void load_font_data(string font)
         {
-            if (Font_Data.Data.ContainsKey(font))
-                return;
-
             string path = Path.Combine(GraphicsDirectory, "Fonts", font + ".xml");
             Font_Data font_data = null;
             lock (TactileCoreEditorForm.IoLock)
