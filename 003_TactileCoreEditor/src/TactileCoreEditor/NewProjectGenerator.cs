@@ -161,14 +161,14 @@ namespace TactileCoreEditor
 				{
 					MessageBox.Show("Library file contents missing.",
 						"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-					return true;
+					return false;
 				}
 			}
 			if (!CopyGameSource(tempGamePath))
 			{
 				MessageBox.Show("Game source could not be found.",
 					"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return true;
+				return false;
 			}
 
 			string extractedSourcePath = Path.Combine(tempPath, "source");
@@ -178,7 +178,7 @@ namespace TactileCoreEditor
 			{
 				MessageBox.Show("Game content file could not be found.",
 					"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return true;
+				return false;
 			}
 
 
@@ -206,7 +206,7 @@ namespace TactileCoreEditor
 		/// Recursively deletes directory and all infinite children
 		/// </summary>
 		/// <param name="path"></param>
-		private static void DeleteDirectory(string path)
+		internal static void DeleteDirectory(string path)
 		{
 			if (Directory.Exists(path))
 			{
@@ -450,7 +450,7 @@ namespace TactileCoreEditor
 			{
 				MessageBox.Show("Game source file could not be found.",
 					"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return true;
+				return false;
 			}
 			return true;
 		}
@@ -665,7 +665,7 @@ namespace TactileCoreEditor
 			{
 				MessageBox.Show("Game content file could not be found.",
 					"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return true;
+				return false;
 			}
 			return true;
 		}
@@ -723,7 +723,7 @@ namespace TactileCoreEditor
 			{
 				MessageBox.Show("Library file could not be found.",
 								"Project Creation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return true;
+				return false;
 			}
 			return true;
 		}

@@ -537,7 +537,7 @@ namespace TactileCoreEditor
                 // CreateProject leaves it in place.
                 if (Directory.Exists(projectDirectory))
                 {
-                    Directory.Delete(projectDirectory, true);
+                    NewProjectGenerator.DeleteDirectory(projectDirectory);
                 }
 
                 success = false;
