@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace TactileCoreEditor
@@ -10,7 +9,7 @@ namespace TactileCoreEditor
     /// </summary>
     public class LauncherWorker : MarshalByRefObject
     {
-        private SynchronizationContext UiContext;
+        private Control UiControl;
 
         /// <summary>
         /// Raised when the editor window in the project's domain has closed.
@@ -22,8 +21,9 @@ namespace TactileCoreEditor
         /// </summary>
         public LauncherWorker()
         {
-            UiContext = SynchronizationContext.Current as WindowsFormsSynchronizationContext ??
-                new WindowsFormsSynchronizationContext();
+            // A window handle made on this thread: BeginInvoke on it runs on this thread.
+            UiControl = new Control();
+            IntPtr handle = UiControl.Handle;
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace TactileCoreEditor
         /// </summary>
         public void editor_closed()
         {
-            UiContext.Post(state => FormClosed?.Invoke(this, EventArgs.Empty), null);
+            UiControl.BeginInvoke((Action)(() => FormClosed?.Invoke(this, EventArgs.Empty)));
         }
 
         /// <summary>
