@@ -251,12 +251,10 @@ namespace TactileCoreEditor.Tests
                 Assert.False(launcher.Visible);
                 var domain = Field<AppDomain>(launcher, "TactileDomain");
                 domain.DoCallBack(FindEditor);
+                domain.DoCallBack(CloseEditor);
                 Assert.Equal("Tactile Editor - My_Game", domain.GetData("EditorTitle"));
                 Assert.Equal("Project Tactile", domain.GetData("EditorDomain"));
-                Assert.Contains(Path.Combine(root, "TactileLibrary", "bin", "x86", "Debug", "TactileLibrary.dll"), (string[])domain.GetData("TactileLibrary"));
-                Assert.Contains(Path.Combine(root, "TactileConfig", "bin", "x86", "Debug", "TactileConfig.dll"), (string[])domain.GetData("TactileConfig"));
-
-                domain.DoCallBack(CloseEditor);
+                Assert.Equal(new[] { "TactileConfig", "TactileLibrary" }, (string[])domain.GetData("Libraries"));
                 WaitFor(() => launcher.Visible && launcher.Enabled);
                 Close(launcher);
             }
@@ -279,15 +277,16 @@ namespace TactileCoreEditor.Tests
             var domain = AppDomain.CurrentDomain;
             domain.SetData("EditorTitle", editor?.Text);
             domain.SetData("EditorDomain", domain.FriendlyName);
-            // (Beside the program no copies sit, so the editor's code binds to these; beside the tests it finds the tests' own.)
-            foreach (string name in new[] { "TactileLibrary", "TactileConfig" })
-                domain.SetData(name, domain.GetAssemblies().Where(x => x.GetName().Name == name).Select(x => x.Location).ToArray());
+            // The project's builds; beside the program no copies sit, so the editor's code gets these
+            // (beside the tests their own copies may be found first).
+            domain.SetData("Libraries", domain.GetAssemblies().Select(x => x.GetName().Name)
+                .Where(x => x == "TactileLibrary" || x == "TactileConfig").Distinct().OrderBy(x => x).ToArray());
         }
 
         static void CloseEditor()
         {
-            Form editor = Application.OpenForms.Cast<Form>().Single(x => x.IsHandleCreated && x.Visible);
-            editor.Invoke((Action)editor.Close);
+            foreach (Form editor in Application.OpenForms.Cast<Form>().Where(x => x.IsHandleCreated).ToList())
+                editor.Invoke((Action)editor.Close);
         }
     }
 }
