@@ -64,7 +64,7 @@ namespace TactileCoreEditor.Tests
         }
 
         /// <summary>
-        /// Until disposed, every new window gets answered from a timer inside its modal loop:
+        /// Until disposed, every window that shows gets answered from a timer inside its modal loop:
         /// custom answers first, then OK. Message texts are recorded in DialogTexts.
         /// </summary>
         IDisposable AnswerDialogs(Func<Form, bool> answer = null)
@@ -73,6 +73,7 @@ namespace TactileCoreEditor.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
+                known.RemoveAll(x => !x.Visible);
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x.Visible && !known.Contains(x)).ToList())
                 {
                     if (form is TactileCoreEditorLauncher) { known.Add(form); continue; }
@@ -256,6 +257,49 @@ namespace TactileCoreEditor.Tests
                 Assert.Equal("Project Tactile", domain.GetData("EditorDomain"));
                 Assert.Equal(new[] { "TactileConfig", "TactileLibrary" }, (string[])domain.GetData("Libraries"));
                 WaitFor(() => launcher.Visible && launcher.Enabled);
+                Close(launcher);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingDirectory;
+            }
+        }
+
+        [Fact]
+        public void NewProjectFromAContentZipWithoutItsProjectFailsAndAsksAgain()
+        {
+            string output = ProgramOutput();
+            string zip = Path.Combine(Temp, "NoProject.zip");
+            using (var archive = new Ionic.Zip.ZipFile())
+            {
+                archive.AddEntry("Data/ConfigData.xml", "<XnaContent />");
+                archive.Save(zip);
+            }
+            Directory.CreateDirectory(Path.Combine(Temp, "TactileSharedLibraries"));
+            string workingDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = output;
+            try
+            {
+                var launcher = Launch();
+                int asked = 0;
+                using (AnswerDialogs(form =>
+                {
+                    if (!(form is Controls.NewProjectForm)) return false;
+                    if (++asked == 2) { form.DialogResult = DialogResult.Cancel; return true; }
+                    form.Controls.Find("ProjectNameTextBox", true).Single().Text = "Other";
+                    form.Controls.Find("LocationTextBox", true).Single().Text = Temp;
+                    form.Controls.Find("ContentLocationTextBox", true).Single().Text = zip;
+                    ((Button)form.Controls.Find("OkayButton", true).Single()).PerformClick();
+                    return true;
+                }))
+                {
+                    Field<ToolStripMenuItem>(launcher, "File_NewProjectToolStripItem").PerformClick();
+                }
+                Assert.Equal(2, asked);
+                Assert.Contains(DialogTexts, x => x.Contains("Project Creation Failed"));
+                Assert.DoesNotContain(DialogTexts, x => x.Contains("created successfully"));
+                Assert.False(Directory.Exists(Path.Combine(Temp, "Other")));
+                Assert.False(Field<Button>(launcher, "CompileCodeButton").Enabled);
                 Close(launcher);
             }
             finally
