@@ -149,6 +149,13 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(sln, item.Tag);
             item.PerformClick();
             Assert.True(Field<Button>(second, "CompileCodeButton").Enabled);
+
+            // The empty .sln doesn't build: Build Code shows the errors and Start Editor stays off.
+            using (AnswerDialogs())
+                Field<Button>(second, "CompileCodeButton").PerformClick();
+            Assert.Contains(DialogTexts, x => x.StartsWith("ScrollableMessageBox Game Build Failed") && x.Contains("error"));
+            Assert.False(Field<Button>(second, "StartEditorButton").Enabled);
+            Assert.True(second.Enabled);
             Close(second);
         }
 
