@@ -39,7 +39,7 @@ namespace TactileCoreEditor.Controls.Forms
             this.MessageLabel.Name = "MessageLabel";
             this.MessageLabel.Size = new System.Drawing.Size(280, 32);
             this.MessageLabel.TabIndex = 0;
-            this.MessageLabel.Text = "A newer version of the Tactile Editor is available.\nPlease update before opening a project.";
+            this.MessageLabel.Text = "A newer version of the Tactile Editor is available.";
             // 
             // VersionLabel
             // 
