@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileCoreEditor.Controls;
-using TactileLibrary;
 using Xunit;
 
 namespace TactileCoreEditor.Tests
@@ -22,7 +21,7 @@ namespace TactileCoreEditor.Tests
     {
         readonly string Temp = Path.Combine(Path.GetTempPath(), "EditorWindowTests-" + Guid.NewGuid().ToString("N"));
         readonly ProjectString Project;
-        Form Window;
+        TactileCoreEditorForm Window;
 
         string Content { get { return Project.ContentDirectory; } }
 
@@ -33,14 +32,6 @@ namespace TactileCoreEditor.Tests
             Project = new ProjectString(Path.Combine(root, "TactileGame.sln"), Path.Combine(root, "TactileGame", "TactileGame"),
                 Path.Combine(root, "TactileGame", "TactileGameContent"), "TactileGame");
             Unzip(Directory.GetFiles(Path.Combine(ProgramOutput(), "srccontent"), "*.zip").Single(), Content);
-            // The supports editor fails on the sample's empty support list: give it one support.
-            using (var writer = XmlWriter.Create(Path.Combine(Content, "Data", "Support_Data.xml")))
-                IntermediateSerializer.Serialize(writer, new List<Data_Support> { new Data_Support { Key = "A", Id1 = 1, Id2 = 2, Supports = new List<Support_Entry>() } }, null);
-            // Nor has it items or weapons, which the equipment editor would add unsaved.
-            using (var writer = XmlWriter.Create(Path.Combine(Content, "Data", "Item_Data.xml")))
-                IntermediateSerializer.Serialize(writer, new Dictionary<int, Data_Item> { { 1, new Data_Item() } }, null);
-            using (var writer = XmlWriter.Create(Path.Combine(Content, "Data", "Weapon_Data.xml")))
-                IntermediateSerializer.Serialize(writer, new Dictionary<int, Data_Weapon> { { 1, new Data_Weapon() } }, null);
         }
 
         public void Dispose()
@@ -76,16 +67,17 @@ namespace TactileCoreEditor.Tests
                 CopyFolder(folder, Path.Combine(dest, Path.GetFileName(folder)));
         }
 
-        // Until the editor window joins the build, its container on a plain form.
-        TactileEditorContainer Open()
+        TactileCoreEditorForm Open()
         {
-            var container = new TactileEditorContainer { Name = "CoreEditorContainer", Dock = DockStyle.Fill };
-            Window = new Form { Width = 900, Height = 700 };
-            Window.Controls.Add(container);
+            Window = new TactileCoreEditorForm(null, Project);
             Window.Show();
-            container.SetDirectory(Project);
             Application.DoEvents();
-            return container;
+            return Window;
+        }
+
+        T Find<T>(string name) where T : Control
+        {
+            return (T)Window.Controls.Find(name, true).Single();
         }
 
         // The editor on the container's page of that name.
@@ -96,6 +88,11 @@ namespace TactileCoreEditor.Tests
                 .Single(p => p.Text == page).Controls[0];
         }
 
+        ToolStripMenuItem MenuItem(string name)
+        {
+            return (ToolStripMenuItem)Window.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+        }
+
         // A message box's text (Mono keeps it in a field), else the window's caption.
         static string MessageText(Form f)
         {
@@ -103,26 +100,54 @@ namespace TactileCoreEditor.Tests
             return field != null ? (string)field.GetValue(f) : f.Text;
         }
 
-        // Runs action on this thread; every new window is handed to answer, and its text recorded.
-        static List<string> WithDialogs(Action action, Action<Form> answer)
+        // Runs action; a thread of its own answers each new window (on the window's thread), so the
+        // compile dialog is answered while the window's thread waits for it. answer returns null
+        // to be asked again later, else what to record.
+        static List<string> Answering(Action action, Func<Form, string> answer)
         {
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var texts = new List<string>();
-            var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            bool done = false;
+            var thread = new Thread(() =>
             {
-                timer.Tick += (s, e) =>
+                while (!done)
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
+                    Thread.Sleep(20);
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !seen.Contains(f) && f.IsHandleCreated && f.Visible).ToList())
                     {
-                        seen.Add(f);
-                        texts.Add(MessageText(f));
-                        answer(f);
+                        string text = (string)f.Invoke((Func<string>)(() => answer(f)));
+                        if (text != null)
+                        {
+                            seen.Add(f);
+                            texts.Add(text);
+                        }
                     }
-                };
-                timer.Start();
-                action();
+                }
+            });
+            thread.Start();
+            try { action(); }
+            finally
+            {
+                done = true;
+                thread.Join();
             }
             return texts;
+        }
+
+        // Presses the compile dialog's button once the compile ends, giving its label; OKs anything else.
+        static string CompileAnswer(Form f)
+        {
+            if (f is TactileContentCompiler.CompileContentForm)
+            {
+                var okay = (Button)f.Controls.Find("OkayButton", true).Single();
+                if (!okay.Enabled)
+                    return null;
+                string label = f.Controls.Find("ProgressLabel", true).Single().Text;
+                okay.PerformClick();
+                return label;
+            }
+            f.DialogResult = DialogResult.OK;
+            return MessageText(f);
         }
 
         static IEnumerable<TabPage> Pages(TabControl tabs)
@@ -142,7 +167,8 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void EveryTabOpensOnTheSampleContent()
         {
-            var tabs = Open().Controls.OfType<TabControl>().Single();
+            Open();
+            var tabs = Find<TactileEditorContainer>("CoreEditorContainer").Controls.OfType<TabControl>().Single();
 
             var pages = Pages(tabs).ToList();
             Assert.Equal(new[] { "Actor", "Battle Scene", "Classes", "Items/Weapons", "Supports", "Tilesets", "Battler Animations", "Battler Formatting", "Chapters" }, pages.Select(p => p.Text));
@@ -150,14 +176,202 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
-        public void UnsavedTilesetChange_CancelStopsTheClose()
+        public void UnsavedTilesetChange_CancelKeepsTheWindow()
         {
-            var container = Open();
+            Open();
             Editor("Tilesets").Controls.Find("NameText", true).Single().Text = "Forest";
 
-            var asked = WithDialogs(() => Assert.True(container.ChangedCancelClosing()), f => f.DialogResult = DialogResult.Cancel);
+            var asked = Answering(Window.Close, f =>
+            {
+                f.DialogResult = DialogResult.Cancel;
+                return MessageText(f);
+            });
 
             Assert.Contains("tileset data before closing", Assert.Single(asked));
+            Assert.False(Window.IsDisposed);
+            Assert.True(Window.Visible);
+        }
+
+        // Drops the files on the window and picks folder in the import dialog.
+        List<string> Drop(string folder, params string[] files)
+        {
+            var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+            return Answering(
+                () => Window.GetType().GetMethod("TactileCoreEditorForm_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Window, new object[] { Window, drop }),
+                f =>
+                {
+                    ((ListBox)f.Controls.Find("FolderListBox", true).Single()).SelectedItem = folder;
+                    f.DialogResult = DialogResult.OK;
+                    return f.Text;
+                });
+        }
+
+        [Fact]
+        public void DroppedPng_IsCopiedIntoTheChosenFolder_FacesReloadOnlyTheBattlerEditors()
+        {
+            Open();
+            string png = Path.Combine(Temp, "Face.png");
+            using (var image = new Bitmap(8, 8))
+                image.Save(png);
+            Control tilesets = Editor("Tilesets");
+
+            Assert.Equal(new[] { "Import Content" }, Drop("Graphics", png));
+            Assert.True(File.Exists(Path.Combine(Content, "Graphics", "Face.png")));
+            Assert.True(tilesets.IsDisposed);
+
+            tilesets = Editor("Tilesets");
+            Assert.Equal(new[] { "Import Content" }, Drop(@"Graphics\Faces", png));
+            Assert.True(File.Exists(Path.Combine(Content, "Graphics", "Faces", "Face.png")));
+            Assert.False(tilesets.IsDisposed);
+        }
+
+        [Fact]
+        public void ClassEditorRename_OpensClass_Rename_FormOnTheClass()
+        {
+            Open();
+            Control classes = Editor("Classes");
+            ((TabControl)classes.Parent.Parent).SelectedTab = (TabPage)classes.Parent;
+
+            var names = Answering(((Button)classes.Controls.Find("RenameClassButton", true).Single()).PerformClick, f =>
+            {
+                f.DialogResult = DialogResult.Cancel;
+                return f.GetType().Name + ": " + f.Controls.Find("OldNameTextBox", true).Single().Text;
+            });
+
+            Assert.Equal(new[] { "Class_Rename_Form: Soldier" }, names);
+        }
+
+        [Fact]
+        public void AnimationEditor_OpensOnTheSelectedClass_BattlerAnimationsReloadAfter()
+        {
+            using (var writer = XmlWriter.Create(Path.Combine(Content, "Data", "Animation_Group_Data.xml")))
+                IntermediateSerializer.Serialize(writer, new Dictionary<string, int> { { "Fighter-Axe", 0 }, { "Soldier-Lance", 1 } }, null);
+            Open();
+            Control classes = Editor("Classes"), battlers = Editor("Battler Animations");
+            ((TabControl)classes.Parent.Parent).SelectedTab = (TabPage)classes.Parent;
+
+            var groups = Answering(MenuItem("Editors_AnimationEditorToolStripItem").PerformClick, f =>
+            {
+                string group = f.Controls.Find("GroupListBox", true).Single().Text;
+                f.Close();
+                return group;
+            });
+
+            Assert.Equal(new[] { "Soldier-Lance" }, groups);
+            Assert.True(battlers.IsDisposed);
+        }
+
+        [Fact]
+        public void PreviewFonts_DrawsTheSampleTextInTheFont()
+        {
+            // The sample's font image is a blank placeholder: ink it.
+            using (var image = new Bitmap(128, 96))
+            {
+                using (var g = Graphics.FromImage(image))
+                    g.Clear(Color.Black);
+                image.Save(Path.Combine(Content, "Graphics", "Fonts", "ConvoFont.png"));
+            }
+            Open();
+
+            var drawn = Answering(MenuItem("Editors_PreviewFontsToolStripMenuItem").PerformClick, f =>
+            {
+                var image = (Bitmap)((PictureBox)f.Controls.Find("PreviewPictureBox", true).Single()).Image;
+                bool inked = Enumerable.Range(0, image.Width).Any(x => Enumerable.Range(0, image.Height).Any(y => image.GetPixel(x, y).A > 0));
+                string font = f.Controls.Find("FontComboBox", true).Single().Text;
+                f.Close();
+                return font + (inked ? " inked" : " blank");
+            });
+
+            Assert.Equal(new[] { "ConvoFont inked" }, drawn);
+        }
+
+        [Fact]
+        public void CompileContent_SucceedsOnTheSampleContent()
+        {
+            // The text editor's save makes the compiled text folder, which the sample content lacks.
+            Directory.CreateDirectory(Path.Combine(Content, "Data", "Text"));
+            Open();
+
+            var answers = Answering(MenuItem("File_CompileContentToolStripItem").PerformClick, CompileAnswer);
+
+            Assert.Matches(@"^\d+ files compiled successfully\.$", Assert.Single(answers));
+            Assert.True(File.Exists(Path.Combine(Project.DebugContentPath, "manifest.xnb")));
+        }
+
+        [Fact]
+        public void CompileContentOptions_RecompileAllRebuildsOnce()
+        {
+            Directory.CreateDirectory(Path.Combine(Content, "Data", "Text"));
+            Open();
+            var compile = MenuItem("File_CompileContentToolStripItem");
+            var options = MenuItem("File_CompileContentOptionsToolStripItem");
+            Answering(compile.PerformClick, CompileAnswer);
+
+            var answers = Answering(options.PerformClick, f =>
+            {
+                if (!(f is CompileContentPrepForm))
+                    return CompileAnswer(f);
+                ((CheckBox)f.Controls.Find("RecompileAllCheckBox", true).Single()).Checked = true;
+                ((Button)f.Controls.Find("OkButton", true).Single()).PerformClick();
+                return f.Text;
+            });
+
+            Assert.Equal(3, answers.Count);
+            Assert.Equal("Compile Content Options", answers[0]);
+            Assert.StartsWith("Are you sure you want to recompile everything?", answers[1]);
+            Assert.Matches(@"^\d+ files compiled successfully\.$", answers[2]);
+            Assert.Equal(new[] { "All files are already up to date" }, Answering(compile.PerformClick, CompileAnswer));
+        }
+
+        [Fact]
+        public void OpenGameContentFolder_HandsTheFolderToXdgOpen()
+        {
+            // A stand-in xdg-open, first on the PATH, writes down what it was asked to open.
+            string bin = Path.Combine(Temp, "bin"), opened = Path.Combine(Temp, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + opened + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                Open();
+                MenuItem("File_OpenContentFolderToolStripItem").PerformClick();
+                for (int i = 0; i < 250 && !(File.Exists(opened) && new FileInfo(opened).Length > 0); i++)
+                    Thread.Sleep(20);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.Equal(Content, File.ReadAllText(opened).Trim());
+        }
+
+        [Fact]
+        public void StartGame_RunsTheGameInItsOutputFolder()
+        {
+            string root = Path.GetDirectoryName(Project.SlnFilename);
+            Unzip(Path.Combine(ProgramOutput(), "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
+            using (var build = Process.Start(new ProcessStartInfo("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false")
+                { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = build.StandardOutput.ReadToEnd();
+                build.WaitForExit();
+                Assert.True(build.ExitCode == 0, output);
+            }
+            Open();
+            var run = MenuItem("RunToolStripMenu");
+            run.ShowDropDown();
+            var start = MenuItem("Run_StartGameToolStripItem");
+            Assert.Equal("Start TactileGame", start.Text);
+            Assert.True(start.Enabled);
+
+            start.PerformClick();
+
+            // Content was never compiled, so the game logs that it found no manifest.
+            string log = Path.Combine(Project.DebugOutputPath, "EditorException.log");
+            Assert.True(File.Exists(log));
+            Assert.Contains("manifest.xnb", File.ReadAllText(log));
         }
     }
 }
