@@ -150,7 +150,12 @@ namespace TactileCoreEditor.Tests
             var list = Find<ListBox>(editor, "ChapterListBox");
             Assert.Equal(new object[] { "Ch1", "Ch2" }, list.Items.Cast<object>());
             list.SelectedIndex = 1;
-            Assert.Equal("Ch1", Find<TextBox>(editor, "Prior_ChaptersTextBox").Text);
+            var prior = Find<TextBox>(editor, "Prior_ChaptersTextBox");
+            Assert.Equal("Ch1", prior.Text);
+            // Leaving the box with its text unchanged is no change, so closing won't ask to save.
+            prior.DataBindings[0].WriteValue();
+            var changed = editor.GetType().BaseType.BaseType.GetField("changed", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.False((bool)changed.GetValue(editor));
             Save(editor);
             Assert.Equal(2, Read<List<Data_Chapter>>("Chapter_Data.xml").Count);
         }

@@ -137,10 +137,13 @@ namespace TactileCoreEditor.Editors
                 };
                 binding.Parse += (sender, e) =>
                 {
-                    e.Value = (e.Value as string ?? "").Split(',')
+                    var list = (e.Value as string ?? "").Split(',')
                         .Select(x => x.Trim())
                         .Where(x => x.Length > 0)
                         .ToList();
+                    // An unchanged text gives back the same list, so leaving the box isn't a change.
+                    var current = property.GetValue(binder) as List<string>;
+                    e.Value = current != null && current.SequenceEqual(list) ? current : list;
                 };
             }
             if (read_only)
