@@ -9,15 +9,17 @@ export MONO_IOMAP=all
 log=$(mktemp)
 passed=0; failed=0; result=0
 
-# One xunit.console process; a mono abort without a result is run once more.
+# One xunit.console process. Mono's crash reporter can hang after a native abort, so each process
+# is killed after 10 minutes; a process that ends without a result is run again, twice at most.
 run() {
-  local status=0
-  xvfb-run -a mono "$runner" tests/bin/Debug/net48/TactileCoreEditor.Tests.dll -parallel none -noshadow "$@" | tee "$log" || status=$?
-  if [ $status -ne 0 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
-    echo "mono aborted without a result; running these tests again"
+  local status attempt
+  for attempt in 1 2 3; do
     status=0
-    xvfb-run -a mono "$runner" tests/bin/Debug/net48/TactileCoreEditor.Tests.dll -parallel none -noshadow "$@" | tee "$log" || status=$?
-  fi
+    xvfb-run -a timeout -k 10 600 mono "$runner" tests/bin/Debug/net48/TactileCoreEditor.Tests.dll -parallel none -noshadow "$@" > "$log" 2>&1 || status=$?
+    cat "$log"
+    if [ $status -eq 0 ] || grep -q "TEST EXECUTION SUMMARY" "$log"; then break; fi
+    echo "mono aborted without a result (attempt $attempt)"
+  done
   local counts
   counts=$(awk '/Total: /{gsub(",","");for(i=1;i<=NF;i++){if($i=="Total:")t=$(i+1);if($i=="Failed:")f=$(i+1);if($i=="Errors:")e=$(i+1)}} END{if(t!="")print t-f-e, f+e}' "$log")
   if [ -z "$counts" ]; then result=1; return; fi
