@@ -9,13 +9,6 @@ namespace TactileConfig
     {
         public static ActorConfig Actor = new ActorConfig();
         public static BattleSceneConfig BattleScene = new BattleSceneConfig();
-
-        /// <summary>Replaces the sections with those of loaded config data.</summary>
-        public static void Load(ConfigData data)
-        {
-            Actor = data.Actor;
-            BattleScene = data.BattleScene;
-        }
     }
 }
 

@@ -43,7 +43,7 @@ namespace TactileCoreEditor.Tests
 
     public class IntermediateSerializerTests
     {
-        static string Write<T>(T value)
+        internal static string Write<T>(T value)
         {
             var text = new StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
@@ -51,7 +51,7 @@ namespace TactileCoreEditor.Tests
             return text.ToString();
         }
 
-        static T Read<T>(string xml)
+        internal static T Read<T>(string xml)
         {
             using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
                 return IntermediateSerializer.Deserialize<T>(reader, null);

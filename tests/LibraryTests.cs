@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Xml;
-using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using System.Linq;
 using Microsoft.Xna.Framework;
 using TactileLibrary;
@@ -34,12 +32,8 @@ namespace TactileCoreEditor.Tests
             var animation = new Battle_Animation_Data { id = 7, name = "Knight-Sword-Attack", loop = true };
             animation.Frames.Add(frame);
             animation.Tween_Data.Add(new Battle_Animation_Tween_Data { layer = 0, function = Frame_Tween_Functions.Sine_Out, end_frame = 1, magnitude = 0.5f });
-            var text = new StringWriter();
-            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true }))
-                IntermediateSerializer.Serialize(writer, new Dictionary<int, Battle_Animation_Data> { [7] = animation }, null);
-            Dictionary<int, Battle_Animation_Data> copy;
-            using (var reader = XmlReader.Create(new StringReader(text.ToString())))
-                copy = IntermediateSerializer.Deserialize<Dictionary<int, Battle_Animation_Data>>(reader, null);
+            var copy = IntermediateSerializerTests.Read<Dictionary<int, Battle_Animation_Data>>(
+                IntermediateSerializerTests.Write(new Dictionary<int, Battle_Animation_Data> { [7] = animation }));
             var read = copy[7];
             Assert.Equal("Knight-Sword-Attack", read.name);
             Assert.True(read.loop);

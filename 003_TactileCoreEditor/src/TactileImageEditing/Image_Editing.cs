@@ -92,9 +92,6 @@ namespace TactileImageEditing
                 pal.Entries[i] = i < colors.Length ? colors[i] : Color.FromArgb(0, 0, 0, 0);
             result.Palette = pal;
 
-            if (bmp.Width == 0 || bmp.Height == 0)
-                return result;
-
             Rectangle rect = new Rectangle(Point.Empty, bmp.Size);
             int[] pixels = read_region(bmp, rect);
             var indices = new Dictionary<int, byte>();
@@ -293,30 +290,14 @@ namespace TactileImageEditing
                 for (int column = 0; column < columns; column++)
                 {
                     Rectangle cell = new Rectangle(column * cellWidth, row * cellHeight, cellWidth, cellHeight);
-                    int[] pixels = read_region(bmp, cell);
+                    bool[] visible = read_region(bmp, cell).Select(argb => alpha(argb) > alphaThreshold &&
+                        !(transparent.HasValue && argb == transparent.Value.ToArgb())).ToArray();
 
-                    int left = cellWidth, top = cellHeight, right = 0, bottom = 0;
-                    for (int y = 0; y < cellHeight; y++)
-                    {
-                        for (int x = 0; x < cellWidth; x++)
-                        {
-                            int argb = pixels[y * cellWidth + x];
-                            if (alpha(argb) <= alphaThreshold)
-                                continue;
-                            if (transparent.HasValue && argb == transparent.Value.ToArgb())
-                                continue;
-
-                            left = Math.Min(left, x);
-                            top = Math.Min(top, y);
-                            right = Math.Max(right, x + 1);
-                            bottom = Math.Max(bottom, y + 1);
-                        }
-                    }
-
-                    if (right > left && bottom > top)
-                        result.Add(new Rectangle(left, top, right - left, bottom - top));
-                    else
+                    ImageSilhouette bounds = new ImageSilhouette(visible, cellWidth, cellHeight);
+                    if (bounds.AllPixelsTransparent)
                         result.Add(Rectangle.Empty);
+                    else
+                        result.Add(new Rectangle(bounds.Left, bounds.Top, bounds.Width, bounds.Height));
                 }
             }
             return result;
