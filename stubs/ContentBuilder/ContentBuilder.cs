@@ -59,7 +59,7 @@ namespace XNAContentCompiler
 
         public void Add(string filename, string name, string importer, string processor)
         {
-            Items.Add(new BuildItem { Filename = filename, AssetName = name, Importer = importer, Processor = processor });
+            Items.Add(new BuildItem { Filename = filename, AssetName = name, Processor = processor });
         }
 
         public void Clear()
@@ -203,31 +203,31 @@ namespace XNAContentCompiler
         }
 
         /// <summary>
-        /// A map file is its tileset id, a "width height" line, then one line of height values
-        /// for each of width columns.
+        /// A map file is its tileset id, a "rows columns" line, then one line of columns values
+        /// for each row, as EventMapLocControl reads it.
         /// </summary>
         private byte[] build_map(string filename)
         {
             string[] lines = File.ReadAllLines(filename);
             int tileset = int.Parse(lines[0]);
             string[] size = lines[1].Split(' ');
-            int width = int.Parse(size[0]);
-            int height = int.Parse(size[1]);
-            int[] values = new int[width * height];
-            for (int x = 0; x < width; x++)
+            int rows = int.Parse(size[0]);
+            int columns = int.Parse(size[1]);
+            int[] values = new int[rows * columns];
+            for (int y = 0; y < rows; y++)
             {
-                string[] row = lines[2 + x].Split(' ');
-                for (int y = 0; y < height; y++)
+                string[] row = lines[2 + y].Split(' ');
+                for (int x = 0; x < columns; x++)
                 {
-                    values[x * height + y] = int.Parse(row[y]);
+                    values[y * columns + x] = int.Parse(row[x]);
                 }
             }
 
             return write_xnb(new[] { MAP_READER }, writer =>
             {
                 writer.Write(tileset);
-                writer.Write(width);
-                writer.Write(height);
+                writer.Write(rows);
+                writer.Write(columns);
                 foreach (int value in values)
                 {
                     writer.Write(value);
@@ -301,7 +301,6 @@ namespace XNAContentCompiler
         {
             public string Filename;
             public string AssetName;
-            public string Importer;
             public string Processor;
         }
     }
