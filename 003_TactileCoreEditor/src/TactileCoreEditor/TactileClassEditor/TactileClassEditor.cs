@@ -743,7 +743,8 @@ namespace TactileCoreEditor.TactileClassEditor {
             private void load_map_sprites() {
                 lock (TactileCoreEditorForm.IoLock) {
                     MapSprites = new Dictionary<string, Bitmap>();
-                    var directory = Data_Directory + @"\Graphics\Characters";
+                    // Path.Combine: Image.FromFile's native loader doesn't map backslashes.
+                    var directory = Path.Combine(Data_Directory, "Graphics", "Characters");
                     if (Directory.Exists(directory)) {
                         foreach (string filename in Directory.GetFiles(directory, "Map*.png")) {
                             // Copied so the file is not held open, which would block renaming it.
