@@ -106,17 +106,8 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
         {
             lock (TactileCoreEditorForm.IoLock)
             {
-                CellData = new Dictionary<string, Battler_Sprite_Cell_Data>();
-                if (File.Exists(CellDataFilename))
-                    using (XmlReader reader = XmlReader.Create(CellDataFilename))
-                        CellData = new Dictionary<string, Battler_Sprite_Cell_Data>(
-                            IntermediateSerializer.Deserialize<Dictionary<string, Battler_Sprite_Cell_Data>>(reader, null));
-
-                Palettes = new Dictionary<string, SpritePalette>();
-                if (File.Exists(PaletteDataFilename))
-                    using (XmlReader reader = XmlReader.Create(PaletteDataFilename))
-                        Palettes = new Dictionary<string, SpritePalette>(
-                            IntermediateSerializer.Deserialize<Dictionary<string, SpritePalette>>(reader, null));
+                CellData = read_xml<Dictionary<string, Battler_Sprite_Cell_Data>>(CellDataFilename);
+                Palettes = read_xml<Dictionary<string, SpritePalette>>(PaletteDataFilename);
             }
         }
 
@@ -139,7 +130,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             }
         }
 
-        private static void write_xml<T>(string filename, T value)
+        internal static void write_xml<T>(string filename, T value)
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
@@ -149,7 +140,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             }
         }
 
-        private static T read_xml<T>(string filename) where T : new()
+        internal static T read_xml<T>(string filename) where T : new()
         {
             if (!File.Exists(filename))
                 return new T();
@@ -159,15 +150,8 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
 
         private List<WeaponType> load_weapon_types()
         {
-            var weaponTypes = new List<WeaponType>();
             lock (TactileCoreEditorForm.IoLock)
-            {
-                var filename = Path.Combine(Data_Directory, "Weapon_Types.xml");
-                if (File.Exists(filename))
-                    using (XmlReader reader = XmlReader.Create(filename))
-                        weaponTypes = IntermediateSerializer.Deserialize<List<WeaponType>>(reader, null);
-            }
-            return weaponTypes;
+                return read_xml<List<WeaponType>>(Path.Combine(Data_Directory, "Weapon_Types.xml"));
         }
 
         public DialogResult save_check(string msg)
@@ -280,25 +264,6 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             return CELL_SIZE;
         }
 
-        /// <summary>
-        /// Loads an image without keeping its file open; null when it can't be read.
-        /// </summary>
-        private static Bitmap load_bitmap(string filename)
-        {
-            if (!File.Exists(filename))
-                return null;
-            try
-            {
-                using (var stream = new MemoryStream(File.ReadAllBytes(filename)))
-                using (var image = Image.FromStream(stream))
-                    return new Bitmap(image);
-            }
-            catch (ArgumentException)
-            {
-                return null;
-            }
-        }
-
         private void dispose_sheet()
         {
             if (Sheet != null)
@@ -313,7 +278,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
             dispose_sheet();
             string sheet = selected_sheet;
             if (sheet != null)
-                Sheet = load_bitmap(Path.Combine(SourceDirectory, sheet));
+                Sheet = TactileAnimator.AnimationRenderer.load_bitmap(Path.Combine(SourceDirectory, sheet));
             SheetPictureBox.Size = Sheet != null ? Sheet.Size : new Size(1, 1);
 
             updating = true;
@@ -365,7 +330,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
         {
             lock (TactileCoreEditorForm.IoLock)
             {
-                var processorPalettes = new Dictionary<string, XnaColor[]>(read_xml<Dictionary<string, XnaColor[]>>(ProcessorPalettesFilename));
+                var processorPalettes = read_xml<Dictionary<string, XnaColor[]>>(ProcessorPalettesFilename);
                 foreach (string sheet in Sheets)
                     process_sheet(sheet, processorPalettes);
                 Directory.CreateDirectory(Path.GetDirectoryName(ProcessorPalettesFilename));
@@ -376,7 +341,7 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
 
         private void process_sheet(string sheet, Dictionary<string, XnaColor[]> processorPalettes)
         {
-            using (Bitmap bmp = load_bitmap(Path.Combine(SourceDirectory, sheet)))
+            using (Bitmap bmp = TactileAnimator.AnimationRenderer.load_bitmap(Path.Combine(SourceDirectory, sheet)))
             {
                 if (bmp == null)
                     return;
@@ -505,8 +470,8 @@ namespace TactileCoreEditor.TactileBattleSpriteEditor
         {
             string dataFilename = Path.Combine(Data_Directory, "Data", "Animation_Data.xml");
             string groupFilename = Path.Combine(Data_Directory, "Data", "Animation_Group_Data.xml");
-            var data = new Dictionary<int, Battle_Animation_Data>(read_xml<Dictionary<int, Battle_Animation_Data>>(dataFilename));
-            var groups = new Dictionary<string, int>(read_xml<Dictionary<string, int>>(groupFilename));
+            var data = read_xml<Dictionary<int, Battle_Animation_Data>>(dataFilename);
+            var groups = read_xml<Dictionary<string, int>>(groupFilename);
 
             // A group owns the ids after its offset up to the next group's offset.
             int offset = Math.Max(data.Keys.DefaultIfEmpty(0).Max(), groups.Values.DefaultIfEmpty(0).Max());

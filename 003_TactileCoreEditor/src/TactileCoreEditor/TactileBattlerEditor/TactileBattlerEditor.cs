@@ -50,22 +50,12 @@ namespace TactileCoreEditor.TactileBattlerEditor
             Binder.ValueChanged += (sender, e) => changed = true;
             DefaultPreviewComboBox.SelectedIndex = 0;
 
-            Animation_Data = read<Dictionary<int, Battle_Animation_Data>>(Path.Combine(Data_Directory, "Data", "Animation_Data.xml")) ?? Animation_Data;
-            Cell_Data = read<Dictionary<string, Battler_Sprite_Cell_Data>>(Path.Combine(Data_Directory, "src", "BattleSprite_Data.xml")) ?? Cell_Data;
-            var classes = read<Dictionary<int, Data_Class>>(Path.Combine(Data_Directory, "Data", "Class_Data.xml"));
-            if (classes != null)
-                Class_Names.AddRange(classes.Values.Select(x => x.Name));
+            Animation_Data = TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<int, Battle_Animation_Data>>(Path.Combine(Data_Directory, "Data", "Animation_Data.xml"));
+            Cell_Data = TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<string, Battler_Sprite_Cell_Data>>(Path.Combine(Data_Directory, "src", "BattleSprite_Data.xml"));
+            Class_Names.AddRange(TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<int, Data_Class>>(Path.Combine(Data_Directory, "Data", "Class_Data.xml")).Values.Select(x => x.Name));
             foreach (var animation in Animation_Data.Where(x => !string.IsNullOrEmpty(x.Value.name)).OrderBy(x => x.Key))
                 AnimationNameListBox.Items.Add(string.Format("{0}: {1}", animation.Key, animation.Value.name));
             load_data();
-        }
-
-        private static T read<T>(string filename) where T : class
-        {
-            if (!File.Exists(filename))
-                return null;
-            using (XmlReader reader = XmlReader.Create(filename))
-                return IntermediateSerializer.Deserialize<T>(reader, null);
         }
 
         /// <summary>
@@ -73,7 +63,7 @@ namespace TactileCoreEditor.TactileBattlerEditor
         /// </summary>
         private void load_data()
         {
-            Sets = read<Dictionary<string, Battle_Animation_Association_Set>>(animation_battler_filename) ?? new Dictionary<string, Battle_Animation_Association_Set>();
+            Sets = TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<string, Battle_Animation_Association_Set>>(animation_battler_filename);
             string selected = ClassName;
             updating = true;
             DataListBox.Items.Clear();
@@ -85,17 +75,11 @@ namespace TactileCoreEditor.TactileBattlerEditor
             changed = false;
         }
 
-        private bool save_data()
+        private void save_data()
         {
             lock (TactileCoreEditorForm.IoLock)
-            {
-                XmlWriterSettings settings = new XmlWriterSettings();
-                settings.Indent = true;
-                using (XmlWriter writer = XmlWriter.Create(animation_battler_filename, settings))
-                    IntermediateSerializer.Serialize(writer, Sets, null);
-            }
+                TactileBattleSpriteEditor.TactileBattleSpriteEditor.write_xml(animation_battler_filename, Sets);
             changed = false;
-            return true;
         }
 
         #region Sets
@@ -680,7 +664,7 @@ namespace TactileCoreEditor.TactileBattlerEditor
         /// </summary>
         private void LoadConfigDataButton_Click(object sender, EventArgs e)
         {
-            var saved = read<Dictionary<string, Battle_Animation_Association_Set>>(animation_battler_filename) ?? new Dictionary<string, Battle_Animation_Association_Set>();
+            var saved = TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<string, Battle_Animation_Association_Set>>(animation_battler_filename);
             foreach (string key in class_set_keys)
                 Sets.Remove(key);
             foreach (var pair in saved.Where(x => x.Key.StartsWith(set_prefix)))
@@ -706,8 +690,8 @@ namespace TactileCoreEditor.TactileBattlerEditor
             {
                 var result = MessageBox.Show(string.Format("Do you want to save battler animation data before {0}?", msg), "Save",
                     MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
-                if (result == DialogResult.Yes && !save_data())
-                    return DialogResult.Cancel;
+                if (result == DialogResult.Yes)
+                    save_data();
                 return result;
             }
             return DialogResult.Yes;
