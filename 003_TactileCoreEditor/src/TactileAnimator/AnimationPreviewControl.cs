@@ -17,8 +17,6 @@ namespace TactileAnimator
     /// </summary>
     public class AnimationPreviewControl : UserControl
     {
-        const int HIT_PAUSE_TIME = 30;
-
         internal bool RangedAnim { get; set; }
         internal bool AnimIsSpell { get; set; }
         internal bool HighQuality { get; set; }
@@ -228,7 +226,7 @@ namespace TactileAnimator
                 Animation_Frame++;
                 return true;
             }
-            if (animation.frame_count > 0 && Hit_Animation == Animation_Index && Hit_Time < HIT_PAUSE_TIME)
+            if (animation.frame_count > 0 && Hit_Animation == Animation_Index && Hit_Time < TactileAnimatorForm.HIT_PAUSE_TIME)
             {
                 if (animation.loop)
                     Animation_Frame = 0;

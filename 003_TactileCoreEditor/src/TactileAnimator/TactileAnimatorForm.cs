@@ -44,7 +44,7 @@ namespace TactileAnimator
     private int animation_index { get { return Animations.Count == 0 ? Index : Animations[Animation_Index]; } }
     private int Animation_Frame = -1, Animation_Timer = 0, Hit_Animation = -1, Hit_Time = 0;
     /// <summary>Ticks the hit animation is held (or looped) before the next animation plays.</summary>
-    const int HIT_PAUSE_TIME = 30;
+    internal const int HIT_PAUSE_TIME = 30;
 
     private bool Playing = true, Loading, Changing_Group, Immediate_Refresh, High_Quality, Sound_On = true, Group_Text_Selection_Blocked, changed;
     private bool Ranged, Spell, Avoid, Show_Hud, Repeat;
@@ -115,10 +115,8 @@ namespace TactileAnimator
     private static Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data> load_cell_data(string filename)
     {
       var result = new Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>();
-      if (File.Exists(filename))
-        using (XmlReader reader = XmlReader.Create(filename))
-          foreach (var pair in IntermediateSerializer.Deserialize<Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>>(reader, null))
-            result[pair.Key.Replace('\\', '/').Replace('/', Path.DirectorySeparatorChar)] = pair.Value;
+      foreach (var pair in TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<string, TactileCoreEditor.TactileBattleSpriteEditor.Battler_Sprite_Cell_Data>>(filename))
+        result[pair.Key.Replace('\\', '/').Replace('/', Path.DirectorySeparatorChar)] = pair.Value;
       return result;
     }
 
@@ -128,14 +126,8 @@ namespace TactileAnimator
     /// </summary>
     private void load_animations(string animation_filename, string group_filename)
     {
-      Dictionary<int, Battle_Animation_Data> animations = new Dictionary<int, Battle_Animation_Data>();
-      Dictionary<string, int> groups = new Dictionary<string, int>();
-      if (File.Exists(animation_filename))
-        using (XmlReader reader = XmlReader.Create(animation_filename))
-          animations = IntermediateSerializer.Deserialize<Dictionary<int, Battle_Animation_Data>>(reader, null);
-      if (File.Exists(group_filename))
-        using (XmlReader reader = XmlReader.Create(group_filename))
-          groups = IntermediateSerializer.Deserialize<Dictionary<string, int>>(reader, null);
+      Dictionary<int, Battle_Animation_Data> animations = TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<int, Battle_Animation_Data>>(animation_filename);
+      Dictionary<string, int> groups = TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor.read_xml<Dictionary<string, int>>(group_filename);
 
       Animation_Groups.Clear();
       Animation_Data.Clear();
