@@ -280,7 +280,7 @@ namespace TactileAnimator
                 {
                     using (Graphics g = Graphics.FromImage(canvas))
                         AnimationRenderer.draw_scene(g, animation, frame, Math.Max(0, Animation_Timer), Cell_Size, Sheet,
-                            RangedAnim, AnimIsSpell, false, ShowHud, Background, RangedAnim ? Platform_Ranged : Platform_Melee, Target, Hud);
+                            RangedAnim, AnimIsSpell, ShowHud, Background, RangedAnim ? Platform_Ranged : Platform_Melee, Target, Hud);
                     e.Graphics.DrawImage(canvas, AnimationRenderer.canvas_rect(ClientSize));
                 }
             }

@@ -82,7 +82,7 @@ namespace TactileAnimator
         /// upper layers, the frame's flash and the hud.
         /// </summary>
         internal static void draw_scene(Graphics g, Battle_Animation_Data animation, int frame, int tick, Size cellSize, Bitmap sheet,
-            bool ranged, bool spell, bool avoid, bool showHud, Bitmap background, Bitmap platform, Bitmap target, Bitmap hud)
+            bool ranged, bool spell, bool showHud, Bitmap background, Bitmap platform, Bitmap target, Bitmap hud)
         {
             Size canvas = TactileAnimatorForm.CANVAS_SIZE;
             g.DrawImage(background, new Rectangle(Point.Empty, canvas));

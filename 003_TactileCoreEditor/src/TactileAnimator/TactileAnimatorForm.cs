@@ -314,7 +314,7 @@ namespace TactileAnimator
       {
         g.Clear(Color.Transparent);
         if (scene)
-          AnimationRenderer.draw_scene(g, animation_data[animation], frame, tick, cell_size, sheet, Ranged, Spell, Avoid, Show_Hud,
+          AnimationRenderer.draw_scene(g, animation_data[animation], frame, tick, cell_size, sheet, Ranged, Spell, Show_Hud,
             Background, Ranged ? Platform_Ranged : Platform_Melee, Avoid ? AttackingTarget : Target, Hud);
         else
           AnimationRenderer.draw_animation(g, animation_data[animation], frame, tick, cell_size, sheet, AnimationRenderer.battler_origin(Ranged, Spell));

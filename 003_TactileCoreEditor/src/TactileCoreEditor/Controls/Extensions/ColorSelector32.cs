@@ -47,7 +47,7 @@ namespace TactileCoreEditor.Controls.Extensions
         public Microsoft.Xna.Framework.Color XnaColor
         {
             get { return new Microsoft.Xna.Framework.Color(ActiveColor.R, ActiveColor.G, ActiveColor.B, ActiveColor.A); }
-            set { active_color = Color.FromArgb(value.A, value.R, value.G, value.B); }
+            set { active_color = TactileImageEditing.Image_Editing.FromXnaColor(value); }
         }
 
         [DefaultValue(0)]
