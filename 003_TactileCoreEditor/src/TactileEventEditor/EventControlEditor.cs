@@ -9,10 +9,6 @@ namespace TactileEventEditor
     /// </summary>
     internal class EventControlEditor : Form
     {
-        public EventControlEditor()
-        {
-        }
-
         internal EventControlTranslator Translator { get; set; }
 
         /// <summary>

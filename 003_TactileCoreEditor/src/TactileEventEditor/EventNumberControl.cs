@@ -69,7 +69,7 @@ namespace TactileEventEditor
             get { return (int)NumberSpinner.Value; }
             set
             {
-                NumberSpinner.Value = Math.Min(Math.Max(value, NumberSpinner.Minimum), NumberSpinner.Maximum);
+                TactileCoreEditor.Program.SetSpinnerValueClamp(NumberSpinner, value);
                 EventNumberComboBox.SelectedIndex = 7;
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -425,13 +424,7 @@ namespace TactileTextEditor
 
             TextPreviewer previewer = Options.WorldMapPreview ?
                 new WorldMapTextPreviewer(GraphicsDirectory) : new TextTargetPreviewer(GraphicsDirectory);
-            Text_Preview_Data scene = scenes.Last();
-            var bitmap = new Bitmap(
-                previewer.bitmap_width(scene.Speaker, scene.Window_Width),
-                previewer.visible_lines * previewer.FontHeight + 16);
-            using (Graphics g = Graphics.FromImage(bitmap))
-                previewer.draw_preview_scene(g, scene, Point.Empty);
-            PreviewPictureBox.Image = bitmap;
+            PreviewPictureBox.Image = Text_Preview_Form.scene_bitmap(previewer, scenes.Last());
         }
         #endregion
 

@@ -44,16 +44,24 @@ namespace TactileTextEditor
             if (SceneIndex < 0)
                 return;
 
-            Text_Preview_Data scene = Scenes[SceneIndex];
-            var bitmap = new Bitmap(
-                Previewer.bitmap_width(scene.Speaker, scene.Window_Width),
-                Previewer.visible_lines * Previewer.FontHeight + 16);
-            using (Graphics g = Graphics.FromImage(bitmap))
-                Previewer.draw_preview_scene(g, scene, Point.Empty);
+            Bitmap bitmap = scene_bitmap(Previewer, Scenes[SceneIndex]);
 
             if (PreviewPictureBox.Image != null)
                 PreviewPictureBox.Image.Dispose();
             PreviewPictureBox.Image = bitmap;
+        }
+
+        /// <summary>
+        /// One message box drawn by previewer, sized to hold its visible lines.
+        /// </summary>
+        internal static Bitmap scene_bitmap(TextPreviewer previewer, Text_Preview_Data scene)
+        {
+            var bitmap = new Bitmap(
+                previewer.bitmap_width(scene.Speaker, scene.Window_Width),
+                previewer.visible_lines * previewer.FontHeight + 16);
+            using (Graphics g = Graphics.FromImage(bitmap))
+                previewer.draw_preview_scene(g, scene, Point.Empty);
+            return bitmap;
         }
 
         private void PreviousButton_Click(object sender, EventArgs e)

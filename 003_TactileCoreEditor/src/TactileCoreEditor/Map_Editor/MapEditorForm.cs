@@ -27,7 +27,6 @@ namespace TactileCoreEditor.Map_Editor
         Data_Tileset Tileset;
         Bitmap TilesetImage;
         Dictionary<int, Data_Terrain> TerrainData;
-        string EditorContentDirectory;
         int SelectedTile;
 
         public MapEditorForm(string mapFilePath, Data_Map map, Data_Tileset tileset, Bitmap tilesetImage,
@@ -41,7 +40,6 @@ namespace TactileCoreEditor.Map_Editor
             Tileset = tileset;
             TilesetImage = tilesetImage;
             TerrainData = terrainData;
-            EditorContentDirectory = editorContentDirectory;
 
             TilesetPictureBox.Size = TilesetImage.Size;
             MapPictureBox.Size = new Size(Map.Columns * TILE_SIZE, Map.Rows * TILE_SIZE);
@@ -194,7 +192,7 @@ namespace TactileCoreEditor.Map_Editor
 
         private void MapEditorForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Changed && save_check(true) == DialogResult.Cancel)
+            if (save_check(true) == DialogResult.Cancel)
                 e.Cancel = true;
         }
 
