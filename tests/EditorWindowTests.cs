@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -31,7 +32,7 @@ namespace TactileCoreEditor.Tests
             CopyFolder(Path.Combine(ProgramOutput(), "srcproject", "TactileGame"), root);
             Project = new ProjectString(Path.Combine(root, "TactileGame.sln"), Path.Combine(root, "TactileGame", "TactileGame"),
                 Path.Combine(root, "TactileGame", "TactileGameContent"), "TactileGame");
-            Unzip(Directory.GetFiles(Path.Combine(ProgramOutput(), "srccontent"), "*.zip").Single(), Content);
+            ZipFile.ExtractToDirectory(Directory.GetFiles(Path.Combine(ProgramOutput(), "srccontent"), "*.zip").Single(), Content);
         }
 
         public void Dispose()
@@ -42,7 +43,7 @@ namespace TactileCoreEditor.Tests
         }
 
         // The program's output folder, where its build puts the template and the sample content.
-        static string ProgramOutput()
+        internal static string ProgramOutput()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
@@ -50,12 +51,6 @@ namespace TactileCoreEditor.Tests
             return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
                 .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
                 .OrderByDescending(Directory.GetLastWriteTime).First();
-        }
-
-        static void Unzip(string zip, string directory)
-        {
-            Type.GetType("System.IO.Compression.ZipFile, System.IO.Compression.FileSystem, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", true)
-                .GetMethod("ExtractToDirectory", new[] { typeof(string), typeof(string) }).Invoke(null, new object[] { zip, directory });
         }
 
         static void CopyFolder(string source, string dest)
@@ -351,7 +346,7 @@ namespace TactileCoreEditor.Tests
         public void StartGame_RunsTheGameInItsOutputFolder()
         {
             string root = Path.GetDirectoryName(Project.SlnFilename);
-            Unzip(Path.Combine(ProgramOutput(), "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
+            ZipFile.ExtractToDirectory(Path.Combine(ProgramOutput(), "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
             using (var build = Process.Start(new ProcessStartInfo("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false")
                 { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true }))
             {

@@ -199,16 +199,6 @@ namespace TactileCoreEditor.Tests
             Assert.False(VersionChecker.IsEditorVersionOutdated);
         }
 
-        static string ProgramOutput()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
-                dir = dir.Parent;
-            return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
-                .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
-                .OrderByDescending(Directory.GetLastWriteTime).First();
-        }
-
         static string Git(string directory, string args)
         {
             var info = new ProcessStartInfo("git", args) { WorkingDirectory = directory, UseShellExecute = false, RedirectStandardOutput = true };
@@ -219,7 +209,7 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void NewProjectBuildsAndOpensTheEditorInTheProjectDomain()
         {
-            string output = ProgramOutput();
+            string output = EditorWindowTests.ProgramOutput();
             string zip = Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single();
             string workingDirectory = Environment.CurrentDirectory;
             // New Project reads srcproject/ from the working directory.
@@ -275,7 +265,7 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void NewProjectFromAContentZipWithoutItsProjectFailsAndAsksAgain()
         {
-            string output = ProgramOutput();
+            string output = EditorWindowTests.ProgramOutput();
             string zip = Path.Combine(Temp, "NoProject.zip");
             using (var archive = new Ionic.Zip.ZipFile())
             {

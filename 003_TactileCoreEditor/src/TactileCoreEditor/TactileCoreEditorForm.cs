@@ -156,6 +156,20 @@ namespace TactileCoreEditor
 			return true;
 		}
 
+		/// <summary>
+		/// Returns null when the editor does not implement IClassNameEditor.
+		/// </summary>
+		internal static string GetEditorClassName(ITactileEditor editor)
+		{
+			string class_name = null;
+			if (editor is IClassNameEditor)
+			{
+				class_name = (editor as IClassNameEditor).ClassName;
+			}
+
+			return class_name;
+		}
+
 		private bool is_compile_possible()
 		{
 			// Both the text source file and the compiled text folder must exist.

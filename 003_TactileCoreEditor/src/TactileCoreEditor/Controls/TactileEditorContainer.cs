@@ -195,22 +195,8 @@ namespace TactileCoreEditor.Controls
 
             foreach (HostedEditor hosted in Editors)
                 if (hosted.Page == page)
-                    return GetEditorClassName(hosted.Editor as ITactileEditor);
+                    return TactileCoreEditorForm.GetEditorClassName(hosted.Editor as ITactileEditor);
             return null;
-        }
-
-        /// <summary>
-        /// Returns null when the editor does not implement IClassNameEditor.
-        /// </summary>
-        private static string GetEditorClassName(ITactileEditor editor)
-        {
-            string class_name = null;
-            if (editor is IClassNameEditor)
-            {
-                class_name = (editor as IClassNameEditor).ClassName;
-            }
-
-            return class_name;
         }
     }
 }
