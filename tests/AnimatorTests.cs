@@ -14,6 +14,7 @@ using TactileLibrary;
 using Xunit;
 using Color = System.Drawing.Color;
 using Rectangle = System.Drawing.Rectangle;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -87,11 +88,6 @@ namespace TactileCoreEditor.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
         }
 
         static object Call(object o, string name, params object[] args)
@@ -330,23 +326,7 @@ namespace TactileCoreEditor.Tests
         // Runs action; every new modal dialog is recorded by caption and closed with result.
         static List<string> WithDialogs(Action action, DialogResult result)
         {
-            var captions = new List<string>();
-            var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(f);
-                        captions.Add(f.Text);
-                        f.DialogResult = result;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return captions;
+            return TestSupport.WithDialogs(action, f => f.DialogResult = result);
         }
 
         [Fact]

@@ -14,6 +14,7 @@ using TactileLibrary.Palette;
 using Xunit;
 using XnaColor = Microsoft.Xna.Framework.Color;
 using SpriteEditor = TactileCoreEditor.TactileBattleSpriteEditor.TactileBattleSpriteEditor;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -75,30 +76,6 @@ namespace TactileCoreEditor.Tests
             host.Show();
             Application.DoEvents();
             return editor;
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        // Runs action, answering every modal dialog it opens.
-        static void WithDialogs(Action action, Action<Form> answer)
-        {
-            var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(f);
-                        answer(f);
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
 
         // The compile check of the main window: every source sheet has a processed copy at least as new.

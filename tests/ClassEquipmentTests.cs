@@ -114,6 +114,18 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void MapSpriteOfTheClassFallsBackToTheFemaleOne()
+        {
+            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Knight" } } });
+            Directory.CreateDirectory(Path.Combine(Dir, "Graphics", "Characters"));
+            using (var sprite = new System.Drawing.Bitmap(32, 16))
+                sprite.Save(Path.Combine(Dir, "Graphics", "Characters", "MapKnightF.png"), System.Drawing.Imaging.ImageFormat.Png);
+            var editor = Editor("TactileCoreEditor.TactileClassEditor.TactileClassEditor");
+
+            Assert.Equal(new System.Drawing.Size(32, 16), Get<PictureBox>(editor, "MapSpritePictureBox").Image.Size);
+        }
+
+        [Fact]
         public void ClassesLoadInKeyOrderWithLegalSkillLevelsAndSaveWithUniqueIds()
         {
             var knight = new Data_Class { Id = 5, Name = "Knight", Tier = 1 };

@@ -11,6 +11,7 @@ using TactileCoreEditor.Editors;
 using TactileLibrary;
 using TactileLibrary.Config;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -54,11 +55,6 @@ namespace TactileCoreEditor.Tests
         private static void Close(UserControl editor)
         {
             editor.FindForm().Dispose();
-        }
-
-        private static T Find<T>(Control editor, string name) where T : Control
-        {
-            return (T)editor.Controls.Find(name, true).Single();
         }
 
         private string Path_(string file) { return Path.Combine(Content, "Data", file); }

@@ -12,6 +12,7 @@ using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileCoreEditor.Controls;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -40,26 +41,6 @@ namespace TactileCoreEditor.Tests
             if (Window != null)
                 Window.Dispose();
             Directory.Delete(Temp, true);
-        }
-
-        // The program's output folder, where its build puts the template and the sample content.
-        internal static string ProgramOutput()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
-                dir = dir.Parent;
-            return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
-                .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
-                .OrderByDescending(Directory.GetLastWriteTime).First();
-        }
-
-        static void CopyFolder(string source, string dest)
-        {
-            Directory.CreateDirectory(dest);
-            foreach (string file in Directory.GetFiles(source))
-                File.Copy(file, Path.Combine(dest, Path.GetFileName(file)));
-            foreach (string folder in Directory.GetDirectories(source))
-                CopyFolder(folder, Path.Combine(dest, Path.GetFileName(folder)));
         }
 
         TactileCoreEditorForm Open()

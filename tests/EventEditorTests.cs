@@ -8,6 +8,7 @@ using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileEventEditor;
 using TactileLibrary;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -53,11 +54,6 @@ namespace TactileCoreEditor.Tests
             var chapter = new Dictionary<string, Map_Event_Data> { { "Ch1", mapEvents } };
             using (XmlWriter writer = XmlWriter.Create(Path.Combine(SrcDir, "Ch1.xml")))
                 IntermediateSerializer.Serialize(writer, chapter, null);
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
         }
 
         static string[] Lines(Control root, string listBox)
@@ -182,12 +178,6 @@ namespace TactileCoreEditor.Tests
             Find<Button>(find, "FindButton").PerformClick();
             Assert.Equal(new[] { "Ch1-E; 1 results" }, Lines(find, "ResultsListBox"));
             Assert.Equal(0, Find<ListBox>(editor, "ControlListBox").SelectedIndex);
-        }
-
-        static ToolStripItem MenuItem(Form form, string name)
-        {
-            return form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(x => x.DropDownItems.OfType<ToolStripItem>())
-                .Single(x => x.Name == name);
         }
 
         [Fact]

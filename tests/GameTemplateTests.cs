@@ -1,12 +1,14 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
 using XNAContentCompiler;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -20,17 +22,7 @@ namespace TactileCoreEditor.Tests
             try { Directory.Delete(Temp, true); } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { }
         }
 
-        static string ProgramOutput()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
-                dir = dir.Parent;
-            return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
-                .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
-                .OrderByDescending(Directory.GetLastWriteTime).First();
-        }
-
-        static (int Code, string Output) Run(string file, string args, string directory)
+        internal static (int Code, string Output) Run(string file, string args, string directory)
         {
             var info = new ProcessStartInfo(file, args)
             {
@@ -44,20 +36,6 @@ namespace TactileCoreEditor.Tests
                 process.WaitForExit();
                 return (process.ExitCode, output + error.Result);
             }
-        }
-
-        // System.IO.Compression.FileSystem is not among the test project's references.
-        static void Unzip(string zip, string directory) =>
-            Type.GetType("System.IO.Compression.ZipFile, System.IO.Compression.FileSystem, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", true)
-                .GetMethod("ExtractToDirectory", new[] { typeof(string), typeof(string) }).Invoke(null, new object[] { zip, directory });
-
-        static void CopyFolder(string source, string dest)
-        {
-            Directory.CreateDirectory(dest);
-            foreach (string file in Directory.GetFiles(source))
-                File.Copy(file, Path.Combine(dest, Path.GetFileName(file)));
-            foreach (string folder in Directory.GetDirectories(source))
-                CopyFolder(folder, Path.Combine(dest, Path.GetFileName(folder)));
         }
 
         [Fact]
@@ -78,9 +56,9 @@ namespace TactileCoreEditor.Tests
             string output = ProgramOutput();
             string root = Path.Combine(Temp, "TactileGame");
             CopyFolder(Path.Combine(output, "srcproject", "TactileGame"), root);
-            Unzip(Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
+            ZipFile.ExtractToDirectory(Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Temp, "TactileSharedLibraries"));
             string content = Path.Combine(root, "TactileGame", "TactileGameContent");
-            Unzip(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
+            ZipFile.ExtractToDirectory(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
 
             var build = Run("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
             Assert.True(build.Code == 0, build.Output);

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -209,7 +210,7 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void NewProjectBuildsAndOpensTheEditorInTheProjectDomain()
         {
-            string output = EditorWindowTests.ProgramOutput();
+            string output = ProgramOutput();
             string zip = Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single();
             string workingDirectory = Environment.CurrentDirectory;
             // New Project reads srcproject/ from the working directory.
@@ -265,7 +266,7 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void NewProjectFromAContentZipWithoutItsProjectFailsAndAsksAgain()
         {
-            string output = EditorWindowTests.ProgramOutput();
+            string output = ProgramOutput();
             string zip = Path.Combine(Temp, "NoProject.zip");
             using (var archive = new Ionic.Zip.ZipFile())
             {

@@ -13,6 +13,7 @@ using TactileLibrary;
 using TactileContentCompiler;
 using Xunit;
 using Vector2 = Microsoft.Xna.Framework.Vector2;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -55,32 +56,8 @@ namespace TactileCoreEditor.Tests
             return form;
         }
 
-        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
         static void Raise(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-
-        // Runs action; each modal dialog it opens is handed to answer, and its caption recorded.
-        static List<string> WithDialogs(Action action, Action<Form> answer)
-        {
-            var captions = new List<string>();
-            var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(f);
-                        captions.Add(f.Text);
-                        answer(f);
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return captions;
-        }
 
         MapEditorLauncher Launcher() =>
             Show(new MapEditorLauncher(Path.Combine(Content, "Data"), Maps, Path.Combine(Content, "Graphics", "Tilesets"), Path.Combine(Root, "Editor Content")));
@@ -222,20 +199,17 @@ namespace TactileCoreEditor.Tests
             Assert.Contains("Changed: 0", report);
             Assert.Contains("Enemy: 1 -> 2", report);
         }
-        // The game template's helpers (copy, unzip, run) are GameTemplateTests' own.
-        static object Template(string method, params object[] args) =>
-            typeof(GameTemplateTests).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
 
         [Fact]
         public void UnitManager_RunsTheGameAndCopiesBackItsSavedUnitData()
         {
-            string output = (string)Template("ProgramOutput");
+            string output = ProgramOutput();
             string root = Path.Combine(Root, "TactileGame");
-            Template("CopyFolder", Path.Combine(output, "srcproject", "TactileGame"), root);
-            Template("Unzip", Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Root, "TactileSharedLibraries"));
+            CopyFolder(Path.Combine(output, "srcproject", "TactileGame"), root);
+            System.IO.Compression.ZipFile.ExtractToDirectory(Path.Combine(output, "srcproject", "Library.zip"), Path.Combine(Root, "TactileSharedLibraries"));
             string content = Path.Combine(root, "TactileGame", "TactileGameContent");
-            Template("Unzip", Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
-            var build = ((int Code, string Output))Template("Run", "dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
+            System.IO.Compression.ZipFile.ExtractToDirectory(Directory.GetFiles(Path.Combine(output, "srccontent"), "*.zip").Single(), content);
+            var build = GameTemplateTests.Run("dotnet", "build TactileGame.sln -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false", root);
             Assert.True(build.Code == 0, build.Output);
 
             var manager = Show(new Unit_Editor_Manager(new ProjectString(Path.Combine(root, "TactileGame.sln"), Path.Combine(root, "TactileGame", "TactileGame"), content, "TactileGame")));

@@ -9,6 +9,7 @@ using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using TactileLibrary;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -53,36 +54,9 @@ namespace TactileCoreEditor.Tests
             return editor;
         }
 
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         static object Field(object o, string name)
         {
             return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        // Runs action; every modal dialog it opens is handed to answer, and its caption recorded.
-        static List<string> WithDialogs(Action action, Action<Form> answer)
-        {
-            var captions = new List<string>();
-            var seen = Application.OpenForms.Cast<Form>().ToList();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(f);
-                        captions.Add(f.Text);
-                        answer(f);
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return captions;
         }
 
         static List<string> ClickYes(Button button)

@@ -11,6 +11,7 @@ using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using Tactile;
 using TactileTextEditor;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -45,20 +46,9 @@ namespace TactileCoreEditor.Tests
             return editor;
         }
 
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         static TactileTextEditorPanel Panel(Form editor)
         {
             return Find<TactileTextEditorPanel>(editor, "Text_Editor");
-        }
-
-        static ToolStripItem MenuItem(Form editor, string name)
-        {
-            return editor.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(x => x.DropDownItems.OfType<ToolStripItem>())
-                .Single(x => x.Name == name);
         }
 
         /// <summary>

@@ -40,23 +40,23 @@ namespace TactileTextEditor
         public bool Wait;
 
         /// <summary>
-        /// Fills Font_Data.Data[ConvoFont] from Fonts/ConvoFont.xml in the graphics folder (a
+        /// Fills Font_Data.Data[font] from Fonts/&lt;font&gt;.xml in the graphics folder (a
         /// Font_Data in intermediate XML). Without that file the font has no characters, so
         /// previews draw empty boxes.
         /// </summary>
-        internal static void load_font_data(string graphicsDirectory)
+        internal static void load_font_data(string graphicsDirectory, string font = FONT)
         {
-            string path = Path.Combine(graphicsDirectory, "Fonts", FONT + ".xml");
-            Font_Data font = null;
+            string path = Path.Combine(graphicsDirectory, "Fonts", font + ".xml");
+            Font_Data font_data = null;
             lock (TactileCoreEditor.TactileCoreEditorForm.IoLock)
             {
                 if (File.Exists(path))
                 {
                     using (XmlReader reader = XmlReader.Create(path))
-                        font = IntermediateSerializer.Deserialize<Font_Data>(reader, null);
+                        font_data = IntermediateSerializer.Deserialize<Font_Data>(reader, null);
                 }
             }
-            Font_Data.Data[FONT] = font ?? new Font_Data();
+            Font_Data.Data[font] = font_data ?? new Font_Data();
         }
 
         /// <summary>
@@ -146,12 +146,12 @@ namespace TactileTextEditor
             return result;
         }
 
-        private static int line_width(string line)
+        internal static int line_width(string line, string font = FONT)
         {
-            Font_Data font;
-            if (!Font_Data.Data.TryGetValue(FONT, out font))
+            Font_Data font_data;
+            if (!Font_Data.Data.TryGetValue(font, out font_data))
                 return 0;
-            return line.Sum(c => font.CharacterData.ContainsKey(c) ? font.CharacterData[c][2] : 0);
+            return line.Sum(c => font_data.CharacterData.ContainsKey(c) ? font_data.CharacterData[c][2] : 0);
         }
     }
 }

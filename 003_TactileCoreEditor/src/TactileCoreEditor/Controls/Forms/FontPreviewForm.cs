@@ -3,8 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml;
-using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
 using Tactile;
 using TactileTextEditor;
 
@@ -58,12 +56,12 @@ namespace TactileCoreEditor.Controls.Forms
 
             string filename = (string)FontComboBox.SelectedItem;
             string font = filename.Split('_')[0];
-            load_font_data(font);
+            Text_Preview_Data.load_font_data(GraphicsDirectory, font);
 
             var previewer = new FontPreviewer(GraphicsDirectory, font, filename);
             Font_Data font_data = Font_Data.Data[font];
             string[] lines = SampleTextBox.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            int width = lines.Max(x => x.Sum(c => font_data.CharacterData.ContainsKey(c) ? font_data.CharacterData[c][2] : 0));
+            int width = lines.Max(x => Text_Preview_Data.line_width(x, font));
 
             var image = new Bitmap(Math.Max(1, width + 16), lines.Length * font_data.CharHeight + 16);
             using (Graphics g = Graphics.FromImage(image))
@@ -73,24 +71,6 @@ namespace TactileCoreEditor.Controls.Forms
             if (PreviewPictureBox.Image != null)
                 PreviewPictureBox.Image.Dispose();
             PreviewPictureBox.Image = image;
-        }
-
-        /// <summary>
-        /// Reads the font's glyph metrics; without its xml file the font draws nothing.
-        /// </summary>
-        private void load_font_data(string font)
-        {
-            string path = Path.Combine(GraphicsDirectory, "Fonts", font + ".xml");
-            Font_Data font_data = null;
-            lock (TactileCoreEditorForm.IoLock)
-            {
-                if (File.Exists(path))
-                {
-                    using (XmlReader reader = XmlReader.Create(path))
-                        font_data = IntermediateSerializer.Deserialize<Font_Data>(reader, null);
-                }
-            }
-            Font_Data.Data[font] = font_data ?? new Font_Data();
         }
 
         private void FontComboBox_SelectedIndexChanged(object sender, EventArgs e)
