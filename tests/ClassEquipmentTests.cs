@@ -126,6 +126,18 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void AddedClassIsSelectedAndSavesBesideTheLoadedOne()
+        {
+            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Soldier" } } });
+            var editor = Editor("TactileCoreEditor.TactileClassEditor.TactileClassEditor");
+            Click(editor, "AddClassButton_Click");
+
+            Assert.Equal(new object[] { "New Class", 1 }, new object[] { Get<TextBox>(editor, "NameText").Text, Get<ListBox>(editor, "ClassListBox").SelectedIndex });
+            Call(editor, "save_data");
+            Assert.Equal(new[] { "Soldier", "New Class" }, Read<Dictionary<int, Data_Class>>("Data/Class_Data.xml").Values.Select(x => x.Name));
+        }
+
+        [Fact]
         public void ClassesLoadInKeyOrderWithLegalSkillLevelsAndSaveWithUniqueIds()
         {
             var knight = new Data_Class { Id = 5, Name = "Knight", Tier = 1 };
@@ -149,7 +161,7 @@ namespace TactileCoreEditor.Tests
         [Fact]
         public void RenamingKnightRenamesItsFilesAndLeavesKnightLordAlone()
         {
-            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Knight" } }, { 2, new Data_Class { Id = 2, Name = "Knight Lord" } } });
+            Write("Data/Class_Data.xml", new Dictionary<int, Data_Class> { { 1, new Data_Class { Id = 1, Name = "Knight Lord" } }, { 2, new Data_Class { Id = 2, Name = "Knight" } } });
             Write("Face_Data.xml", new Dictionary<string, Face_Data> { { "KnightF", new Face_Data { Name = "KnightF" } } });
             Write("Data/Animation_Data.xml", new Dictionary<int, Battle_Animation_Data> {
                 { 1, new Battle_Animation_Data { name = "Knight-Attack", filename = "Knight01-Attack" } },
@@ -168,9 +180,10 @@ namespace TactileCoreEditor.Tests
             var editor = Editor("TactileCoreEditor.TactileClassEditor.TactileClassEditor");
             var renaming = editor.GetType().GetEvent("RenamingClass", ANY);
             renaming.GetAddMethod(true).Invoke(editor, new object[] { Delegate.CreateDelegate(renaming.EventHandlerType, this, GetType().GetMethod(nameof(OnRenamingClass), ANY)) });
+            Get<NumericUpDown>(editor, "ClassSelectSpinner").Value = 1;
             ClosingMessageBoxes(() => Click(editor, "RenameClassButton_Click"));
 
-            Assert.Equal("Paladin", Get<string>(editor, "ClassName"));
+            Assert.Equal(new object[] { "Paladin", "Paladin", "2: Paladin" }, new object[] { Get<string>(editor, "ClassName"), Get<TextBox>(editor, "NameText").Text, Get<ListBox>(editor, "ClassListBox").SelectedItem });
             Assert.Equal(new[] { "PaladinF" }, Read<Dictionary<string, Face_Data>>("Face_Data.xml").Keys);
             Assert.Equal(new[] { "Knight Lord-1-0", "Paladin-1-0" }, Read<Dictionary<string, int>>("Data/Animation_Group_Data.xml").Keys.OrderBy(x => x));
             Assert.Equal(new[] { "Knight Lord01-Attack", "Paladin01-Attack" }, Read<Dictionary<int, Battle_Animation_Data>>("Data/Animation_Data.xml").Values.Select(x => x.filename).OrderBy(x => x));
@@ -180,7 +193,7 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(new[] { "Knight Lord01-Attack.png", "Paladin01-Attack.png" },
                 Directory.GetFiles(Path.Combine(Dir, "src/Graphics/Animations")).Select(Path.GetFileName).OrderBy(x => x));
             Assert.True(File.Exists(Path.Combine(Dir, "Graphics/Faces/PaladinF-1.png")));
-            Assert.Equal(new[] { "Paladin", "Knight Lord" }, Read<Dictionary<int, Data_Class>>("Data/Class_Data.xml").Values.Select(x => x.Name));
+            Assert.Equal(new[] { "Knight Lord", "Paladin" }, Read<Dictionary<int, Data_Class>>("Data/Class_Data.xml").Values.Select(x => x.Name));
         }
 
         /// <summary>Does what the editor window's handler does, without the modal ShowDialog.</summary>

@@ -831,6 +831,8 @@ namespace TactileCoreEditor.TactileClassEditor {
                     changed = false;
                     ClassSelectSpinner.Maximum = Math.Max(0, classes.Count - 1);
                     ClassSelectSpinner.Value = Math.Min(old_index, ClassSelectSpinner.Maximum);
+                    // load_data showed the first class, and the spinner may already hold old_index.
+                    ClassSelectSpinner_ValueChanged(ClassSelectSpinner, EventArgs.Empty);
                 }
             }
         #endregion
@@ -887,8 +889,8 @@ namespace TactileCoreEditor.TactileClassEditor {
                 if (ClassSelectSpinner.Value == index) {
                     update();
                 } else {
-                    ClassSelectSpinner.Value = index;
                     update_class_list(true);
+                    ClassSelectSpinner.Value = index;
                 }
             }
 
