@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Xna.Framework.Content.Pipeline.Serialization.Intermediate;
@@ -54,6 +55,16 @@ namespace TactileCoreEditor.Tests
             var chapter = new Dictionary<string, Map_Event_Data> { { "Ch1", mapEvents } };
             using (XmlWriter writer = XmlWriter.Create(Path.Combine(SrcDir, "Ch1.xml")))
                 IntermediateSerializer.Serialize(writer, chapter, null);
+        }
+
+        /// <summary>
+        /// Map Ch1, 10 by 10 tiles.
+        /// </summary>
+        void WriteMap()
+        {
+            Directory.CreateDirectory(Path.Combine(Content, "Data", "Map Data", "Maps"));
+            File.WriteAllText(Path.Combine(Content, "Data", "Map Data", "Maps", "Ch1.map"), "1\n10 10\n" +
+                string.Join("\n", Enumerable.Repeat(string.Join(" ", Enumerable.Repeat("0", 10)), 10)));
         }
 
         static string[] Lines(Control root, string listBox)
@@ -135,9 +146,7 @@ namespace TactileCoreEditor.Tests
             WriteChapter(new Event_Control(3, new[] { "30" }));
             // A new project: no unit identifiers, a map but no Tileset_Data.xml, no Weapon_Types.xml.
             Directory.CreateDirectory(Path.Combine(Content, "Data", "Map Data", "Unit Data"));
-            Directory.CreateDirectory(Path.Combine(Content, "Data", "Map Data", "Maps"));
-            File.WriteAllText(Path.Combine(Content, "Data", "Map Data", "Maps", "Ch1.map"), "1\n10 10\n" +
-                string.Join("\n", Enumerable.Repeat(string.Join(" ", Enumerable.Repeat("0", 10)), 10)));
+            WriteMap();
             var editor = Open();
             ClickWithDialog(editor, "EditControlButton", "WaitEventControlEditor", f =>
             {
@@ -159,6 +168,24 @@ namespace TactileCoreEditor.Tests
             Assert.True(File.Exists(Path.Combine(DataDir, "Ch1.xml")));
             var reopened = Open();
             Assert.Equal(new[] { "Wait: 45 frames", "Warp Unit: Unit5;  7, 2" }, Lines(reopened, "ControlListBox"));
+        }
+
+        [Fact]
+        public void WarpUnit_MapPick_KeepsBothCoordinates()
+        {
+            WriteChapter(new Event_Control(Event_Editor.WARP_UNIT_ID, new[] { "5", "", "" }));
+            WriteMap();
+            var editor = Open();
+            ClickWithDialog(editor, "EditControlButton", "WarpUnitEventControlEditor", f =>
+            {
+                // A click on tile (7, 2) of 16-px tiles, then Okay with no box validated.
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Find<PictureBox>(f, "MapPictureBox"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 120, 40, 0) });
+                Find<Button>(f, "EventOkayButton").PerformClick();
+            });
+            MenuItem(editor, "File_SaveToolStripItem").PerformClick();
+
+            Assert.Equal(new[] { "Warp Unit: Unit5;  7, 2" }, Lines(Open(), "ControlListBox"));
         }
 
         [Fact]

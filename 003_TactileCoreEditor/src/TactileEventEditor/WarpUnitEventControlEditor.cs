@@ -173,6 +173,8 @@ namespace TactileEventEditor
             var loc = MapLocControl.MapLoc;
             LocXNumberControl.value = loc.X;
             LocYNumberControl.value = loc.Y;
+            LocXNumberControl.DataBindings["EventText"].WriteValue();
+            LocYNumberControl.DataBindings["EventText"].WriteValue();
         }
 
         private void LocXNumberControl_ValueChanged(object sender, EventArgs e)
