@@ -131,6 +131,16 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void TweenAndLayerInputsLieInTheirPanelsAndTheWindow()
+        {
+            var form = Open();
+            var client = form.RectangleToScreen(form.ClientRectangle);
+            foreach (var panel in new[] { "TweeningControlsFlowPanel", "ImageControlsFlowPanel1", "ImageControlsFlowPanel2" }.Select(x => Find<FlowLayoutPanel>(form, x)))
+                Assert.All(panel.Controls.Cast<Control>(), c =>
+                    Assert.True(panel.ClientRectangle.Contains(c.Bounds) && client.Contains(panel.RectangleToScreen(c.Bounds)), c.Name));
+        }
+
+        [Fact]
         public void CopyAndAdvanceMakesTheNextFrameWithEachLayerOneCellOn()
         {
             var form = Open();

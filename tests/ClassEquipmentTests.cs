@@ -247,5 +247,13 @@ namespace TactileCoreEditor.Tests
             editor = Editor("TactileCoreEditor.TactileEquipmentEditor.TactileEquipmentEditor");
             Assert.Equal(2, Get<NumericUpDown>(Get<TactileWeaponEditor>(editor, "WeaponEditor"), "MinRangeSpinner").Value);
         }
+
+        [Fact]
+        public void EveryWeaponTraitStaffTraitAndEffectivenessBoxLiesInItsPanel()
+        {
+            var weapons = Get<TactileWeaponEditor>(Editor("TactileCoreEditor.TactileEquipmentEditor.TactileEquipmentEditor"), "WeaponEditor");
+            foreach (var panel in new[] { "WeaponTraitsFlowPanel", "StaffTraitsFlowPanel", "EffectivenessFlowPanel" }.Select(x => Get<FlowLayoutPanel>(weapons, x)))
+                Assert.All(panel.Controls.Cast<Control>(), c => Assert.True(c.Bottom <= panel.ClientSize.Height, c.Name));
+        }
     }
 }

@@ -147,6 +147,13 @@ namespace TactileCoreEditor.Tests
             Assert.Equal("1\n1 2\n0 5\n", File.ReadAllText(Path.Combine(Maps, "Wood - Copy(1).map")));
         }
 
+        [Fact]
+        public void Launcher_ShowsEveryButtonInsideItsPanel()
+        {
+            var panel = Find<FlowLayoutPanel>(Launcher(), "ButtonsFlowPanel");
+            Assert.All(panel.Controls.Cast<Control>(), b => Assert.True(panel.ClientRectangle.Contains(b.Bounds), b.Name));
+        }
+
         static Data_Unit Generic(int team, string id = "") =>
             new Data_Unit { type = "generic", identifier = id, data = $"a\nb\nc\nd\ne\n{team}|0" };
 

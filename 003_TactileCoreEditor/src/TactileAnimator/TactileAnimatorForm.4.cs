@@ -243,7 +243,7 @@ namespace TactileAnimator
             this.ControlsTable.Name = "ControlsTable";
             this.ControlsTable.RowCount = 2;
             this.ControlsTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.ControlsTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 104F));
+            this.ControlsTable.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.ControlsTable.Size = new System.Drawing.Size(534, 575);
             this.ControlsTable.TabIndex = 2;
             // 
@@ -625,7 +625,7 @@ namespace TactileAnimator
             this.tableLayoutPanel1.RowCount = 3;
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel1.Size = new System.Drawing.Size(201, 237);
             this.tableLayoutPanel1.TabIndex = 7;
@@ -642,6 +642,7 @@ namespace TactileAnimator
             // 
             // TweeningControlsFlowPanel
             // 
+            this.TweeningControlsFlowPanel.AutoSize = true;
             this.TweeningControlsFlowPanel.Controls.Add(this.TweeningLayerLabel);
             this.TweeningControlsFlowPanel.Controls.Add(this.TweeningLayerUpDown);
             this.TweeningControlsFlowPanel.Controls.Add(this.TweeningTypeComboBox);
@@ -1134,6 +1135,7 @@ namespace TactileAnimator
             // 
             // ImageSettingsTable
             // 
+            this.ImageSettingsTable.AutoSize = true;
             this.ImageSettingsTable.ColumnCount = 3;
             this.ImageSettingsTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.ImageSettingsTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 160F));
@@ -1144,6 +1146,7 @@ namespace TactileAnimator
             this.ImageSettingsTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ImageSettingsTable.Location = new System.Drawing.Point(4, 473);
             this.ImageSettingsTable.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
+            this.ImageSettingsTable.MinimumSize = new System.Drawing.Size(0, 101);
             this.ImageSettingsTable.Name = "ImageSettingsTable";
             this.ImageSettingsTable.RowCount = 1;
             this.ImageSettingsTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -1152,6 +1155,7 @@ namespace TactileAnimator
             // 
             // ImageControlsFlowPanel2
             // 
+            this.ImageControlsFlowPanel2.AutoSize = true;
             this.ImageControlsFlowPanel2.Controls.Add(this.ParentUpDown);
             this.ImageControlsFlowPanel2.Controls.Add(this.ParentLabel);
             this.ImageControlsFlowPanel2.Controls.Add(this.FlippedCheckBox);
@@ -1306,6 +1310,7 @@ namespace TactileAnimator
             // 
             // ImageControlsFlowPanel1
             // 
+            this.ImageControlsFlowPanel1.AutoSize = true;
             this.ImageControlsFlowPanel1.Controls.Add(this.LayerUpDown);
             this.ImageControlsFlowPanel1.Controls.Add(this.LayerLabel);
             this.ImageControlsFlowPanel1.Controls.Add(this.AddImageButton);

@@ -68,6 +68,7 @@ namespace TactileCoreEditor.Map_Editor
             // AddMapButton
             // 
             this.AddMapButton.Location = new System.Drawing.Point(3, 3);
+            this.AddMapButton.MaximumSize = new System.Drawing.Size(68, 23);
             this.AddMapButton.Name = "AddMapButton";
             this.AddMapButton.Size = new System.Drawing.Size(68, 23);
             this.AddMapButton.TabIndex = 0;
@@ -78,6 +79,7 @@ namespace TactileCoreEditor.Map_Editor
             // RemoveMapButton
             // 
             this.RemoveMapButton.Location = new System.Drawing.Point(3, 32);
+            this.RemoveMapButton.MaximumSize = new System.Drawing.Size(68, 23);
             this.RemoveMapButton.Name = "RemoveMapButton";
             this.RemoveMapButton.Size = new System.Drawing.Size(68, 23);
             this.RemoveMapButton.TabIndex = 2;
@@ -88,6 +90,7 @@ namespace TactileCoreEditor.Map_Editor
             // EditMapButton
             // 
             this.EditMapButton.Location = new System.Drawing.Point(77, 3);
+            this.EditMapButton.MaximumSize = new System.Drawing.Size(68, 23);
             this.EditMapButton.Name = "EditMapButton";
             this.EditMapButton.Size = new System.Drawing.Size(68, 23);
             this.EditMapButton.TabIndex = 1;
@@ -147,6 +150,7 @@ namespace TactileCoreEditor.Map_Editor
             // SaveButton
             // 
             this.SaveButton.Location = new System.Drawing.Point(77, 32);
+            this.SaveButton.MaximumSize = new System.Drawing.Size(68, 23);
             this.SaveButton.Name = "SaveButton";
             this.SaveButton.Size = new System.Drawing.Size(68, 23);
             this.SaveButton.TabIndex = 3;
@@ -227,6 +231,7 @@ namespace TactileCoreEditor.Map_Editor
             // CopyMapButton
             // 
             this.CopyMapButton.Location = new System.Drawing.Point(3, 61);
+            this.CopyMapButton.MaximumSize = new System.Drawing.Size(68, 23);
             this.CopyMapButton.Name = "CopyMapButton";
             this.CopyMapButton.Size = new System.Drawing.Size(68, 23);
             this.CopyMapButton.TabIndex = 4;

@@ -111,6 +111,9 @@ namespace TactileCoreEditor.TactileEquipmentEditor
                 checkbox.CheckedChanged += WeaponTraitsCheckBox_CheckedChanged;
                 Weapon_Traits_CheckBoxes.Add(checkbox);
                 WeaponTraitsFlowPanel.Controls.Add(checkbox);
+                // Each box ends its row, as it does by wrapping on Windows: Mono sizes an AutoSize
+                // flow panel by its flow breaks only, not by wrapping at its MaximumSize.
+                WeaponTraitsFlowPanel.SetFlowBreak(checkbox, true);
             }
             //Staff traits
             trait_count = Enum_Values.GetEnumValues(typeof(Stave_Traits)).Count();
@@ -129,6 +132,7 @@ namespace TactileCoreEditor.TactileEquipmentEditor
                 checkbox.CheckedChanged += StaffTraitsCheckBox_CheckedChanged;
                 Staff_Traits_CheckBoxes.Add(checkbox);
                 StaffTraitsFlowPanel.Controls.Add(checkbox);
+                StaffTraitsFlowPanel.SetFlowBreak(checkbox, true);
             }
         }
         /// <summary>
@@ -160,6 +164,8 @@ namespace TactileCoreEditor.TactileEquipmentEditor
                 //Add to flow panel.
                 EffectivenessFlowPanel.Controls.Add(spinner);
                 EffectivenessFlowPanel.Controls.Add(label);
+                // A spinner and its label make a row (see set_trait_controls).
+                EffectivenessFlowPanel.SetFlowBreak(label, true);
             }
         }
         #endregion
