@@ -238,6 +238,39 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void AnimationEditor_ClosingWithDuplicateGroupNames_StaysOpenOnYes()
+        {
+            Open();
+            bool keptOpen = false, yes = true;
+            var texts = Answering(MenuItem("Editors_AnimationEditorToolStripItem").PerformClick, f =>
+            {
+                if (f is TactileAnimator.TactileAnimatorForm)
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        // Two new groups, both "New Group".
+                        var add = (Button)f.Controls.Find("AddGroupButton", true).Single();
+                        add.PerformClick();
+                        add.PerformClick();
+                        f.Close();
+                        keptOpen = f.Visible;
+                        f.Close();
+                    }));
+                else
+                {
+                    // Yes to the first question, No after.
+                    f.DialogResult = yes ? DialogResult.Yes : DialogResult.No;
+                    yes = false;
+                }
+                return MessageText(f);
+            });
+
+            string save = "Do you want to save animation data before closing?";
+            Assert.Equal(new[] { "Tactile Animator", save, "Animation group names must be unique", save }, texts);
+            Assert.True(keptOpen);
+            Assert.True(Window.Visible && Window.Enabled);
+        }
+
+        [Fact]
         public void PreviewFonts_DrawsTheSampleTextInTheFont()
         {
             // The sample's font image is a blank placeholder: ink it.

@@ -15,6 +15,8 @@ namespace TactileAnimator {
 			// never runs. RangedAnim is therefore set directly in both cases.
 			RangedCheckBox.Checked = distance > 1;
 			AnimationPreview.RangedAnim = RangedCheckBox.Checked;
+			// The designer ticks Repeat before its handler is wired, so the preview takes its state here.
+			AnimationPreview.Repeat = RepeatCheckBox.Checked;
 			// Going from no selection to index 0 fires the handler, which sets the divisor to 1.
 			PlaybackSpeedComboBox.SelectedIndex = 0;
 			AnimationPreview.set_animation(cell_data, animation, filename, hit_animation);

@@ -708,6 +708,11 @@ namespace TactileAnimator
                         }
                         return true;
                     }
+                case Keys.Next | Keys.Control | Keys.Alt:
+                    {
+                        Modify_CopyAndAdvanceFrameToolStripItem_Click(this, EventArgs.Empty);
+                        return true;
+                    }
                 case Keys.Next | Keys.Control:
                     {
                         if (GroupListBox.SelectedIndex < GroupListBox.Items.Count - 1)

@@ -183,6 +183,13 @@ namespace TactileAnimator
                 }
                 else if (d == DialogResult.Yes)
                 {
+                    // As File > Save, duplicate group names refuse the save; the form stays open.
+                    if (!confirm_unique_group_names())
+                    {
+                        MessageBox.Show("Animation group names must be unique", "Duplicate Animation Group Names", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        e.Cancel = true;
+                        return;
+                    }
                     this.save_animations();
                 }
             }
