@@ -134,6 +134,27 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void LauncherRunAsTheProgramRunsItTakesAMouseClick()
+        {
+            VersionChecker.Check(null);
+            var launcher = new TactileCoreEditorLauncher();
+            var file = Field<ToolStripMenuItem>(launcher, "FileToolStripMenu");
+            bool opened = false;
+            launcher.Shown += (sender, e) => launcher.BeginInvoke((Action)(() =>
+            {
+                var at = file.Owner.PointToScreen(new System.Drawing.Point(file.Bounds.X + file.Width / 2, file.Bounds.Y + file.Height / 2));
+                Process.Start("xdotool", $"mousemove {at.X} {at.Y} click 1").WaitForExit();
+                var clock = Stopwatch.StartNew();
+                while (!file.DropDown.Visible && clock.Elapsed.TotalSeconds < 10)
+                    Application.DoEvents();
+                opened = file.DropDown.Visible;
+                launcher.Close();
+            }));
+            Application.Run(launcher);
+            Assert.True(opened);
+        }
+
+        [Fact]
         public void OpenedProjectIsInRecentAfterARestart()
         {
             string sln = MakeProjectLayout("Game");
@@ -246,15 +267,21 @@ namespace TactileCoreEditor.Tests
                 Assert.Empty(DialogTexts);
                 Assert.True(Field<Button>(launcher, "StartEditorButton").Enabled);
 
-                Field<Button>(launcher, "StartEditorButton").PerformClick();
-                Assert.False(launcher.Visible);
-                var domain = Field<AppDomain>(launcher, "TactileDomain");
-                domain.DoCallBack(FindEditor);
-                domain.DoCallBack(CloseEditor);
-                Assert.Equal("Tactile Editor - My_Game", domain.GetData("EditorTitle"));
-                Assert.Equal("Project Tactile", domain.GetData("EditorDomain"));
-                Assert.Equal(new[] { "TactileConfig", "TactileLibrary" }, (string[])domain.GetData("Libraries"));
-                WaitFor(() => launcher.Visible && launcher.Enabled);
+                // Build Code makes the project's domain anew: the editor starts again, as often as asked.
+                for (int start = 0; start < 2; start++)
+                {
+                    if (start > 0)
+                        Field<Button>(launcher, "CompileCodeButton").PerformClick();
+                    Field<Button>(launcher, "StartEditorButton").PerformClick();
+                    Assert.False(launcher.Visible);
+                    var domain = Field<AppDomain>(launcher, "TactileDomain");
+                    domain.DoCallBack(FindEditor);
+                    domain.DoCallBack(CloseEditor);
+                    Assert.Equal("Tactile Editor - My_Game", domain.GetData("EditorTitle"));
+                    Assert.Equal("Project Tactile", domain.GetData("EditorDomain"));
+                    Assert.Equal(new[] { "TactileConfig", "TactileLibrary" }, (string[])domain.GetData("Libraries"));
+                    WaitFor(() => launcher.Visible && launcher.Enabled);
+                }
                 Close(launcher);
             }
             finally

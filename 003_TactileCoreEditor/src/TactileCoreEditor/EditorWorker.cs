@@ -126,6 +126,9 @@ namespace TactileCoreEditor
                     Editor.Location = launcherLocation;
                     Editor.FormClosed += Editor_FormClosed;
                     Application.Run(Editor);
+                    // Under Mono this domain has an X connection of its own, which sends the closed
+                    // window's removal only when it is read from again.
+                    Application.DoEvents();
                 }
                 finally
                 {

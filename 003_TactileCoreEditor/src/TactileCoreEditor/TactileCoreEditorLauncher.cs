@@ -49,10 +49,6 @@ namespace TactileCoreEditor
 
             var version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             VersionLabel.Text = $"v{version}";
-
-            // disable form until version checking is complete,
-            // otherwise the form will open initial project before version checking is completed
-            Enabled = false;
         }
 
         void CreateNewTactileAppDomain(string directory)
@@ -65,6 +61,10 @@ namespace TactileCoreEditor
             tactileSetup.DisallowBindingRedirects = false;
             // Assemblies are never downloaded from a URL into this domain.
             tactileSetup.DisallowCodeDownload = true;
+            // Each project domain loads the program from a copy of its own. Mono shares one loaded
+            // file between domains: the program's classes, loaded in the launcher's domain too, would
+            // keep pointers into an unloaded domain's project libraries, and the next editor would crash.
+            tactileSetup.ShadowCopyFiles = "true";
 
             TactileDomain = AppDomain.CreateDomain("Project Tactile", null, tactileSetup);
         }
@@ -86,6 +86,11 @@ namespace TactileCoreEditor
 
         private void TactileCoreEditorLauncher_Shown(object sender, EventArgs e)
         {
+            // disable form until version checking is complete,
+            // otherwise the form will open initial project before version checking is completed
+            // (disabled here, once shown: under Mono a form disabled before it is first shown
+            // never takes mouse input)
+            Enabled = false;
             // Polls on the UI thread; the form stays disabled and processes no messages until the
             // version check completes.
             while (!VersionChecker.VersionCheckComplete)
