@@ -62,8 +62,9 @@ namespace TactileCoreEditor
             // Assemblies are never downloaded from a URL into this domain.
             tactileSetup.DisallowCodeDownload = true;
             // Each project domain loads the program from a copy of its own. Mono shares one loaded
-            // file between domains: the program's classes, loaded in the launcher's domain too, would
-            // keep pointers into an unloaded domain's project libraries, and the next editor would crash.
+            // file between domains: the program's classes, loaded in the launcher's domain too,
+            // would keep pointers into an unloaded domain's project libraries, and the next editor
+            // would crash on them.
             tactileSetup.ShadowCopyFiles = "true";
 
             TactileDomain = AppDomain.CreateDomain("Project Tactile", null, tactileSetup);
