@@ -63,6 +63,8 @@ namespace TactileCoreEditor.Tests
                 IntermediateSerializer.Serialize(writer, value, null);
         }
 
+        // Only waits: as in the program, the test thread pumps no messages while the dialog runs its
+        // loop on its own thread (under Mono that can take the wake-up meant for the dialog's thread).
         static T WaitFor<T>(Func<T> get) where T : class
         {
             for (int i = 0; i < 1000; i++)
@@ -70,7 +72,6 @@ namespace TactileCoreEditor.Tests
                 T value = get();
                 if (value != null) return value;
                 Thread.Sleep(20);
-                Application.DoEvents();
             }
             throw new TimeoutException();
         }
