@@ -13,6 +13,7 @@ using TactileContentData;
 using TactileCoreEditor.Forms;
 using XNAContentCompiler;
 using Xunit;
+using static TactileCoreEditor.Tests.TestSupport;
 
 namespace TactileCoreEditor.Tests
 {
@@ -76,8 +77,6 @@ namespace TactileCoreEditor.Tests
             throw new TimeoutException();
         }
 
-        static Control Find(Control form, string name) => form.Controls.Find(name, true).Single();
-
         /// <summary>
         /// Runs Compile Content through ContentCompileManager and presses the dialog's button when
         /// it is enabled. A message box shown on the way is read and closed.
@@ -97,9 +96,9 @@ namespace TactileCoreEditor.Tests
                         message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
                         box.Invoke((Action)box.Close);
                     }
-                    return (string)form.Invoke((Func<string>)(() => Find(form, "OkayButton").Enabled ? Find(form, "ProgressLabel").Text : null));
+                    return (string)form.Invoke((Func<string>)(() => Find<Control>(form, "OkayButton").Enabled ? Find<Control>(form, "ProgressLabel").Text : null));
                 });
-                form.Invoke((Action)(() => ((Button)Find(form, "OkayButton")).PerformClick()));
+                form.Invoke((Action)(() => Find<Button>(form, "OkayButton").PerformClick()));
                 return (manager.Wait(), label, message);
             }
         }
@@ -146,11 +145,11 @@ namespace TactileCoreEditor.Tests
             using (var form = new XnbDecompressor())
             {
                 form.Show();
-                Find(form, "PathTextBox").Text = Debug("manifest.xnb");
-                ((Button)Find(form, "DecompressButton")).PerformClick();
+                Find<Control>(form, "PathTextBox").Text = Debug("manifest.xnb");
+                Find<Button>(form, "DecompressButton").PerformClick();
 
                 Assert.Equal("Microsoft.Xna.Framework.Content.ListReader`1[[System.String, mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089]]\r\n\r\nMicrosoft.Xna.Framework.Content.StringReader",
-                    Find(form, "ReadersTextBox").Text);
+                    Find<Control>(form, "ReadersTextBox").Text);
             }
         }
 
@@ -183,8 +182,8 @@ namespace TactileCoreEditor.Tests
             using (var manager = new Content_Manager_Form(Project))
             {
                 manager.Show();
-                var folders = (ListBox)Find(manager, "FoldersListBox");
-                var files = (ListBox)Find(manager, "FilesListBox");
+                var folders = Find<ListBox>(manager, "FoldersListBox");
+                var files = Find<ListBox>(manager, "FilesListBox");
                 folders.SelectedIndex = Array.FindIndex(ContentFolderData.CONTENT_FOLDERS, x => x.Directory == @"Audio\BGM");
                 manager.GetType().GetMethod("add_files", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { new[] { extra } });
                 Assert.Equal(new[] { "Extra.ogg", "Title.ogg" }, files.Items.Cast<string>());
@@ -193,10 +192,10 @@ namespace TactileCoreEditor.Tests
                 files.SelectedIndex = 0;
                 Answer("FileRenameForm", form =>
                 {
-                    Find(form, "NameTextBox").Text = "Renamed";
-                    ((Button)Find(form, "OkayButton")).PerformClick();
+                    Find<Control>(form, "NameTextBox").Text = "Renamed";
+                    Find<Button>(form, "OkayButton").PerformClick();
                 });
-                ((Button)Find(manager, "RenameButton")).PerformClick();
+                Find<Button>(manager, "RenameButton").PerformClick();
                 Assert.Equal("Renamed.ogg", files.Items[0]);
                 Assert.True(File.Exists(Path.Combine(Content, "Audio/BGM/Renamed.ogg")));
                 Assert.False(File.Exists(Path.Combine(Content, "Audio/BGM/Extra.ogg")));
@@ -204,19 +203,19 @@ namespace TactileCoreEditor.Tests
 
                 files.SelectedIndex = 0;
                 Answer("MessageBoxForm", box => box.DialogResult = DialogResult.Yes);
-                ((Button)Find(manager, "DeleteButton")).PerformClick();
+                Find<Button>(manager, "DeleteButton").PerformClick();
                 Assert.Equal(new[] { "Title.ogg" }, files.Items.Cast<string>());
                 Assert.False(File.Exists(Path.Combine(Content, "Audio/BGM/Renamed.ogg")));
 
                 files.SelectedIndex = 0;
-                ((Button)Find(manager, "PreviewButton")).PerformClick();
+                Find<Button>(manager, "PreviewButton").PerformClick();
                 object player = manager.GetType().GetField("OggPlayer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(manager);
                 var reader = (NAudio.Wave.WaveStream)player.GetType().GetField("Reader", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(player);
                 Assert.True(reader.Length > 0);
                 WaitFor(() => reader.Position == reader.Length ? "" : null);
 
                 folders.SelectedIndex = Array.FindIndex(ContentFolderData.CONTENT_FOLDERS, x => x.Directory == @"Graphics\Pictures");
-                Assert.True(Find(manager, "PreviewPictureBox").Visible);
+                Assert.True(Find<Control>(manager, "PreviewPictureBox").Visible);
             }
         }
 
