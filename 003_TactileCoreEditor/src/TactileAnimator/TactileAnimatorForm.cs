@@ -584,9 +584,11 @@ namespace TactileAnimator
         {
           for (int anim = 0; anim < Animations.Count; anim++)
           {
-            // The cell size is taken from the selected animation (Animation_Index), not from the
-            // current loop animation anim, so every exported animation uses that one cell size.
-            Size size = cell_data_size(Animations[Animation_Index]);
+            // Each animation is cut from the sheet the preview shows it with, at that sheet's
+            // cell size: its own with Use Own Spritesheet checked, else the selected animation's.
+            int sheet_index = OwnSpritesheetCheckbox.Checked || Index < 0 ? Animations[anim] : Index;
+            Size size = cell_data_size(sheet_index);
+            Bitmap sheet = load_sheet(animation_data[sheet_index].filename);
             if (animation_data[Animations[anim]].has_tween_data & hq)
             {
               int previous_time = 0;
@@ -596,7 +598,7 @@ namespace TactileAnimator
                 {
                   using (Bitmap bmp2 = new Bitmap(CANVAS_SIZE.Width, CANVAS_SIZE.Height))
                   {
-                    refresh_animation(Animations[anim], i, j, size, Animation_Bitmap, bmp2, false);
+                    refresh_animation(Animations[anim], i, j, size, sheet, bmp2, false);
                     // The first tick of a tweened animation only seeds bmp1 as the pending image.
                     // Nothing is written until a later tick differs from it or the animation ends.
                     if ((i == 0 && j == 0))
@@ -655,7 +657,7 @@ namespace TactileAnimator
               {
                 using (Bitmap bmp2 = new Bitmap(CANVAS_SIZE.Width, CANVAS_SIZE.Height))
                 {
-                  refresh_animation(Animations[anim], i, 0, size, Animation_Bitmap, bmp2, false);
+                  refresh_animation(Animations[anim], i, 0, size, sheet, bmp2, false);
                   string file_name = string.Format("{0}{1}.png", name, add_leading_zeroes(current_index, leading_zeroes));
                   // Without tweening, each frame is one image, and its display time is the frame's
                   // tick count converted at 60 ticks per second.
@@ -665,6 +667,8 @@ namespace TactileAnimator
                 }
               }
             }
+            if (sheet != null)
+              sheet.Dispose();
           }
         }
       }
