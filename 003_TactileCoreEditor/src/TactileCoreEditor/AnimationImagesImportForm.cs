@@ -392,10 +392,10 @@ namespace TactileCoreEditor
 
                 for (int s = 0; s < spriteCount; s++)
                 {
-                    // Destination keeps the existing sheet's column count, not ColumnsSpinner's,
-                    // and steps by the new cell size.
-                    int x = (index % columns) * CellSize.Width;
-                    int y = (index / columns) * CellSize.Height;
+                    // Destination uses ColumnsSpinner's column count, like the new frames, and
+                    // steps by the new cell size.
+                    int x = (index % (int)ColumnsSpinner.Value) * CellSize.Width;
+                    int y = (index / (int)ColumnsSpinner.Value) * CellSize.Height;
 
                     Rectangle source = new Rectangle(new Point((index % columns) * existingCellSize.Width, (index / columns) * existingCellSize.Height),
                         existingCellSize);
@@ -444,13 +444,13 @@ namespace TactileCoreEditor
 
             for (int column = columns; column > 0; column--)
             {
-                // Scans the last row from right to left and stops at the first filled cell after
-                // an empty one. existingExtras ends as the 1-based column where the rightmost run
-                // of empty cells starts. Only the last row is checked, so empty cells in earlier
-                // rows still count.
+                // Scans the last row from right to left and stops at the first filled cell.
+                // existingExtras ends as the 1-based column where the trailing run of empty
+                // cells starts. Only the last row is checked, so empty cells in earlier rows
+                // still count.
                 if (Image_Editing.silhouette(ExistingAnimation, new Rectangle(new Point((column - 1) * existingCellSize.Width, (rows - 1) * existingCellSize.Height), existingCellSize), false).AllPixelsTransparent)
                     existingExtras = column;
-                else if (existingExtras > 0)
+                else
                     break;
             }
 
@@ -811,6 +811,14 @@ namespace TactileCoreEditor
             else
             {
                 AppendToExistingCheckBox.Enabled = true;
+
+                if (AppendToExistingCheckBox.Checked)
+                {
+                    if (!refresh_existing_animation())
+                        AppendToExistingCheckBox.Checked = false;
+
+                    delayed_result_refresh();
+                }
             }
 
             refresh_okay_enabled();
