@@ -92,7 +92,7 @@ namespace TactileCoreEditor.Controls
                     case Color_Trackbar_Modes.ValueSat:
                         // Starts from the grey that has the active color's brightness, so the bar
                         // runs from no saturation to full saturation.
-                        return ColorTools.color_from_hsv(0, 0, Active_Color.GetBrightness());
+                        return ColorTools.color_from_hsv(0, 0, Active_Color.GetValue());
                     case Color_Trackbar_Modes.Value:
                         return Color.Black;
                     default:
