@@ -188,11 +188,10 @@ namespace TactileCoreEditor.Controls.Palette
                 this.RecolorBackgroundWorker.CancelAsync();
                 while (this.RecolorBackgroundWorker.IsBusy)
                 {
-                    Application.DoEvents();
                     System.Threading.Thread.Sleep(1);
                 }
             }
-            this.RecolorBackgroundWorker.RunWorkerAsync();
+            this.Invoke((MethodInvoker)(() => this.RecolorBackgroundWorker.RunWorkerAsync()));
         }
 
         private void RecolorBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
