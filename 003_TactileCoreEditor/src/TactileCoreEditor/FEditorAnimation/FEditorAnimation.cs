@@ -223,12 +223,12 @@ namespace TactileCoreEditor.FEditorAnimation
                                                   Math.Min(FEDITOR_CELL_SIZE.Height - (FEDITOR_CELL_MIDDLE.Y - halfFrameHeight),
                                                            halfFrameHeight * 2));
 
-                        // When the source width was clamped, the copy is right-aligned inside its
-                        // sheet cell, keeping the image centre in the same place. The Id selects
-                        // the cell: column Id % 5 and row Id / 5.
+                        // The copy is left-aligned inside its sheet cell, so a source width
+                        // clamped on the right keeps the image centre in the same place. The Id
+                        // selects the cell: column Id % 5 and row Id / 5.
                         Image_Editing.copy_pixels(frameImage, alteredImage,
                                                   new Rectangle(sourcePos, sourceSize),
-                                                  new Point((currentFrame.Id % 5) * (halfFrameWidth * 2) + Math.Max(0, (halfFrameWidth * 2) - sourceSize.Width),
+                                                  new Point((currentFrame.Id % 5) * (halfFrameWidth * 2),
                                                             (currentFrame.Id / 5) * (halfFrameHeight * 2)),
                                                   transparentColor, 255, 2, true);
                     }
@@ -480,9 +480,9 @@ namespace TactileCoreEditor.FEditorAnimation
                     string line;
                     while ((line = file.ReadLine()) != null)
                     {
-                        // Only leading spaces are stripped here. Lines are not cut at '#' as they
-                        // are in process_gba_anims, so a frame line with a trailing comment can
-                        // fail the ".png" check.
+                        // Lines are cut at '#' as they are in process_gba_anims, and leading
+                        // spaces are stripped.
+                        line = line.Split('#')[0];
                         while (line.Length >= 1 && line[0] == ' ')
                         {
                             line = line.Substring(1, line.Length - 1);
