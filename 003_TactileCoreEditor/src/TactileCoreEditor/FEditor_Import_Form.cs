@@ -58,7 +58,7 @@ namespace TactileCoreEditor
 			int gender_num;
 			// With no trailing digits the string is empty, TryParse fails and the spinner keeps
 			// its default.
-			if (int.TryParse(gender_string, out gender_num))
+			if (int.TryParse(gender_string, out gender_num) && gender_num <= GenderSpinner.Maximum)
 				GenderSpinner.Value = gender_num;
 			ClassNameTextBox.Text = split[0];
 			foreach(var type in weapon_type_names())
