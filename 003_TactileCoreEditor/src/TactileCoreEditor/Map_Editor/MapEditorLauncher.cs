@@ -253,6 +253,8 @@ namespace TactileCoreEditor.Map_Editor
             }
             catch (FileNotFoundException) { }
             catch (FormatException) { }
+            catch (NullReferenceException) { }
+            catch (IndexOutOfRangeException) { }
             map = null;
             previewSize = Size.Empty;
             return false;
@@ -420,6 +422,8 @@ namespace TactileCoreEditor.Map_Editor
 
         private void MapEditorLauncher_Shown(object sender, EventArgs e)
         {
+            if (Tilesets == null)
+                return;
             updating = true;
             // Selects index 0 when any map exists and -1 when the list is empty. updating is set
             // so the selection event does not run change_index a second time.
