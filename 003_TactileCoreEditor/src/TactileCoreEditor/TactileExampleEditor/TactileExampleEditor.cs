@@ -94,7 +94,7 @@ namespace TactileCoreEditor.TactileExampleEditor {
         }
 
         public void prev_item() {
-            DataListBox.SelectedIndex = Math.Max(0, DataListBox.SelectedIndex - 1);
+            DataListBox.SelectedIndex = Math.Min(DataListBox.Items.Count - 1, Math.Max(0, DataListBox.SelectedIndex - 1));
         }
         #endregion
 
