@@ -26,6 +26,7 @@ namespace TactileCoreEditor
         private Data_Map CurrentMap;
         private Map_Unit_Data Units;
         private Thread EditorThread;
+        private string EditorUnitDataName;
         private IContainer components;
         private TableLayoutPanel MainTable;
         private TableLayoutPanel ControlsTable;
@@ -378,6 +379,7 @@ namespace TactileCoreEditor
                 };
                 // Stays disabled while the game runs, and is re-enabled in EditorClosed.
                 MainTable.Enabled = false;
+                EditorUnitDataName = UnitDataTextBox.Text;
                 EditorThread = new Thread(() => run_editor(game));
                 EditorThread.Name = "Ingame Unit Editor Thread";
                 // A background thread does not keep the process alive if the app exits while the
@@ -399,14 +401,14 @@ namespace TactileCoreEditor
 
             lock (TactileCoreEditorForm.IoLock)
             {
-                if (File.Exists(Path.Combine(ProjectStrings.DebugOutputPath, "SavedUnitData", UnitDataTextBox.Text + ".xml")))
+                if (File.Exists(Path.Combine(ProjectStrings.DebugOutputPath, "SavedUnitData", EditorUnitDataName + ".xml")))
                 {
                     // Copies the placements saved by the game back into the project, overwriting
                     // the old file. The whole SavedUnitData folder is then removed so a later run
                     // cannot pick up this file again.
                     File.Copy(
-                        Path.Combine(ProjectStrings.DebugOutputPath, "SavedUnitData", UnitDataTextBox.Text + ".xml"),
-                        Path.Combine(ProjectStrings.ContentDirectory, "Data\\Map Data\\Unit Data", UnitDataTextBox.Text + ".xml"),
+                        Path.Combine(ProjectStrings.DebugOutputPath, "SavedUnitData", EditorUnitDataName + ".xml"),
+                        Path.Combine(ProjectStrings.ContentDirectory, "Data\\Map Data\\Unit Data", EditorUnitDataName + ".xml"),
                         true);
                     Directory.Delete(Path.Combine(ProjectStrings.DebugOutputPath, "SavedUnitData"), true);
                 }
