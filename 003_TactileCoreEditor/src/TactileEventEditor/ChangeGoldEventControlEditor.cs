@@ -24,9 +24,10 @@ namespace TactileEventEditor
         {
             if (keyData == Keys.Return)
             {
-                // Moving focus off the spinner commits its typed text to gold before Okay closes.
+                // The binding reads Value, which parses the spinner's typed text, and writes it to
+                // gold before Okay closes.
                 if (GoldSpinner.Focused)
-                    Focus();
+                    GoldSpinner.DataBindings["Value"].WriteValue();
             }
 
             return base.ProcessCmdKey(ref msg, keyData);
