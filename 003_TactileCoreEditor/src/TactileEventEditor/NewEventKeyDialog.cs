@@ -1138,13 +1138,13 @@ namespace TactileEventEditor
 
             // The first choice uses 201, middle choices use 205, and the last choice uses 203 with
             // no comparison. Any value not matched earlier therefore falls to the last choice.
-            // With choices = 1 the loop emits only 203 and the text, with no 201 before it. One
-            // 204 after the loop ends the chain.
+            // With choices = 1 the single choice opens with 201 and no 203 follows. One 204 after
+            // the loop ends the chain.
             for(var i = 0; i < choices; ++i)
             {
                 var choiceIndex = i + 1;
                 // The last choice takes the 203 branch, so it has no comparison.
-                if (choiceIndex == choices)
+                if (choiceIndex == choices && i > 0)
                 {
                     eData.data.Add(new Event_Control(203));
                 }
@@ -1175,7 +1175,7 @@ namespace TactileEventEditor
             for(var i = 0; i < choices; ++i)
             {
                 var choiceIndex = i + 1;
-                if (choiceIndex == choices)
+                if (choiceIndex == choices && i > 0)
                 {
                     eData.data.Add(new Event_Control(203));
                 }
