@@ -185,17 +185,23 @@ namespace TactileTextEditor
             {
                 // Disables the window for the duration of the export.
                 this.Enabled = false;
-                string verboseDirectory = Path.Combine(Src_Directory, "Export");
-                // Ensure directory exists
-                if (!Directory.Exists(verboseDirectory))
+                try
                 {
-                    Directory.CreateDirectory(verboseDirectory);
+                    string verboseDirectory = Path.Combine(Src_Directory, "Export");
+                    // Ensure directory exists
+                    if (!Directory.Exists(verboseDirectory))
+                    {
+                        Directory.CreateDirectory(verboseDirectory);
+                    }
+
+                    active_editor.export_verbose_script(verboseDirectory);
+
+                    MessageBox.Show(string.Format("Wrote text entries to \n\"{0}\"", verboseDirectory), "Export Completed");
                 }
-
-                active_editor.export_verbose_script(verboseDirectory);
-
-                MessageBox.Show(string.Format("Wrote text entries to \n\"{0}\"", verboseDirectory), "Export Completed");
-                this.Enabled = true;
+                finally
+                {
+                    this.Enabled = true;
+                }
             }
         }
 
