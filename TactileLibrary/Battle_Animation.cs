@@ -128,8 +128,12 @@ namespace TactileLibrary
                 .ToList();
         }
 
-        /// <summary>First tick of a frame (setup_tweening must have run).</summary>
-        public int frame_start_tick(int frame) => FrameStartTicks[Math.Max(0, Math.Min(frame, FrameStartTicks.Length - 1))];
+        /// <summary>First tick of a frame; the frame start ticks are rebuilt first if the frames changed.</summary>
+        public int frame_start_tick(int frame)
+        {
+            if (FrameStartTicks.Length != Frames.Count + 1) setup_tweening();
+            return FrameStartTicks[Math.Max(0, Math.Min(frame, FrameStartTicks.Length - 1))];
+        }
 
         /// <summary>Sum of the active tweens' offsets for a layer property at a tick.</summary>
         public float tween_value(int layer, Frame_Tween_Types type, int tick)

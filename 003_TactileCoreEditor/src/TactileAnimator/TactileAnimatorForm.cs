@@ -245,7 +245,7 @@ namespace TactileAnimator
           Animation_Bitmap.Dispose();
           Animation_Bitmap = null;
         }
-        Animation_Frame = -1;
+        Animation_Frame = 0;
         Animation_Timer = 0;
         Hit_Time = 0;
         Immediate_Refresh = true;
