@@ -184,6 +184,44 @@ namespace TactileCoreEditor.Tests
             form.Close();
         }
 
+        [Fact]
+        public void ImageSeriesExport_CutsEachAnimationFromItsOwnSheet()
+        {
+            // Slot 3 plays cell 1 of a sheet of 32x32 cells, a red block at (8, 8) in the cell.
+            var frame = new Battle_Frame_Data { time = 3 };
+            frame.Upper_Frames.Add(Layer(1));
+            var dodge = new Battle_Animation_Data { id = 3, name = "Dodge", filename = "Knight/Knight2" };
+            dodge.Frames.Add(frame);
+            Dictionary<int, Battle_Animation_Data> animations;
+            using (var reader = XmlReader.Create(Path.Combine(Data, "Animation_Data.xml")))
+                animations = IntermediateSerializer.Deserialize<Dictionary<int, Battle_Animation_Data>>(reader, null);
+            animations[3] = dodge;
+            Write("Animation_Data.xml", animations);
+            Write(Path.Combine("..", "src", "BattleSprite_Data.xml"), new Dictionary<string, Battler_Sprite_Cell_Data> {
+                { "Knight\\Knight1.png", new Battler_Sprite_Cell_Data { Key = "Knight\\Knight1.png", Width = 64, Height = 64 } },
+                { "Knight\\Knight2.png", new Battler_Sprite_Cell_Data { Key = "Knight\\Knight2.png", Width = 32, Height = 32 } } });
+            using (var sheet = new Bitmap(64, 32))
+            {
+                using (var g = Graphics.FromImage(sheet))
+                    g.FillRectangle(Brushes.Red, 40, 8, 12, 12);
+                sheet.Save(Path.Combine(Animations, "Knight", "Knight2.png"));
+            }
+            var form = Open();
+            var list = Find<ListBox>(form, "AnimationListBox");
+            list.SelectedIndices.Add(0);
+            list.SelectedIndices.Add(2);
+            Find<Button>(form, "AddPreviewButton").PerformClick();
+            string txt = Path.Combine(Dir, "out", "Knight.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(txt));
+            Call(form, "export_images", txt, false);
+
+            using (var image = new Bitmap(Path.Combine(Dir, "out", "Knight1.png")))
+                // The cell's centre (16, 16) lies on the battler's axis (216, 136).
+                Assert.Equal(Color.Red.ToArgb(), image.GetPixel(214, 134).ToArgb());
+            Call(form, "save_animations");
+            form.Close();
+        }
+
         // Frame i of an import: 100x80, magenta around sheet cell i's block, at (30 + i, 25).
         static bool InBlock(int i, int x, int y)
         {

@@ -190,5 +190,43 @@ namespace TactileCoreEditor.Tests
             }
             Assert.Contains("Walk0.png *", Find<ListBox>(editor, "SheetsListBox").Items.Cast<string>());
         }
+
+        [Fact]
+        public void ImageImport_AppendedToAnotherNamedSheet_KeepsEveryCellInTheNewColumns()
+        {
+            string frames = Content("frames");
+            Directory.CreateDirectory(frames);
+            var filenames = new[] { Path.Combine(frames, "Walk0.png"), Path.Combine(frames, "Walk1.png") };
+            Image(filenames[0], new Size(40, 30), Color.Magenta, Rect(2, 2, 4, 4, Color.Black));
+            Image(filenames[1], new Size(40, 30), Color.Magenta, Rect(30, 20, 6, 6, Color.Black));
+            // A sheet named like the frames, then the one appended to: three 40x30 cells a row,
+            // and its last row with a gap before a filled cell.
+            Image(Content("src/Graphics/Animations/Walk0.png"), new Size(40, 30), Color.Transparent, Rect(10, 10, 10, 10, Color.White));
+            Image(Content("src/Graphics/Animations/Knight.png"), new Size(120, 60), Color.Transparent, Rect(10, 10, 10, 10, Color.Red),
+                Rect(50, 10, 10, 10, Color.Lime), Rect(90, 10, 10, 10, Color.Blue), Rect(10, 40, 10, 10, Color.Yellow), Rect(90, 40, 10, 10, Color.Cyan));
+            Write("src/BattleSprite_Data.xml", new Dictionary<string, Battler_Sprite_Cell_Data> {
+                { "Knight.png", new Battler_Sprite_Cell_Data { Key = "Knight.png", Width = 40, Height = 30 } } });
+            var editor = Editor();
+
+            WithDialogs(() => editor.import_images(filenames, false), f =>
+            {
+                if (f is AnimationImagesImportForm)
+                {
+                    Find<CheckBox>(f, "AppendToExistingCheckBox").Checked = true;
+                    Find<TextBox>(f, "FilenameTextBox").Text = "Knight";
+                }
+                ((Button)f.AcceptButton).PerformClick();
+            });
+
+            using (var sheet = new Bitmap(Content("src/Graphics/Animations/Knight.png")))
+            {
+                // Five columns: the six old cells, then the two new frames.
+                Assert.Equal(new Size(200, 60), sheet.Size);
+                Assert.Equal(Color.Yellow.ToArgb(), sheet.GetPixel(135, 15).ToArgb());
+                Assert.Equal(Color.Cyan.ToArgb(), sheet.GetPixel(15, 45).ToArgb());
+                // The first new frame, mirrored as the dialog starts.
+                Assert.Equal(Color.Black.ToArgb(), sheet.GetPixel(75, 33).ToArgb());
+            }
+        }
     }
 }

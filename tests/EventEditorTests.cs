@@ -141,6 +141,26 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void NewEvent_DialoguePromptOfOneChoice_OpensTheConditionsItEnds()
+        {
+            WriteChapter(new Event_Control(250));
+            var editor = Open();
+            ClickWithDialog(editor, "NewEventButton", "NewEventKeyDialog", f =>
+            {
+                Find<TextBox>(f, "EventNameTextBox").Text = "Gate";
+                Find<RadioButton>(f, "DialoguePromptRadioButton").Checked = true;
+                Find<NumericUpDown>(f, "ChoicesSpinner").Value = 1;
+                Okay(f);
+            });
+
+            Find<ListBox>(editor, "EventListBox").SelectedItem = "Gate Prompt";
+            var lines = Lines(editor, "ControlListBox");
+            // Both choice chains: each End If closes an If of its own.
+            Assert.Equal(2, lines.Count(x => x == "End If"));
+            Assert.Equal(2, lines.Count(x => x.StartsWith("If: ")));
+        }
+
+        [Fact]
         public void EditedWaitAndWarpUnit_SaveAndReadBack()
         {
             WriteChapter(new Event_Control(3, new[] { "30" }));

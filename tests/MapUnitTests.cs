@@ -92,6 +92,17 @@ namespace TactileCoreEditor.Tests
         }
 
         [Fact]
+        public void Launcher_LeavesOutATruncatedMap_AndOpensWithoutTilesets()
+        {
+            File.WriteAllText(Path.Combine(Maps, "Cut.map"), "1\n2 3\n0 0 0\n");
+            File.WriteAllText(Path.Combine(Maps, "Old.map"), "1\n1 1\n0\n");
+            Assert.Equal(new[] { "Old" }, Find<ListBox>(Launcher(), "MapsListBox").Items.Cast<object>().Select(x => x.ToString()));
+
+            File.Delete(Path.Combine(Content, "Data", "Tileset_Data.xml"));
+            Assert.False(Launcher().Enabled);
+        }
+
+        [Fact]
         public void MapEditor_PaintsThePickedTile_ShowsTerrain_AndSavesTheFile()
         {
             File.WriteAllText(Path.Combine(Maps, "Field.map"), "1\n2 3\n0 0 0\n0 0 0\n");
