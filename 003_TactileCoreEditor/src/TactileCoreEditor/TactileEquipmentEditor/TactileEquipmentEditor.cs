@@ -274,7 +274,7 @@ namespace TactileCoreEditor.TactileEquipmentEditor
         /// </summary>
         public void prev_item()
         {
-            active_list.SelectedIndex = Math.Max(0, active_list.SelectedIndex - 1);
+            active_list.SelectedIndex = Math.Min(active_list.Items.Count - 1, Math.Max(0, active_list.SelectedIndex - 1));
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

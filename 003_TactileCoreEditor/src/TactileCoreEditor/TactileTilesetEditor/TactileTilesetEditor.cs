@@ -90,7 +90,7 @@ namespace TactileCoreEditor.TactileTilesetEditor
         /// </summary>
         public void prev_item()
         {
-            TilesetListBox.SelectedIndex = Math.Max(0, TilesetListBox.SelectedIndex - 1);
+            TilesetListBox.SelectedIndex = Math.Min(TilesetListBox.Items.Count - 1, Math.Max(0, TilesetListBox.SelectedIndex - 1));
         }
 
         private void set_spinner_states()
