@@ -46,9 +46,9 @@ namespace TactileCoreEditor.Tests
         internal static string ProgramOutput()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_TactileCoreEditor")))
+            while (!Directory.Exists(Path.Combine(dir.FullName, "TactileCoreEditor")))
                 dir = dir.Parent;
-            return Directory.GetFiles(Path.Combine(dir.FullName, "003_TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
+            return Directory.GetFiles(Path.Combine(dir.FullName, "TactileCoreEditor", "bin", "Debug"), "Library.zip", SearchOption.AllDirectories)
                 .Select(zip => Path.GetDirectoryName(Path.GetDirectoryName(zip)))
                 .OrderByDescending(Directory.GetLastWriteTime).First();
         }
