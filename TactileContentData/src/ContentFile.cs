@@ -14,10 +14,10 @@ namespace TactileContentData
 		/// </summary>
 		public static bool Outdated(string  contentFilename, string compiledFilename)
 		{
-			bool easy_path = File.GetLastWriteTime(contentFilename) > File.GetLastWriteTime(compiledFilename);
-			bool hard_path = File.GetCreationTime(contentFilename) > File.GetLastWriteTime(compiledFilename) &&
+			bool written_after_build = File.GetLastWriteTime(contentFilename) > File.GetLastWriteTime(compiledFilename);
+			bool created_after_build = File.GetCreationTime(contentFilename) > File.GetLastWriteTime(compiledFilename) &&
 				File.GetCreationTime(contentFilename) > File.GetCreationTime(compiledFilename) + TimeSpan.FromMinutes(1);
-			return easy_path || hard_path;
+			return written_after_build || created_after_build;
 		}
 		#endregion
 	}

@@ -529,24 +529,24 @@ namespace TactileAnimator
     /// <summary>
     /// Copies the data from one instance to a new instance.
     /// </summary>
-    /// <param name="data1">Data to Copy.</param>
+    /// <param name="source">Data to Copy.</param>
     /// <returns>Copy of the specified data.</returns>
-    private Battle_Frame_Image_Data copy_image_data(Battle_Frame_Image_Data data1)
+    private Battle_Frame_Image_Data copy_image_data(Battle_Frame_Image_Data source)
     {
       // Field-by-field copy, so the new layer can be edited without touching the source object.
       // Any field added to the type must also be added here, or copies will silently drop it.
-      return new Battle_Frame_Image_Data() { blend_mode = data1.blend_mode, flipped = data1.flipped, frame_id = data1.frame_id, loc = data1.loc, opacity = data1.opacity, parent_index = data1.parent_index, rotation = data1.rotation, scale = data1.scale };
+      return new Battle_Frame_Image_Data() { blend_mode = source.blend_mode, flipped = source.flipped, frame_id = source.frame_id, loc = source.loc, opacity = source.opacity, parent_index = source.parent_index, rotation = source.rotation, scale = source.scale };
     }
 
     /// <summary>
     /// Copies the data from one instance to a new instance.
     /// </summary>
-    /// <param name="data1">Data to Copy.</param>
+    /// <param name="source">Data to Copy.</param>
     /// <returns>Copy of the specified data.</returns>
-    private Battle_Animation_Tween_Data copy_tween_data(Battle_Animation_Tween_Data data1)
+    private Battle_Animation_Tween_Data copy_tween_data(Battle_Animation_Tween_Data source)
     {
       // Same field-by-field copy for tween entries. A field left out here is lost on copy.
-      return new Battle_Animation_Tween_Data() { layer = data1.layer, data = data1.data, start_frame = data1.start_frame, function = data1.function, end_frame = data1.end_frame, interval_type = data1.interval_type, interval = data1.interval, magnitude = data1.magnitude, period = data1.period, offset = data1.offset };
+      return new Battle_Animation_Tween_Data() { layer = source.layer, data = source.data, start_frame = source.start_frame, function = source.function, end_frame = source.end_frame, interval_type = source.interval_type, interval = source.interval, magnitude = source.magnitude, period = source.period, offset = source.offset };
     }
 
     /// <summary>

@@ -183,10 +183,10 @@ namespace TactileCoreEditor
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "Tactile Editor Launcher";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.closing);
-            this.Load += new System.EventHandler(this.TactileCoreEditorForm_Load);
+            this.Load += new System.EventHandler(this.TactileCoreEditorLauncher_Load);
             this.Shown += new System.EventHandler(this.TactileCoreEditorLauncher_Shown);
-            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.TactileCoreEditorForm_DragDrop);
-            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.TactileCoreEditorForm_DragEnter);
+            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.TactileCoreEditorLauncher_DragDrop);
+            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.TactileCoreEditorLauncher_DragEnter);
             this.MainMenuStrip.ResumeLayout(false);
             this.MainMenuStrip.PerformLayout();
             this.ResumeLayout(false);

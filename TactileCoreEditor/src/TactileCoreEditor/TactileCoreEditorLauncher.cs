@@ -73,7 +73,7 @@ namespace TactileCoreEditor
 
         #region Basic Events
 
-        private void TactileCoreEditorForm_Load(object sender, EventArgs e)
+        private void TactileCoreEditorLauncher_Load(object sender, EventArgs e)
         {
             LoadSettingsFromRegistry();
 
@@ -646,7 +646,7 @@ namespace TactileCoreEditor
             }
         }
 
-        private void TactileCoreEditorForm_DragEnter(object sender, DragEventArgs e)
+        private void TactileCoreEditorLauncher_DragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop) && Enabled)
             {
@@ -663,7 +663,7 @@ namespace TactileCoreEditor
             }
         }
 
-        private void TactileCoreEditorForm_DragDrop(object sender, DragEventArgs e)
+        private void TactileCoreEditorLauncher_DragDrop(object sender, DragEventArgs e)
         {
             // The form is disabled while the editor is open or a build runs, so drops are ignored
             // then.

@@ -206,13 +206,13 @@ namespace TactileCoreEditor
             {
                 lock (TactileCoreEditorForm.IoLock)
                 {
-                    Data_Map dummy; Size size;
-                    bool success = MapEditorLauncher.load_map(Maps[MapsListBox.SelectedIndex], out dummy, out size);
+                    Data_Map loadedMap; Size size;
+                    bool success = MapEditorLauncher.load_map(Maps[MapsListBox.SelectedIndex], out loadedMap, out size);
                     // The preview is resized only on a successful load, but CurrentMap takes
                     // whatever load_map returned.
                     if (success)
                         PreviewPictureBox.Size = size;
-                    CurrentMap = dummy;
+                    CurrentMap = loadedMap;
                 }
             }
         }

@@ -159,7 +159,7 @@ namespace TactileCoreEditor {
 			draw_viewing_area(e.Graphics, Color.FromArgb(120, Color.Magenta), new Size(320, 192), new Point(0, (192 - WorldmapLocationForm.EVENT_SCREEN_SIZE.Height) / 2));
 			draw_viewing_area(e.Graphics, Color.FromArgb(96, Color.Lime), MENU_SCREEN_SIZE, new Point(34, -8));
 
-			SizeF sme = e.Graphics.MeasureString(this.ChapterName, WorldmapFont);
+			SizeF name_size = e.Graphics.MeasureString(this.ChapterName, WorldmapFont);
 			using (Brush brush = new SolidBrush(Color.Black)) {
 				e.Graphics.FillEllipse(brush, new Rectangle(Point.Add(this.ChapterLocation, new Size(-CHAPTER_DOT_HALF_SIZE, -CHAPTER_DOT_HALF_SIZE)), new Size(CHAPTER_DOT_SIZE, CHAPTER_DOT_SIZE)));
 			}
@@ -167,10 +167,10 @@ namespace TactileCoreEditor {
 				e.Graphics.FillEllipse(brush, new Rectangle(Point.Add(this.ChapterLocation, new Size(-CHAPTER_DOT_HALF_SIZE + 1, -CHAPTER_DOT_HALF_SIZE + 1)), new Size(CHAPTER_DOT_SIZE - BOUNDING_CORNER_STROKE, CHAPTER_DOT_SIZE - BOUNDING_CORNER_STROKE)));
 			}
 			using (Brush brush = new SolidBrush(Color.FromArgb(192, Color.White))) {
-				e.Graphics.FillRectangle(brush, new Rectangle(Point.Add(this.ChapterLocation, new Size(CHAPTER_DOT_SIZE, (int)Math.Round(-sme.Height) / 2)), new Size((int)sme.Width + 4, (int)sme.Height + 4)));
+				e.Graphics.FillRectangle(brush, new Rectangle(Point.Add(this.ChapterLocation, new Size(CHAPTER_DOT_SIZE, (int)Math.Round(-name_size.Height) / 2)), new Size((int)name_size.Width + 4, (int)name_size.Height + 4)));
 			}
 			using (Brush brush = new SolidBrush(Color.Black)) {
-				e.Graphics.DrawString(this.ChapterName, WorldmapFont, brush, Point.Add(this.ChapterLocation, new Size(CHAPTER_DOT_SIZE + 2, (int)Math.Round(-sme.Height) / 2 + 2)));
+				e.Graphics.DrawString(this.ChapterName, WorldmapFont, brush, Point.Add(this.ChapterLocation, new Size(CHAPTER_DOT_SIZE + 2, (int)Math.Round(-name_size.Height) / 2 + 2)));
 			}
 		}
 

@@ -366,7 +366,7 @@ namespace TactileEventEditor {
                 {
                     // Tiles per tileset row. With 16-px tiles and a 128-px-wide tileset, that is
                     // 8, so index 19 reads from column 3, row 2, at (48, 32).
-                    int row_n = this.Tileset.Width / Tactile.Constants.Map.TILE_SIZE;
+                    int tiles_per_row = this.Tileset.Width / Tactile.Constants.Map.TILE_SIZE;
                     for (int i = 0; i < map.Rows; i++)
                         for (int j = 0; j < map.Columns; j++)
                         {
@@ -374,7 +374,7 @@ namespace TactileEventEditor {
                             e.Graphics.DrawImage
                                 (this.Tileset,
                                     new Rectangle(new Point(j * tile_size.Width, i * tile_size.Height), tile_size),
-                                    new Rectangle(new Point(index % row_n * tile_size.Width, index / row_n * tile_size.Height), tile_size),
+                                    new Rectangle(new Point(index % tiles_per_row * tile_size.Width, index / tiles_per_row * tile_size.Height), tile_size),
                                     GraphicsUnit.Pixel);
                         }
                 }

@@ -163,8 +163,8 @@ namespace TactileEventEditor
             var name = EventNameTextBox.Text;
             if (IntroRadioButton.Checked)
             {
-                var intro_ambg = intro(name, HomeBaseCheckbox.Checked, DifficultyVariantCheckbox.Checked);
-                foreach (var eData in intro_ambg.Value.Events)
+                var intro_file = intro(name, HomeBaseCheckbox.Checked, DifficultyVariantCheckbox.Checked);
+                foreach (var eData in intro_file.Value.Events)
                 {
                     // Events with no controls are dropped. For gameplay this removes the seven
                     // stub events, which have only a name and a trigger. The blank chapter
@@ -178,8 +178,8 @@ namespace TactileEventEditor
             }
             else if (SceneRadioButton.Checked)
             {
-                var scene_ambg = scene(name, HomeBaseCheckbox.Checked, PreparationsCheckbox.Checked, DifficultyVariantCheckbox.Checked);
-                foreach (var eData in scene_ambg.Value.Events)
+                var scene_file = scene(name, HomeBaseCheckbox.Checked, PreparationsCheckbox.Checked, DifficultyVariantCheckbox.Checked);
+                foreach (var eData in scene_file.Value.Events)
                 {
                     if (eData.data.Count == 0)
                     {
@@ -193,8 +193,8 @@ namespace TactileEventEditor
                 // First() stops the lazy gameplay_events iterator after its first yield. The blank
                 // difficulty-variant chapters are never built here; only other callers of
                 // gameplay_events receive them.
-                var gameplay_ambg = gameplay_events(name, DifficultyVariantCheckbox.Checked, PreparationsCheckbox.Checked, VictoryConditionCombobox.SelectedIndex, (int)DefendTurnsSpinner.Value).First();
-                foreach (var eData in gameplay_ambg.Value.Events)
+                var gameplay_file = gameplay_events(name, DifficultyVariantCheckbox.Checked, PreparationsCheckbox.Checked, VictoryConditionCombobox.SelectedIndex, (int)DefendTurnsSpinner.Value).First();
+                foreach (var eData in gameplay_file.Value.Events)
                 {
                     if (eData.data.Count == 0)
                     {
@@ -205,8 +205,8 @@ namespace TactileEventEditor
             }
             else if (OutroRadioButton.Checked)
             {
-                var outro_ambg = outro(name);
-                foreach (var eData in outro_ambg.Value.Events)
+                var outro_file = outro(name);
+                foreach (var eData in outro_file.Value.Events)
                 {
                     if (eData.data.Count == 0)
                     {
@@ -1107,14 +1107,14 @@ namespace TactileEventEditor
             // The array holds two fixed arguments followed by one label per choice. With choices =
             // 2 it is { "-1", "--{chapter}{name}Prompt--Bg", "Choice 1", "Choice 2" }.
             // ChoicesSpinner keeps choices between 1 and 8.
-            var jData = new string[choices + 2];
-            jData[0] = "-1";
-            jData[1] = $"--{chapter}{name}Prompt--Bg";
+            var promptArgs = new string[choices + 2];
+            promptArgs[0] = "-1";
+            promptArgs[1] = $"--{chapter}{name}Prompt--Bg";
             for(var i = 0; i < choices; i++)
             {
-                jData[i + 2] = $"Choice {i + 1}";
+                promptArgs[i + 2] = $"Choice {i + 1}";
             }
-            eData.data.Add(new Event_Control(113, jData));
+            eData.data.Add(new Event_Control(113, promptArgs));
 
             // The confirm section must stay between the 221 and 222 pair opened above. The 223
             // here sits inside its own 201/204 pair.

@@ -64,9 +64,9 @@ namespace TactileCoreEditor.Canvas
 
         public RampManagerDrawingArea()
         {
-            DrawingAreaStartDraw += new MouseDrawEventHandler(PaletteManagerDrawingArea_DrawingAreaStartDraw);
-            DrawingAreaDraw += new MouseDrawEventHandler(PaletteManagerDrawingArea_DrawingAreaDraw);
-            DrawingAreaEndDraw += new MouseDrawEventHandler(PaletteManagerDrawingArea_DrawingAreaEndDraw);
+            DrawingAreaStartDraw += new MouseDrawEventHandler(RampManagerDrawingArea_DrawingAreaStartDraw);
+            DrawingAreaDraw += new MouseDrawEventHandler(RampManagerDrawingArea_DrawingAreaDraw);
+            DrawingAreaEndDraw += new MouseDrawEventHandler(RampManagerDrawingArea_DrawingAreaEndDraw);
         }
 
         public void SetPalette(SpritePalette palette, bool resetIndex = true)
@@ -132,7 +132,7 @@ namespace TactileCoreEditor.Canvas
         /// The vertical offset of a ramp is the sum of the heights of every row above it, starting
         /// with the rampless row -1.
         /// </summary>
-        int RampOY(int rampIndex)
+        int RampOffsetY(int rampIndex)
         {
             int offset_y = 0;
             for (int i = -1; i < rampIndex; i++)
@@ -192,22 +192,22 @@ namespace TactileCoreEditor.Canvas
         }
         int MouseIndexAt(int rampIndex, Point loc)
         {
-            int offset_x = loc.X, tmp;
-            int offset_y = loc.Y - RampOY(rampIndex);
+            int offset_x = loc.X, index;
+            int offset_y = loc.Y - RampOffsetY(rampIndex);
 
             if (rampIndex == -1)
             {
                 // Each 256-pixel-wide block adds 128 rampless indices, which is the inverse of
                 // RampLoc.
-                tmp = offset_x / 256 * 128;
+                index = offset_x / 256 * 128;
 
                 offset_x %= 256;
-                tmp += offset_y / 16 * 16 + offset_x / 16;
-                if (tmp >= RamplessColors.Count)
+                index += offset_y / 16 * 16 + offset_x / 16;
+                if (index >= RamplessColors.Count)
                 {
-                    tmp = -1;
+                    index = -1;
                 }
-                return tmp;
+                return index;
             }
             if (rampIndex >= SpritePalette.RampCount)
             {
@@ -217,13 +217,13 @@ namespace TactileCoreEditor.Canvas
             // A click in the name column gives a negative x. After division that is usually swatch
             // 0 of the row, or a lower index.
             offset_x -= NAME_WIDTH;
-            tmp = offset_y / 16 * RampSwatches + offset_x / 16;
-            if (tmp >= SpritePalette.RampSize(rampIndex))
+            index = offset_y / 16 * RampSwatches + offset_x / 16;
+            if (index >= SpritePalette.RampSize(rampIndex))
             {
-                tmp = -1;
+                index = -1;
             }
 
-            return tmp;
+            return index;
         }
         #endregion
 
@@ -354,7 +354,7 @@ namespace TactileCoreEditor.Canvas
 
                 if (IsColorSelected)
                 {
-                    int y = RampOY(RampIndex);
+                    int y = RampOffsetY(RampIndex);
                     var loc = RampLoc(RampIndex, PaletteIndex);
 
                     int offset_x = loc.X;
@@ -399,7 +399,7 @@ namespace TactileCoreEditor.Canvas
 
             int width = DrawingAreaSize.Width;
 
-            int offset_y = RampOY(rampIndex);
+            int offset_y = RampOffsetY(rampIndex);
             using (Brush textBrush = new SolidBrush(Color.FromArgb(144, Color.White)))
             {
                 g.FillRectangle(textBrush, 
@@ -408,7 +408,7 @@ namespace TactileCoreEditor.Canvas
 
             if (MouseMoveIndex.IsSomething && MouseMoveIndex != RampIndex)
             {
-                offset_y = RampOY(RampIndex);
+                offset_y = RampOffsetY(RampIndex);
                 // NAME_WIDTH is used here as an alpha value of 80 for the fainter highlight.
                 using (Brush textBrush = new SolidBrush(Color.FromArgb(NAME_WIDTH, Color.White)))
                 {
@@ -420,7 +420,7 @@ namespace TactileCoreEditor.Canvas
 
         void PaintRamp(Graphics g, int rampIndex)
         {
-            int offset_y = RampOY(rampIndex);
+            int offset_y = RampOffsetY(rampIndex);
 
             #region Draw name
             if (rampIndex > -1)
@@ -539,7 +539,7 @@ namespace TactileCoreEditor.Canvas
         Tuple<int, int> MouseIndex;
         Maybe<int> MouseMoveIndex = Maybe<int>.Nothing;
 
-        private void PaletteManagerDrawingArea_DrawingAreaStartDraw(object sender, MouseDrawEventArgs e)
+        private void RampManagerDrawingArea_DrawingAreaStartDraw(object sender, MouseDrawEventArgs e)
         {
             if(SpritePalette == null)
             {
@@ -572,7 +572,7 @@ namespace TactileCoreEditor.Canvas
                 CancelDrawing();
             }
         }
-        private void PaletteManagerDrawingArea_DrawingAreaDraw(object sender, MouseDrawEventArgs e)
+        private void RampManagerDrawingArea_DrawingAreaDraw(object sender, MouseDrawEventArgs e)
         {
             if(MouseMoveIndex.IsSomething)
             {
@@ -581,7 +581,7 @@ namespace TactileCoreEditor.Canvas
                 Invalidate();
             }
         }
-        private void PaletteManagerDrawingArea_DrawingAreaEndDraw(object sender, MouseDrawEventArgs e)
+        private void RampManagerDrawingArea_DrawingAreaEndDraw(object sender, MouseDrawEventArgs e)
         {
             // A release with no recorded press does nothing. MouseIndex is never cleared, so a
             // later release compares against the last press.

@@ -231,14 +231,14 @@ namespace TactileCoreEditor.Map_Editor
                         }
 
                         string[] splitLine = reader.ReadLine().Split(new char[] { ' ' });
-                        int mapWidth = Convert.ToInt32(splitLine[0]);
-                        int mapHeight = Convert.ToInt32(splitLine[1]);
-                        int[,] mapvalues = new int[mapHeight, mapWidth];
+                        int rows = Convert.ToInt32(splitLine[0]);
+                        int columns = Convert.ToInt32(splitLine[1]);
+                        int[,] mapvalues = new int[columns, rows];
 
-                        for (int r = 0; r < mapWidth; r++)
+                        for (int r = 0; r < rows; r++)
                         {
                             splitLine = reader.ReadLine().Split(new char[] { ' ' });
-                            for (int c = 0; c < mapHeight; c++)
+                            for (int c = 0; c < columns; c++)
                             {
                                 mapvalues[c, r] = Convert.ToInt32(splitLine[c]);
                             }

@@ -233,16 +233,16 @@ namespace TactileCoreEditor.TactileTilesetEditor
             for (; i < tilesets.Count; i++)
             {
                 var t_id = this.tilesets[i].Id;
-                var flag = false;
+                var idTaken = false;
                 // Earlier entries are compared using their ids as already renumbered in this pass,
                 // so a tileset moved onto a new id is not matched again.
                 for (int j = i - 1; j >= 0; j--)
-                    if (t_id == tilesets[j].Id) flag = true;
+                    if (t_id == tilesets[j].Id) idTaken = true;
                 // A later tileset repeating an earlier id is moved to the first id not held by any
                 // tileset in the list, including ones further down. Example: ids 3, 3, 4 give
                 // id_list {3, 3, 4}, so the second tileset counts 3 to 4 to 5 and is saved as 5.
                 // The first holder of an id always keeps it.
-                if (flag)
+                if (idTaken)
                 {
                     // Already have this id, find a new one!
                     var id_list = new List<int>();

@@ -188,7 +188,7 @@ namespace TactileCoreEditor.Controls.Palette
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Recolor Palette";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PaletteRampSetupForm_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PaletteRecolorForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.SpritePictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RecoloredSpritePictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SwatchPictureBox)).EndInit();

@@ -280,7 +280,7 @@ namespace TactileCoreEditor.Controls.Palette
             }
         }
 
-        private void PaletteRampSetupForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void PaletteRecolorForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The worker is cancelled before the bitmaps it may use are disposed.
             this.RecolorBackgroundWorker.CancelAsync();
