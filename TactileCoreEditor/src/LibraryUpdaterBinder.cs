@@ -5,8 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 // NEEDED for loading old library file.
 sealed class LibraryUpdaterBinder : SerializationBinder {
 	public override Type BindToType(string assemblyName, string typeName) {
-		Type typeToDeserialize = Type.GetType(typeName);
-
-		return typeToDeserialize;
+		return Type.GetType(typeName);
 	}
 }

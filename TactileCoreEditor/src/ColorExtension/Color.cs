@@ -93,8 +93,7 @@ namespace ColorExtension {
 
 		private static int ChannelValue(double normalValue, int channelSize) {
 			double channelDoubleValue = Math.Round(normalValue * (channelSize - 1));
-			int channelValue = Math.Max(0, Math.Min(255, (int)channelDoubleValue * (256 / channelSize)));
-			return channelValue;
+			return Math.Max(0, Math.Min(255, (int)channelDoubleValue * (256 / channelSize)));
 		}
 
 		public static int channel_bit_depth(Color_Bit_Depth bit_depth, Color_Channels channel) {

@@ -823,7 +823,7 @@ namespace TactileAnimator
                 this.refresh_tween_data();
                 // Flash, pan and time are copied into a new frame, while sounds and layers are
                 // added below.
-                this.animation_data[Index].Frames.Insert(new_frame_index, new Battle_Frame_Data { flash = new int[2] { (int)New_Frame.flash[0], (int)New_Frame.flash[1] }, pan = New_Frame.pan, time = New_Frame.time });
+                this.animation_data[Index].Frames.Insert(new_frame_index, new Battle_Frame_Data { flash = new int[2] { New_Frame.flash[0], New_Frame.flash[1] }, pan = New_Frame.pan, time = New_Frame.time });
                 // The new frame gets the same sound entries as the source.
                 this.animation_data[Index].Frames[new_frame_index].sounds.AddRange(New_Frame.sounds);
                 for (int i = 0; i < New_Frame.Lower_Frames.Count; i++)

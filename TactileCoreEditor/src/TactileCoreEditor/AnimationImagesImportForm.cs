@@ -758,9 +758,7 @@ namespace TactileCoreEditor
 
         void refresh_okay_enabled()
         {
-            bool okay = !string.IsNullOrEmpty(FilenameTextBox.Text);
-
-            ImportOkayButton.Enabled = okay;
+            ImportOkayButton.Enabled = !string.IsNullOrEmpty(FilenameTextBox.Text);
         }
 
         /// <summary>

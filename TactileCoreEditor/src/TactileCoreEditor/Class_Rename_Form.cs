@@ -416,7 +416,7 @@ namespace TactileCoreEditor
                 using (XmlReader reader = XmlReader.Create(Palette_Info))
                 {
                     var temp = IntermediateSerializer.Deserialize<Dictionary<string, TactileLibrary.Palette.SpritePalette>>(reader, null);
-                    Battler_Palettes = temp.ToDictionary(p => p.Key, p => (TactileLibrary.Palette.SpritePalette)((TactileLibrary.TactileDataContent)p.Value)
+                    Battler_Palettes = temp.ToDictionary(p => p.Key, p => (TactileLibrary.Palette.SpritePalette)p.Value
                             .Clone());
                 }
                 foreach (string key in Battler_Palettes.Keys.ToList())

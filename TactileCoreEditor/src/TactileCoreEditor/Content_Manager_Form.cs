@@ -235,8 +235,7 @@ namespace TactileCoreEditor
                 DeleteContentFile(oldFilenameOnly, Path.GetExtension(filename));
 
                 Files[index] = newFilename;
-                string filenameOnly = Path.GetFileName(newName);
-                FilesListBox.Items[index] = filenameOnly;
+                FilesListBox.Items[index] = Path.GetFileName(newName);
                 FilesListBox.SelectedIndex = index;
             }
         }

@@ -109,7 +109,7 @@ namespace TactileCoreEditor
                     }
                     catch (Microsoft.Xna.Framework.Content.Pipeline.InvalidContentException)
                     {
-                        var temp = new System.Collections.Generic.Dictionary<string, Data_Chapter>();
+                        Dictionary<string, Data_Chapter> temp;
                         using (var reader = System.Xml.XmlReader.Create(path))
                             temp = IntermediateSerializer.Deserialize<Dictionary<string, Data_Chapter>>(reader, null);
                         Chapters = new List<Data_Chapter>(temp.Values);

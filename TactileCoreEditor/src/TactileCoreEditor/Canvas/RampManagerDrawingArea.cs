@@ -576,8 +576,7 @@ namespace TactileCoreEditor.Canvas
         {
             if(MouseMoveIndex.IsSomething)
             {
-                int mouseRamp = MouseRamp(e.Location.Y);
-                MouseMoveIndex = mouseRamp;
+                MouseMoveIndex = MouseRamp(e.Location.Y);
                 Invalidate();
             }
         }

@@ -251,10 +251,10 @@ namespace TactileCoreEditor.Controls
                     // 360.
                     for (int i = 0; i < 6; i++)
                     {
-                        float _start = ((float)((float)ticksRectangle.Width * ((float)((float)i / (float)6)))),
-                              _width = ((float)ticksRectangle.Width) * 1f / 6f;
-                        Color _c1 = ColorTools.color_from_hsl((double)((double)i * (double)360) / (double)6, 1, 0.5),
-                              _c2 = ColorTools.color_from_hsl((((double)i + (double)1) * (double)360) / (double)6, 1, 0.5);
+                        float _start = ticksRectangle.Width * (i / 6f),
+                              _width = ticksRectangle.Width / 6f;
+                        Color _c1 = ColorTools.color_from_hsl(i * 360.0 / 6, 1, 0.5),
+                              _c2 = ColorTools.color_from_hsl((i + 1) * 360.0 / 6, 1, 0.5);
                         using (System.Drawing.Brush brush = new LinearGradientBrush(new PointF(ticksRectangle.X + _start, 0), new PointF(ticksRectangle.X + _start + _width,0), _c1, _c2))
                         {
                             e.Graphics.FillRectangle(brush, new RectangleF(_toPaint.X + _start, _toPaint.Y, _width, _toPaint.Height));

@@ -420,8 +420,7 @@ namespace TactileCoreEditor.Editors
                             // The reader is disposed before this method returns, so the file handle is
                             // released even if deserialization throws. If it does throw, _ActiveItem
                             // keeps its previous value.
-                            ConfigData data = IntermediateSerializer.Deserialize<ConfigData>(input, null);
-                            return data;
+                            return IntermediateSerializer.Deserialize<ConfigData>(input, null);
                         }
                     });
                 }

@@ -165,9 +165,7 @@ namespace TactileCoreEditor.Map_Editor
                 {
                     using (XmlReader xmlReader = XmlReader.Create(d))
                     {
-                        var data = IntermediateSerializer.Deserialize<Dictionary<int, Data_Terrain>>(xmlReader, null);
-
-                        TerrainData = data;
+                        TerrainData = IntermediateSerializer.Deserialize<Dictionary<int, Data_Terrain>>(xmlReader, null);
                     }
                 }
             }
@@ -374,8 +372,8 @@ namespace TactileCoreEditor.Map_Editor
         DialogResult confirm_edited_save(Maybe<string> message = new Maybe<string>())
         {
             if (message.IsNothing)
-                message = (Maybe<string>)$"Save changes to map \"{CurrentMapName}\"?";
-            DialogResult r = MessageBox.Show((string)message, "Save", MessageBoxButtons.YesNoCancel,
+                message = $"Save changes to map \"{CurrentMapName}\"?";
+            DialogResult r = MessageBox.Show(message, "Save", MessageBoxButtons.YesNoCancel,
                 MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button3);
 
             // Puts the list back on the map being edited when the user clicked elsewhere and then

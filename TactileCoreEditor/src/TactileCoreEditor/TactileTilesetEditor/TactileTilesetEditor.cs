@@ -439,7 +439,7 @@ namespace TactileCoreEditor.TactileTilesetEditor
                     tileset_data_writer.Write(TilesetListBox.SelectedIndices.Count);
                     foreach (var index in TilesetListBox.SelectedIndices)
                     {
-                        ((TactileDataContent)tilesets[(int)index]).Write(tileset_data_writer);
+                        tilesets[(int)index].Write(tileset_data_writer);
                     }
                     Clipboard.SetData(CLIPBOARD_STRING, tileset_data_stream);
                 }
@@ -712,8 +712,7 @@ namespace TactileCoreEditor.TactileTilesetEditor
         private void AddTilesetButton_Click(object sender, EventArgs e)
         {
             changed = true;
-            var new_tileset = new Data_Tileset();
-            tilesets.Add(new_tileset);
+            tilesets.Add(new Data_Tileset());
             index = tilesets.Count - 1;
             // Maximum is raised before Value is set, since a Value above Maximum would throw.
             TilesetSelectSpinner.Maximum = tilesets.Count - 1;

@@ -311,7 +311,7 @@ namespace TactileCoreEditor.Controls.Palette
             if (Updating)
                 return;
 
-            BaseColorIndex = (float)(decimal)this.BaseIndexSpinner.Value;
+            BaseColorIndex = (float)this.BaseIndexSpinner.Value;
             RefreshPalette();
         }
 
