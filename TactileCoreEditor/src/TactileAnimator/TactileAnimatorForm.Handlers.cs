@@ -751,7 +751,7 @@ namespace TactileAnimator
                         {
                             // Paste only happens when the clipboard holds animation data in this
                             // custom format. The key is consumed either way.
-                            if (Clipboard.ContainsData("BwdXna_Battle_Animation_Data"))
+                            if (Clipboard.ContainsData(CLIPBOARD_FORMAT))
                             { paste_animation(); }
                             return true;
                         }
@@ -773,7 +773,7 @@ namespace TactileAnimator
             {
                 case Keys.V | Keys.Control:
                     {
-                        if (Clipboard.ContainsData("BwdXna_Battle_Animation_Data"))
+                        if (Clipboard.ContainsData(CLIPBOARD_FORMAT))
                         { paste_animation(); }
                         // Marking the key handled keeps the list box from acting on Ctrl+V itself.
                         e.Handled = true;

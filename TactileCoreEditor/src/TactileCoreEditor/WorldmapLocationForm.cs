@@ -156,7 +156,7 @@ namespace TactileCoreEditor {
 			draw_viewing_area(e.Graphics, Color.FromArgb(120, Color.Magenta), WorldmapLocationForm.EVENT_SCREEN_SIZE, Point.Empty);
 			// The full 320x192 screen is shifted down by (192 - 144) / 2 = 24, so the event area
 			// sits vertically centred within it.
-			draw_viewing_area(e.Graphics, Color.FromArgb(120, Color.Magenta), new Size(320, 192), new Point(0, (192 - WorldmapLocationForm.EVENT_SCREEN_SIZE.Height) / 2));
+			draw_viewing_area(e.Graphics, Color.FromArgb(120, Color.Magenta), SCREEN_SIZE, new Point(0, (SCREEN_SIZE.Height - WorldmapLocationForm.EVENT_SCREEN_SIZE.Height) / 2));
 			draw_viewing_area(e.Graphics, Color.FromArgb(96, Color.Lime), MENU_SCREEN_SIZE, new Point(34, -8));
 
 			SizeF name_size = e.Graphics.MeasureString(this.ChapterName, WorldmapFont);

@@ -97,7 +97,7 @@ namespace TactileCoreEditor.Editors
             {
                 // I know it's really dumb to do it this way, but hear me out.
                 // 
-                // XnaSerializer is not very robust when it comes to complex type inheritance or deserializing
+                // IntermediateSerializer is not very robust when it comes to complex type inheritance or deserializing
                 // constructed collections. We need a copy of _ActiveItem to work on in order to prepare it
                 // for serialization without overwriting all of the collection references. So again, this sucks,
                 // but serializing _ActiveItem directly results in duplicated collection references every time the
