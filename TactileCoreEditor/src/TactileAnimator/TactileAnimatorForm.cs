@@ -228,6 +228,15 @@ namespace TactileAnimator
     }
 
     /// <summary>
+    /// The animation whose sheet the preview draws an animation with: its own with Use Own
+    /// Spritesheet checked, else the selected animation's.
+    /// </summary>
+    private int preview_sheet_index(int animation)
+    {
+      return OwnSpritesheetCheckbox.Checked || Index < 0 ? animation : Index;
+    }
+
+    /// <summary>
     /// Points the preview at a valid entry of the preview list, queues its sheet and restarts it.
     /// </summary>
     private void fix_preview_animation()
@@ -235,7 +244,7 @@ namespace TactileAnimator
       lock (Animation_Update_Lock)
       {
         Animation_Index = Math.Max(0, Math.Min(Animation_Index, Animations.Count - 1));
-        int sheet_index = OwnSpritesheetCheckbox.Checked || Index < 0 ? animation_index : Index;
+        int sheet_index = preview_sheet_index(animation_index);
         Bitmap sheet = sheet_index < 0 || sheet_index >= animation_data.Count ? null : load_sheet(animation_data[sheet_index].filename);
         if (New_Animation_Bitmap != null)
           New_Animation_Bitmap.Dispose();
@@ -359,7 +368,7 @@ namespace TactileAnimator
           return;
         int frame = Math.Max(0, Math.Min(Animation_Frame, animation_data[animation].frame_count - 1));
         Bitmap sheet = New_Animation_Bitmap != null ? New_Animation_Bitmap : Animation_Bitmap;
-        Size cell_size = cell_data_size(OwnSpritesheetCheckbox.Checked || Index < 0 ? animation : Index);
+        Size cell_size = cell_data_size(preview_sheet_index(animation));
         using (Bitmap canvas = new Bitmap(CANVAS_SIZE.Width, CANVAS_SIZE.Height))
         {
           refresh_animation(animation, frame, Animation_Timer, cell_size, sheet, canvas, true);
@@ -585,8 +594,8 @@ namespace TactileAnimator
           for (int anim = 0; anim < Animations.Count; anim++)
           {
             // Each animation is cut from the sheet the preview shows it with, at that sheet's
-            // cell size: its own with Use Own Spritesheet checked, else the selected animation's.
-            int sheet_index = OwnSpritesheetCheckbox.Checked || Index < 0 ? Animations[anim] : Index;
+            // cell size.
+            int sheet_index = preview_sheet_index(Animations[anim]);
             Size size = cell_data_size(sheet_index);
             Bitmap sheet = load_sheet(animation_data[sheet_index].filename);
             if (animation_data[Animations[anim]].has_tween_data & hq)
