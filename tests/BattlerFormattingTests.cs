@@ -137,6 +137,12 @@ namespace TactileCoreEditor.Tests
             Assert.Equal(1, edited["Knight1"].RampCount);
             Assert.Equal(new[] { new XnaColor(0, 0, 255) }, edited["Knight1"].GetRamp(0).Colors);
             Assert.True(editor.changed);
+
+            // A press in the new ramp's name column, near its right edge, takes the ramp and not
+            // its first colour: dragging it to the rampless row leaves the colour in the ramp.
+            mouse("OnMouseDown").Invoke(pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 72, 36, 0) });
+            mouse("OnMouseUp").Invoke(pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 72, 4, 0) });
+            Assert.Equal(new[] { new XnaColor(0, 0, 255) }, edited["Knight1"].GetRamp(0).Colors);
         }
 
         [Fact]

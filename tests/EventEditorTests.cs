@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -206,6 +208,38 @@ namespace TactileCoreEditor.Tests
             MenuItem(editor, "File_SaveToolStripItem").PerformClick();
 
             Assert.Equal(new[] { "Warp Unit: Unit5;  7, 2" }, Lines(Open(), "ControlListBox"));
+        }
+
+        [Fact]
+        public void MapLocControl_UnitsWithoutARecolorFile_AreDrawnInTheirOwnColors()
+        {
+            // A map and a red unit sprite, but no MapSpriteRecolors.xml.
+            WriteMap();
+            Directory.CreateDirectory(Path.Combine(Content, "Graphics", "Characters"));
+            using (var sprite = new Bitmap(96, 96))
+            {
+                using (var g = Graphics.FromImage(sprite))
+                    g.Clear(Color.Red);
+                sprite.Save(Path.Combine(Content, "Graphics", "Characters", "Soldier.png"), ImageFormat.Png);
+            }
+            using (var host = new Form())
+            {
+                var control = new EventMapLocControl();
+                host.Controls.Add(control);
+                host.Show();
+                control.set_event_control(Content, "Ch1");
+                control.set_units(new List<EventMapSprite> { new EventMapSprite { Team = 1, Filename = "Soldier", Loc = new Point(2, 3) } });
+
+                var box = Find<PictureBox>(control, "MapPictureBox");
+                using (var image = new Bitmap(box.Width, box.Height))
+                {
+                    using (var g = Graphics.FromImage(image))
+                        typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(box, new object[] { new PaintEventArgs(g, new Rectangle(Point.Empty, box.Size)) });
+                    // The sprite's 32 px frame stands centred over tile (2, 3), 8 px below its foot.
+                    Assert.Equal(Color.Red.ToArgb(), image.GetPixel(40, 56).ToArgb());
+                }
+            }
         }
 
         [Fact]

@@ -267,8 +267,9 @@ namespace TactileEventEditor {
             foreach (int team in this.MapSprites.Keys) {
                 foreach (KeyValuePair<string, Bitmap> image in this.MapSprites[team]) {
                     // Each recolor entry maps one source color to a list indexed by team. Teams
-                    // past the end of that list keep their original colors.
-                    if (this.MapSpriteColors.data.First().Value.Count > team) {
+                    // past the end of that list, or all teams without a recolor file, keep their
+                    // original colors.
+                    if (this.MapSpriteColors != null && this.MapSpriteColors.data.First().Value.Count > team) {
                         Image_Editing.recolor(
                             image.Value,
                             this.MapSpriteColors.data.ToDictionary

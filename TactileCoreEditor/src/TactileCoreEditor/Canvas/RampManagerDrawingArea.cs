@@ -214,9 +214,13 @@ namespace TactileCoreEditor.Canvas
                 return -1;
             }
 
-            // A click in the name column gives a negative x. After division that is usually swatch
-            // 0 of the row, or a lower index.
+            // A click in the name column gives a negative x, which is no swatch, so a press there
+            // takes the ramp itself.
             offset_x -= NAME_WIDTH;
+            if (offset_x < 0)
+            {
+                return -1;
+            }
             index = offset_y / 16 * RampSwatches + offset_x / 16;
             if (index >= SpritePalette.RampSize(rampIndex))
             {
